@@ -1,0 +1,242 @@
+using Microsoft.Office.Tools.Outlook;
+using Microsoft.Office.Tools.Ribbon;
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Windows.Forms;
+using Outlook = Microsoft.Office.Interop.Outlook;
+using Microsoft.Office.Interop.Outlook;
+using System.Runtime.InteropServices;
+using Belrodex.OutlookConnector.AddIn.DataModel;
+using System.Net.Http;
+using System.Security.Cryptography;
+using Belrodex.WebApiClient.Belrodex.Suite;
+using Belrodex.OutlookConnector.AddIn.OutlookViews;
+using log4net;
+using log4net.Config;
+using log4net.Repository.Hierarchy;
+using log4net.Repository;
+using log4net.Appender;
+using log4net.Layout;
+using log4net.Filter;
+using System.Threading.Tasks;
+using System.Collections;
+using System.Windows;
+
+namespace Belrodex.OutlookConnector.AddIn
+{
+    public partial class ThisAddIn
+    {
+        /// <summary>
+        /// Creates an Outlook task from a service task and then registers the link on the service.
+        /// If the post fails after Save, the Outlook task stays without a link.
+        /// </summary>
+        private async Task AddTaskToOutlook(TaskContract task)
+        {
+            TaskItem taskItem = null;
+            try
+            {
+                // Null input or an empty Id is skipped silently, with no item created and nothing
+                // posted.
+                if (task != null && task.Id != Guid.Empty)
+                {
+                    taskItem = applicationObj.CreateItem(OlItemType.olTaskItem);
+                    taskItem.Subject = task.Subject;
+                    taskItem.Body = task.Body;
+                    taskItem.StartDate = task.StartDate.DateTime;
+                    taskItem.DueDate = task.DueDate.DateTime;
+                    taskItem.ReminderSet = task.ReminderEnabled;
+                    if (task.ReminderEnabled)
+                    {
+                        // The reminder fires ReminderInterval minutes after the due time, not
+                        // before it. For example, a due time of 09:00 with an interval of 30 gives
+                        // 09:30, and a negative interval moves it earlier.
+                        taskItem.ReminderTime = task.DueDate.DateTime.AddMinutes(task.ReminderInterval);
+                    }
+                    if (task.IsComplete)
+                    {
+                        taskItem.Complete = task.IsComplete;
+                    }
+
+                    // The service Id is stored upper-cased on the item, so any comparison with it
+                    // must ignore case or upper-case the other side too.
+                    var taskIdProp = taskItem.UserProperties.Add("StaffingActionGUID", OlUserPropertyType.olText, OlDefaultFolders.olFolderTasks, OlUserPropertyType.olText);
+                    taskIdProp.Value = task.Id.ToString().ToUpper();
+
+                    // Stamped just before Save, because saving a new task can raise the Outlook
+                    // item-add event; the timestamp lets that handler tell items created here
+                    // apart from items the user made.
+                    taskCreateDate = DateTime.Now;
+                    taskItem.Save();
+
+                    var externalItem = new ExternalApplicationItemContract();
+                    // EntryID is read only after Save, because a new item has no EntryID until it
+                    // has been stored.
+                    externalItem.ExternalId = taskItem.EntryID;
+                    externalItem.ParentEntityId = task.Id;
+                    externalItem.UserId = CurrentEmployerUserId;
+                    // Record the Outlook EntryID against the service record's Id. SyncToOutlook
+                    // later looks this link up by ParentEntityId to find the Outlook item to
+                    // refresh.
+                    var entityName = "ExternalApplicationItems";
+                    var response = await WebApiAgent.PostToApi(entityName, externalItem);
+
+                    // The COM reference is released only on success. If anything above throws, the
+                    // catch below logs the error and leaves the item unreleased.
+                    Marshal.ReleaseComObject(taskItem);
+                    taskItem = null;
+                }
+            }
+            catch (System.Exception ex)
+            {
+                logger.ErrorFormat("Add task to Outlook failed: {0} {1}", ex.Message, ex.StackTrace);
+            }
+        }
+        /// <summary>
+        /// Refreshes only items that already have a link. Service records with no link entry are
+        /// not created here, and when several links exist only the first one is used.
+        /// </summary>
+        private async Task SyncToOutlook()
+        {
+            try
+            {
+                var entityName = String.Format("EmployerUsers({0})/Appointments", CurrentEmployerUserId);
+                var appointments = await WebApiAgent.GetCollectionFromApi<AppointmentContract>(entityName);
+                if (appointments != null && appointments.Count > 0)
+                {
+                    foreach (var app in appointments)
+                    {
+                        var extensionsEndpoint = "ExternalApplicationItemExtensions?$filter=ParentEntityId eq {0}";
+
+                        var response = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(string.Format(extensionsEndpoint, (app.Id.ToString())));
+
+                        if (response != null && response.Count > 0)
+                        {
+                            var entry = response.First();
+                            UpdateAppointmentItemInOutlook(app, entry.ExternalId);
+                        }
+                    }
+                }
+
+                entityName = string.Format("EmployerUsers({0})/Tasks", CurrentEmployerUserId);
+                var tasks = await WebApiAgent.GetCollectionFromApi<TaskContract>(entityName);
+                if (tasks != null && tasks.Count > 0)
+                {
+                    foreach (var t in tasks)
+                    {
+                        var extensionsEndpoint = "ExternalApplicationItemExtensions?$filter=ParentEntityId eq {0}";
+
+                        var response = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(string.Format(extensionsEndpoint, (t.Id.ToString())));
+
+                        if (response != null && response.Count > 0)
+                        {
+                            var entry = response.First();
+                            UpdateTaskItemInOutlook(t, entry.ExternalId);
+                        }
+                    }
+                }
+            }
+            catch (System.Exception ex)
+            {
+                logger.ErrorFormat("Sync from Belrodex to Outlook failed: {0} {1}", ex.Message, ex.StackTrace);
+            }
+        }
+        #region Tasks
+
+        public async void New_Task()
+        {
+
+            // The wait cursor stays on while the modal dialog is shown and until the chosen item
+            // has been added. It is reset only on the normal path.
+            Cursor.Current = Cursors.WaitCursor;
+            // Display the frmNewMessage dialog box
+            frmNewMessage myfrmNewMessage = new frmNewMessage(item, dtContactEmployee);
+            myfrmNewMessage.StartPosition = FormStartPosition.CenterScreen;
+            myfrmNewMessage.ShowDialog();
+
+            if (myfrmNewMessage.addToOutlook)
+            {
+                if (myfrmNewMessage.appointment != null)
+                {
+                    await ThisAddIn.AddAppointmentItem(myfrmNewMessage.appointment);
+                }
+                else if (myfrmNewMessage.task != null)
+                {
+                    await AddTaskItem(myfrmNewMessage.task);
+                }
+            }
+            Cursor.Current = Cursors.Default;
+        }
+        #endregion
+        /// <summary>
+        /// This is async void, so callers cannot await it or catch its errors. Any exception from a
+        /// sync cancels the worker but does not end the loop.
+        /// </summary>
+        public static async void SyncTask()
+        {
+            // Drains the shared queue one entry at a time. Each entry is removed before it is
+            // synced, so an entry whose sync throws is dropped, not retried.
+            while (Tasks.Count > 0)
+            {
+                try
+                {
+                    string entryId = Tasks[0];
+                    Tasks.Remove(entryId);
+                    await SyncTaskByEntryId(entryId, false);
+                }
+                catch { TaskWorker.CancelAsync(); }
+            }
+        }
+
+        public static async void ThisApplication_ItemAdd_Task(object item)
+        {
+            try
+            {
+                // When the user is not signed in, a silent login is attempted. If it fails, the
+                // item is not queued and this change is lost.
+                if (ThisAddIn.IsUserLoggedIn() || await LoginToBelrodex(false))   //Need to make sure user is logged in before queuing task
+                {
+
+                    if (autoSyncNewTasks)
+                    {
+                        if (item is Outlook.TaskItem)
+                        {
+                            // The resolver's using block disposes the wrapped COM item once it has
+                            // been queued.
+                            using (DispResolver<Outlook.TaskItem> tRes = new DispResolver<Outlook.TaskItem>(item as Outlook.TaskItem))
+                            {
+                                logger.Debug(String.Format("Task Queue (Add) - {0}", tRes.Value.Subject));
+                                QueueTaskItem(tRes.Value);
+                            }
+                        }
+                    }
+                }
+
+            }
+            catch { }
+        }
+        public static async void ThisApplication_ItemChange_Task(object item)
+        {
+            try
+            {
+                if (ThisAddIn.IsUserLoggedIn() || await LoginToBelrodex(false))   //Need to make sure user is logged in before queuing task
+                {
+
+                    if (autoSyncNewTasks)
+                    {
+                        if (item is Outlook.TaskItem)
+                        {
+                            using (DispResolver<Outlook.TaskItem> tRes = new DispResolver<Outlook.TaskItem>(item as Outlook.TaskItem))
+                            {
+                                logger.Debug(String.Format("Task Queue (Update) - {0}", tRes.Value.Subject));
+                                QueueTaskItem(tRes.Value);
+                            }
+                        }
+                    }
+                }
+
+            }
+            catch { }
+        }
+    }
+}
