@@ -16,6 +16,8 @@ namespace Belrodex.OutlookConnector.AddIn
         {
         }
 
+        private static ThisAddIn @_ThisAddIn;
+
         internal static ThisAddIn ThisAddIn
         {
             get
@@ -76,6 +78,16 @@ namespace Belrodex.OutlookConnector.AddIn
                 }
                 return Globals.@_ThisFormRegionCollection;
             }
+        }
+    }
+
+    [System.Diagnostics.DebuggerNonUserCodeAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.VisualStudio.Tools.Office.ProgrammingModel.dll", "15.0.0.0")]
+    internal sealed partial class ThisRibbonCollection : Microsoft.Office.Tools.Ribbon.RibbonCollectionBase
+    {
+        internal ThisRibbonCollection(global::Microsoft.Office.Tools.Ribbon.RibbonFactory factory) :
+                base(factory)
+        {
         }
     }
 

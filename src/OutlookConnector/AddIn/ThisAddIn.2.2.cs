@@ -1,6 +1,3 @@
-using Belrodex.Integrations;
-using Belrodex.Integrations.Infrastructure;
-using Belrodex.OutlookConnector.AddIn.Pages;
 using Belrodex.WebApiClient.Belrodex.Suite;
 using log4net;
 using log4net.Config;
@@ -24,7 +21,6 @@ using Type = System.Type;
 
 namespace Belrodex.OutlookConnector.AddIn
 {
-    [global::Microsoft.VisualStudio.Tools.Applications.Runtime.StartupObject(0)]
     [global::System.Security.Permissions.PermissionSet(global::System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public sealed partial class ThisAddIn : global::Microsoft.Office.Tools.Outlook.OutlookAddInBase
     {
@@ -67,7 +63,7 @@ namespace Belrodex.OutlookConnector.AddIn
         /// The configured sync runs first. Only after it finishes are the checked review rows
         /// fetched again and applied, so they are written on top of whatever that sync produced.
         /// </summary>
-        private async void UpdateAppointmentFromShadow(DataTable dt)
+        internal static async Task ProcessSyncOutlook(OutlookSyncOptions outlookSyncOption, DataTable dt)
         {
             switch (outlookSyncOption)
             {
@@ -182,60 +178,6 @@ namespace Belrodex.OutlookConnector.AddIn
             {
                 logger.ErrorFormat("Sync Outlook Appointment error: {0} {1}", e.Message, e.StackTrace);
                 MessageBox.Show(e.Message, @"Sync Outlook Appointment Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
-        /// <summary>
-        /// Any exception here, including a null flag string being compared, is only logged and
-        /// never shown to the user.
-        /// </summary>
-        async void CheckForAutoSync()
-        {
-            try
-            {
-                UserSettingContract userSettingContract = null;
-                String uri = $"EmployerUsers({CurrentEmployerUserId})/Setting";
-                var userSettingContracts = await WebApiAgent.GetSingletonFromApi<UserSettingContract>(uri);
-                userSettingContract = userSettingContracts;
-                if (userSettingContract != null)
-                {
-                    // Background sync starts only when both flags read "true", ignoring case. Any
-                    // other value, such as "1", counts as off.
-                    if (userSettingContract.SyncOutlook.Equals("true", StringComparison.OrdinalIgnoreCase) &&
-                        userSettingContract.AutoSyncOutlook.Equals("true", StringComparison.OrdinalIgnoreCase))
-                    {
-                        // Anything other than the two names tested below keeps this default, so
-                        // "SyncBothBelrodexAndOutlook" also runs as one-way to Outlook here.
-                        var option = OutlookSyncOptions.SyncFromBelrodexToOutlook;
-                        if (userSettingContract.OutlookSyncOptions.Equals("SyncFromBelrodexToOutlook", StringComparison.OrdinalIgnoreCase))
-                        {
-                            option = OutlookSyncOptions.SyncFromBelrodexToOutlook;
-                        }
-                        else if (userSettingContract.OutlookSyncOptions.Equals("SyncFromOutlookToBelrodex", StringComparison.OrdinalIgnoreCase))
-                        {
-                            option = OutlookSyncOptions.SyncFromOutlookToBelrodex;
-                        }
-
-                        // The option is wrapped in an array because RunWorkerAsync takes a single
-                        // object, and the DoWork handler gets that object back from its event
-                        // arguments.
-                        object[] arguments = { option };
-                        BackgroundWorker backgroundWorkerAutoSyncTaskReceiver = new BackgroundWorker();
-                        backgroundWorkerAutoSyncTaskReceiver.DoWork += WorkerThread2_DoWork;
-                        backgroundWorkerAutoSyncTaskReceiver.RunWorkerCompleted += WorkerThread2_RunWorkerCompleted;
-                        backgroundWorkerAutoSyncTaskReceiver.WorkerSupportsCancellation = true;
-                        backgroundWorkerAutoSyncTaskReceiver.RunWorkerAsync(arguments);
-                    }
-
-                    // These flags are refreshed every time valid settings load, even when
-                    // background sync did not start.
-                    autoSyncNewAppointments = userSettingContract.OutlookAutoSyncAppointments.Equals("true", StringComparison.OrdinalIgnoreCase);
-                    autoSyncNewTasks = userSettingContract.OutlookAutoSyncTasks.Equals("true", StringComparison.OrdinalIgnoreCase);
-                }
-            }
-            catch (Exception ex)
-            {
-                logger.ErrorFormat("CheckForAutoSync error: {0} {1}", ex.Message, ex.StackTrace);
             }
         }
     }

@@ -14,7 +14,6 @@ using stdole;
 
 namespace Belrodex.OutlookConnector.AddIn
 {
-    [Microsoft.VisualStudio.Tools.Applications.Runtime.StartupObjectAttribute(0)]
     [PermissionSetAttribute(SecurityAction.Demand, Name = "FullTrust")]
     public sealed partial class ThisAddIn : Microsoft.Office.Tools.Outlook.OutlookAddInBase
     {
@@ -56,47 +55,6 @@ namespace Belrodex.OutlookConnector.AddIn
             {
                 logger.ErrorFormat("Sync Outlook Appointment error: {0} {1}", ex.Message, ex.StackTrace);
                 MessageBox.Show(ex.Message, "Sync Outlook Appointment Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
-            }
-        }
-
-        private async Task CheckForAutoSync()
-        {
-            try
-            {
-                UserSettingContract setting = null;
-                string odata = $"EmployerUsers({CurrentEmployerUserId})/Setting";
-                setting = await WebApiAgent.GetSingletonFromApi<UserSettingContract>(odata);
-                if (setting != null)
-                {
-                    // A null setting string makes Equals throw. The catch below then only logs it,
-                    // and the auto-sync flags further down stay unchanged.
-                    if (setting.SyncOutlook.Equals("true", StringComparison.OrdinalIgnoreCase) && setting.AutoSyncOutlook.Equals("true", StringComparison.OrdinalIgnoreCase))
-                    {
-                        // Any value other than the two names checked below falls back to
-                        // server-to-Outlook. Two-way sync is never picked here.
-                        OutlookSyncOptions option = OutlookSyncOptions.SyncFromBelrodexToOutlook;
-                        if (setting.OutlookSyncOptions.Equals("SyncFromBelrodexToOutlook", StringComparison.OrdinalIgnoreCase))
-                            option = OutlookSyncOptions.SyncFromBelrodexToOutlook;
-                        else if (setting.OutlookSyncOptions.Equals("SyncFromOutlookToBelrodex", StringComparison.OrdinalIgnoreCase))
-                            option = OutlookSyncOptions.SyncFromOutlookToBelrodex;
-                        // The option goes in an object array because RunWorkerAsync takes a single
-                        // argument.
-                        object[] args = { option };
-                        BackgroundWorker backgroundWorker = new BackgroundWorker();
-                        backgroundWorker.DoWork += WorkerThread2_DoWork;
-                        backgroundWorker.RunWorkerCompleted += WorkerThread2_RunWorkerCompleted;
-                        backgroundWorker.WorkerSupportsCancellation = true;
-                        backgroundWorker.RunWorkerAsync(args);
-                    }
-                    // These flags are set whenever settings load, even when SyncOutlook or
-                    // AutoSyncOutlook is off.
-                    autoSyncNewAppointments = setting.OutlookAutoSyncAppointments.Equals("true", StringComparison.OrdinalIgnoreCase);
-                    autoSyncNewTasks = setting.OutlookAutoSyncTasks.Equals("true", StringComparison.OrdinalIgnoreCase);
-                }
-            }
-            catch (Exception ex)
-            {
-                logger.ErrorFormat("CheckForAutoSync error: {0} {1}", ex.Message, ex.StackTrace);
             }
         }
 

@@ -9,14 +9,166 @@ namespace Belrodex.OutlookConnector.AddIn
     using System.Linq;
     using Microsoft.Office.Interop.Outlook;
     using System.Runtime.InteropServices;
+    using System.Collections;
+    using System.Collections.ObjectModel;
+    using System.ComponentModel;
+    using System.Data;
+    using System.IO;
+    using Belrodex.OutlookConnector.AddIn.OutlookViews;
+    using log4net;
+    using log4net.Appender;
+    using log4net.Config;
+    using log4net.Layout;
 
     public partial class ThisAddIn
     {
         #region ThisAddIn_Startup
 
-        private async void SaveAppointmentAsync(AppointmentItem item)
+        internal static ILog logger = LogManager.GetLogger(typeof(ThisAddIn));
+        internal static string version;
+        internal static Outlook.Application applicationObj;
+        internal static Microsoft.Office.Core.IRibbonUI ribbon;
+        internal static SessionContract currentSession;
+        internal static Guid CurrentEmployerUserId => currentSession?.EmployerUserId ?? Guid.Empty;
+        internal const string EmployeeEntityType = "Employee";
+        internal const string ContactEntityType = "Contact";
+
+        internal static readonly ObservableCollection<string> Tasks = new ObservableCollection<string>();
+        internal static readonly ObservableCollection<string> Appointments = new ObservableCollection<string>();
+        internal static BackgroundWorker TaskWorker;
+        private BackgroundWorker AppointmentWorker;
+        private static bool syncInProcess;
+        private static bool autoSyncNewAppointments;
+        private static bool autoSyncNewTasks;
+        private static DateTime appointmentCreateDate;
+        private static DateTime taskCreateDate;
+        private static Hashtable notificationDisabledTasks;
+        private OutlookSyncOptions outlookSyncOption;
+
+        private static MailItem item;
+        private static DataTable dtContactEmployee;
+        internal stdole.IPictureDisp PictureDisplay;
+        private readonly List<OutlookExplorer> explorerWindows = new List<OutlookExplorer>();
+        private readonly List<OutlookInspector> inspectorWindows = new List<OutlookInspector>();
+        private CalendarMonitor calendar;
+        private TaskMonitor task;
+
+        private async void ThisAddIn_Startup(object sender, EventArgs e)
         {
-            var appointment = new AppointmentContract();
+            applicationObj = Application;
+            var appender = new RollingFileAppender
+            {
+                File = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.LocalApplicationData), "Belrodex", "OutlookConnector.log"),
+                AppendToFile = true,
+                MaxSizeRollBackups = 5,
+                Layout = new PatternLayout("%date [%thread] %-5level %logger - %message%newline")
+            };
+            appender.ActivateOptions();
+            BasicConfigurator.Configure(appender);
+
+            WebApiAgent.Initialize();
+            WebApiAgent.environmentWebApiUrl = Properties.Settings.Default.WebApiUrl;
+
+            TaskWorker = new BackgroundWorker { WorkerSupportsCancellation = true };
+            TaskWorker.DoWork += TaskWorker_DoWork;
+            TaskWorker.RunWorkerCompleted += TaskWorker_RunWorkerCompleted;
+            AppointmentWorker = new BackgroundWorker { WorkerSupportsCancellation = true };
+            AppointmentWorker.DoWork += AppointmentWorker_DoWork;
+            AppointmentWorker.RunWorkerCompleted += AppointmentWorker_RunWorkerCompleted;
+            Tasks.CollectionChanged += Tasks_CollectionChanged;
+            Appointments.CollectionChanged += Appointments_CollectionChanged;
+
+            applicationObj.Explorers.NewExplorer += Explorers_NewExplorer;
+            applicationObj.Inspectors.NewInspector += Inspectors_NewInspector;
+            if (applicationObj.ActiveExplorer() != null)
+                Explorers_NewExplorer(applicationObj.ActiveExplorer());
+            ((ApplicationEvents_11_Event)applicationObj).ItemSend += applicationObj_ItemSend;
+            foreach (SyncObject syncObject in applicationObj.Session.SyncObjects)
+            {
+                syncObject.SyncStart += sync_SyncStart;
+                syncObject.SyncEnd += sync_SyncEnd;
+            }
+
+            var outlookNs = applicationObj.GetNamespace("MAPI");
+            calendar = new CalendarMonitor(outlookNs.GetDefaultFolder(OlDefaultFolders.olFolderCalendar));
+            calendar.AppointmentAdded += calendar_AppointmentAdded;
+            calendar.AppointmentModified += calendar_AppointmentModified;
+            task = new TaskMonitor(outlookNs.GetDefaultFolder(OlDefaultFolders.olFolderTasks));
+            task.taskAdded += task_taskAdded;
+            task.taskModified += task_taskModified;
+
+            var currentUser = outlookNs.CurrentUser.AddressEntry;
+            if (currentUser.Type == "EX")
+                PictureDisplay = currentUser.GetExchangeUser().GetPicture();
+
+            if (await LoginToBelrodex(false))
+                await CheckForAutoSync();
+        }
+
+        private void ThisAddIn_Shutdown(object sender, EventArgs e)
+        {
+            Tasks.CollectionChanged -= Tasks_CollectionChanged;
+            Appointments.CollectionChanged -= Appointments_CollectionChanged;
+            calendar.AppointmentAdded -= calendar_AppointmentAdded;
+            calendar.AppointmentModified -= calendar_AppointmentModified;
+            task.taskAdded -= task_taskAdded;
+            task.taskModified -= task_taskModified;
+            ((ApplicationEvents_11_Event)applicationObj).ItemSend -= applicationObj_ItemSend;
+            LogManager.Shutdown();
+        }
+
+        internal static bool IsUserLoggedIn()
+        {
+            return currentSession != null && HasValidAuthenticationCookie();
+        }
+
+        /// <summary>
+        /// true always shows the login form; false returns a still-valid session without it and
+        /// shows the form only when there is none.
+        /// </summary>
+        internal static async Task<bool> LoginToBelrodex(bool alwaysPrompt)
+        {
+            if (!alwaysPrompt && IsUserLoggedIn())
+                return true;
+
+            using (var loginForm = new frmLogin(WebApiAgent.environmentWebApiUrl, currentSession?.UserName))
+            {
+                while (loginForm.ShowDialog() == DialogResult.OK)
+                {
+                    try
+                    {
+                        await CreateSession(loginForm.WebApiUrl, loginForm.UserName, loginForm.Password);
+                        ribbon?.Invalidate();
+                        return true;
+                    }
+                    catch (Exception ex)
+                    {
+                        logger.ErrorFormat("Login failed: {0} {1}", ex.Message, ex.StackTrace);
+                        MessageBox.Show("Login failed: " + (ex.InnerException ?? ex).Message, "Belrodex Login", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    }
+                }
+            }
+            return false;
+        }
+
+        /// <summary>
+        /// Opens a Web API session (its cookie lands in WebApiAgent) and then authenticates the
+        /// SOAP service with the same credentials.
+        /// </summary>
+        internal static async Task CreateSession(string webApiUrl, string userName, string password)
+        {
+            WebApiAgent.environmentWebApiUrl = webApiUrl;
+            var container = new ApiContainer(new Uri(webApiUrl));
+            container.SendingRequest2 += WebApiAgent.OnSendingRequest;
+            container.ReceivingResponse += WebApiAgent.OnReceivingResponse;
+            var session = await container.CreateSession(new CredentialsContract { UserName = userName, Password = password }).GetValueAsync();
+            ServiceCallUtility.SetAuthenticationHeader(new Uri(webApiUrl).Host, string.Empty, Properties.Settings.Default.Belrodex_OutlookConnector_AddIn_OutlookAddInService_OutlookAddInService, userName, password);
+            currentSession = session;
+            logger.InfoFormat("Logged in as {0}", session.UserName);
+        }
+
+        internal static async Task UpdateAppointmentFromAppointmentItem(AppointmentItem item, AppointmentContract appointment)
+        {
             appointment.Subject = item.Subject;
             appointment.StartDate = item.Start;
             appointment.EndDate = item.End;
@@ -69,8 +221,7 @@ namespace Belrodex.OutlookConnector.AddIn
             url = $"EmployerUsers({CurrentEmployerUserId})/Appointments";
 
             Guid outlookEntryid = appointment.Id;
-            // A new contract always has an empty id, so this path posts a new appointment each
-            // time.
+            // A contract with an empty id is new and is posted; a linked one is updated in place.
             if (appointment.Id == Guid.Empty)
             {
                 var result = await WebApiAgent.PostToApi(url, appointment);
@@ -123,15 +274,79 @@ namespace Belrodex.OutlookConnector.AddIn
             }
 
             // The COM item is released here, so callers must not use it after this method has run.
-            Marshal.ReleaseComObject(item);
+            if (Marshal.IsComObject(item)) Marshal.ReleaseComObject(item);
         }
 
+
+        /// <summary>
+        /// Pushes an Outlook task to Belrodex: a contract with an empty id is posted and linked to
+        /// the item, a linked one is updated in place; the item is stamped with the record id.
+        /// </summary>
+        internal static async Task UpdateTaskFromTaskItem(TaskItem item, TaskContract task)
+        {
+            task.Subject = item.Subject;
+            task.Body = item.Body;
+            task.StartDate = item.StartDate;
+            task.DueDate = item.DueDate;
+            task.IsComplete = item.Complete;
+            task.ReminderEnabled = item.ReminderSet;
+            if (item.ReminderSet)
+            {
+                // The inverse of AddTaskItem: the interval is the reminder's distance from the due
+                // time in minutes.
+                task.ReminderInterval = (int)(item.ReminderTime - item.DueDate).TotalMinutes;
+                task.ReminderUnits = 0;
+            }
+
+            var url = $"Branches({currentSession.BranchId})/ActionTypes?$filter=contains(SubCategory, 'Employee') and tolower(IsDefault) eq 'true'";
+            var actionTypes = await WebApiAgent.GetCollectionFromApi<ActionTypeContract>(url);
+            if (actionTypes != null && actionTypes.Count > 0 && task.ActionTypeId == 0)
+                task.ActionTypeId = actionTypes.First().Id;
+
+            Guid taskId = task.Id;
+            if (task.Id == Guid.Empty)
+            {
+                var result = await WebApiAgent.PostToApi($"EmployerUsers({CurrentEmployerUserId})/Tasks", task);
+                if (result != null)
+                {
+                    taskId = result.Id;
+                    var extensionContract = new ExternalApplicationItemContract
+                    {
+                        ExternalId = item.EntryID,
+                        ParentEntityId = result.Id,
+                        UserId = CurrentEmployerUserId
+                    };
+                    await WebApiAgent.PostToApi("ExternalApplicationItems", extensionContract);
+                }
+                else
+                {
+                    MessageBox.Show($"Failed to create the task '{item.Subject}' in Belrodex. Please see log file for details.",
+                        "Save Task Result", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                }
+            }
+            else
+            {
+                await WebApiAgent.PutToApi($"EmployerUsers({CurrentEmployerUserId})/Tasks({task.Id})", task);
+            }
+
+            if (taskId != Guid.Empty)
+            {
+                var staffingaGUID = item.UserProperties.Find("StaffingActionGUID", System.Type.Missing) ??
+                    item.UserProperties.Add("StaffingActionGUID", Outlook.OlUserPropertyType.olText, Outlook.OlDefaultFolders.olFolderTasks, Outlook.OlUserPropertyType.olText);
+                var prop = staffingaGUID.Value;
+                if (prop == null || prop != taskId.ToString().ToUpper())
+                {
+                    staffingaGUID.Value = taskId.ToString().ToUpper();
+                    item.Save();
+                }
+            }
+        }
 
         /// <summary>
         /// Returns one entry per matching contact or employee id; with no matches the list is
         /// empty, never null.
         /// </summary>
-        private async Task<List<ExternalApplicationItemExtensionContract>> GetUsers(string outlookItemEntryId, string ContactEntityType, string EmployeeEntityType, string emailAddress)
+        private static async Task<List<ExternalApplicationItemExtensionContract>> GetUsers(string outlookItemEntryId, string ContactEntityType, string EmployeeEntityType, string emailAddress)
         {
             var outlookEntryItems = new List<ExternalApplicationItemExtensionContract>();
             // Single quotes are doubled so the address can sit inside the quoted OData filter

@@ -7,7 +7,6 @@ using System.Windows.Forms;
 using Outlook = Microsoft.Office.Interop.Outlook;
 using Microsoft.Office.Interop.Outlook;
 using System.Runtime.InteropServices;
-using Belrodex.OutlookConnector.AddIn.DataModel;
 using System.Net.Http;
 using System.Security.Cryptography;
 using Belrodex.WebApiClient.Belrodex.Suite;
@@ -31,7 +30,7 @@ namespace Belrodex.OutlookConnector.AddIn
         /// Creates an Outlook task from a service task and then registers the link on the service.
         /// If the post fails after Save, the Outlook task stays without a link.
         /// </summary>
-        private async Task AddTaskToOutlook(TaskContract task)
+        internal static async Task AddTaskItem(TaskContract task)
         {
             TaskItem taskItem = null;
             try
@@ -75,15 +74,15 @@ namespace Belrodex.OutlookConnector.AddIn
                     externalItem.ExternalId = taskItem.EntryID;
                     externalItem.ParentEntityId = task.Id;
                     externalItem.UserId = CurrentEmployerUserId;
-                    // Record the Outlook EntryID against the service record's Id. SyncToOutlook
-                    // later looks this link up by ParentEntityId to find the Outlook item to
-                    // refresh.
+                    // Record the Outlook EntryID against the service record's Id.
+                    // SyncFromBelrodexToOutlook later looks this link up by ParentEntityId to find
+                    // the Outlook item to refresh.
                     var entityName = "ExternalApplicationItems";
                     var response = await WebApiAgent.PostToApi(entityName, externalItem);
 
                     // The COM reference is released only on success. If anything above throws, the
                     // catch below logs the error and leaves the item unreleased.
-                    Marshal.ReleaseComObject(taskItem);
+                    if (Marshal.IsComObject(taskItem)) Marshal.ReleaseComObject(taskItem);
                     taskItem = null;
                 }
             }
@@ -96,7 +95,7 @@ namespace Belrodex.OutlookConnector.AddIn
         /// Refreshes only items that already have a link. Service records with no link entry are
         /// not created here, and when several links exist only the first one is used.
         /// </summary>
-        private async Task SyncToOutlook()
+        internal static async Task SyncFromBelrodexToOutlook()
         {
             try
             {
@@ -141,6 +140,86 @@ namespace Belrodex.OutlookConnector.AddIn
                 logger.ErrorFormat("Sync from Belrodex to Outlook failed: {0} {1}", ex.Message, ex.StackTrace);
             }
         }
+        /// <summary>
+        /// Creates an Outlook appointment from a service appointment, stamps its Id and registers
+        /// the link on the service, as AddTaskItem does for tasks.
+        /// </summary>
+        internal static async Task AddAppointmentItem(AppointmentContract appointment)
+        {
+            AppointmentItem appointmentItem = null;
+            try
+            {
+                if (appointment != null && appointment.Id != Guid.Empty)
+                {
+                    appointmentItem = applicationObj.CreateItem(OlItemType.olAppointmentItem);
+                    appointmentItem.Subject = appointment.Subject;
+                    appointmentItem.Body = appointment.Body;
+                    appointmentItem.BusyStatus = OlBusyStatus.olBusy;
+                    appointmentItem.Location = appointment.Location;
+                    appointmentItem.Start = appointment.StartDate.DateTime;
+                    appointmentItem.End = appointment.EndDate.DateTime;
+                    appointmentItem.AllDayEvent = appointment.IsAllDayEvent;
+                    if (appointment.IsAllDayEvent)
+                        appointmentItem.End = appointmentItem.End.AddDays(1);
+                    appointmentItem.ReminderSet = appointment.ReminderEnabled;
+                    if (appointment.ReminderInterval > 0 && appointment.ReminderUnits >= 0)
+                        appointmentItem.ReminderMinutesBeforeStart = Utility.ReturnNoOfMinutes(appointment.ReminderInterval, appointment.ReminderUnits);
+
+                    var appointmentIdProp = appointmentItem.UserProperties.Add("StaffingActionGUID", OlUserPropertyType.olText, OlDefaultFolders.olFolderCalendar, OlUserPropertyType.olText);
+                    appointmentIdProp.Value = appointment.Id.ToString().ToUpper();
+                    appointmentCreateDate = DateTime.Now;
+                    appointmentItem.Save();
+
+                    var externalItem = new ExternalApplicationItemContract
+                    {
+                        ExternalId = appointmentItem.EntryID,
+                        ParentEntityId = appointment.Id,
+                        UserId = CurrentEmployerUserId
+                    };
+                    await WebApiAgent.PostToApi("ExternalApplicationItems", externalItem);
+
+                    if (Marshal.IsComObject(appointmentItem)) Marshal.ReleaseComObject(appointmentItem);
+                    appointmentItem = null;
+                }
+            }
+            catch (System.Exception ex)
+            {
+                logger.ErrorFormat("Add appointment to Outlook failed: {0} {1}", ex.Message, ex.StackTrace);
+            }
+        }
+
+        /// <summary>
+        /// Pushes every appointment of the default calendar to Belrodex: linked ones are updated,
+        /// the others created and linked.
+        /// </summary>
+        internal static async Task SyncAppointmentsFromOutlookToBelrodex()
+        {
+            var calendarFolder = applicationObj.GetNamespace("MAPI").GetDefaultFolder(OlDefaultFolders.olFolderCalendar);
+            foreach (var appointmentItem in calendarFolder.Items.OfType<AppointmentItem>().ToList())
+                await SyncAppointmentItem(appointmentItem, false);
+        }
+
+        /// <summary>
+        /// Pushes every task of the default task folder to Belrodex, as for appointments.
+        /// </summary>
+        internal static async Task SyncTasksFromOutlookToBelrodex()
+        {
+            var taskFolder = applicationObj.GetNamespace("MAPI").GetDefaultFolder(OlDefaultFolders.olFolderTasks);
+            foreach (var taskItem in taskFolder.Items.OfType<TaskItem>().ToList())
+                await SyncTaskItem(taskItem, false);
+        }
+
+        /// <summary>
+        /// Brings the server's changes into the linked Outlook items first, then pushes every
+        /// Outlook item, so items that exist only in Outlook are created in Belrodex.
+        /// </summary>
+        internal static async Task SyncWithBothBelrodexAndOutlook()
+        {
+            await SyncFromBelrodexToOutlook();
+            await SyncAppointmentsFromOutlookToBelrodex();
+            await SyncTasksFromOutlookToBelrodex();
+        }
+
         #region Tasks
 
         public async void New_Task()

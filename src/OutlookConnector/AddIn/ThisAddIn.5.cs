@@ -24,7 +24,6 @@ namespace Belrodex.OutlookConnector.AddIn
     using Exception = System.Exception;
     using Outlook = Microsoft.Office.Interop.Outlook;
 
-    [Microsoft.VisualStudio.Tools.Applications.Runtime.StartupObject(0)]
     [System.Security.Permissions.PermissionSet(System.Security.Permissions.SecurityAction.Demand, Name = "FullTrust")]
     public sealed partial class ThisAddIn : Microsoft.Office.Tools.Outlook.OutlookAddInBase
     {
@@ -133,6 +132,48 @@ namespace Belrodex.OutlookConnector.AddIn
             }
         }
 
+        /// <summary>
+        /// The sender's SMTP address; an Exchange sender is resolved through its Exchange user.
+        /// Returns an empty string when there is none.
+        /// </summary>
+        internal static string GetSenderEmailAddress(Outlook.MailItem mailItem)
+        {
+            if (mailItem.SenderEmailType == "EX")
+            {
+                var exchangeUser = mailItem.Sender?.GetExchangeUser();
+                return exchangeUser?.PrimarySmtpAddress ?? string.Empty;
+            }
+            return mailItem.SenderEmailAddress ?? string.Empty;
+        }
+
+        /// <summary>
+        /// Links the Outlook item to every contact and employee whose contact methods hold the
+        /// address and that is not linked yet, and returns the item's links.
+        /// </summary>
+        internal static async Task<List<ExternalApplicationItemExtensionContract>> UpdateOutlookItemsForEmailAddress(string emailAddress, string entryId, List<ExternalApplicationItemExtensionContract> externalApplicationItemExtensions)
+        {
+            var extensions = externalApplicationItemExtensions ?? new List<ExternalApplicationItemExtensionContract>();
+            var users = await GetUsers(entryId, ContactEntityType, EmployeeEntityType, emailAddress);
+            foreach (var user in users)
+            {
+                if (extensions.Any(e => e.ParentEntityId == user.ParentEntityId))
+                    continue;
+
+                var externalItem = new ExternalApplicationItemContract
+                {
+                    ExternalId = entryId,
+                    ParentEntityId = user.ParentEntityId,
+                    UserId = CurrentEmployerUserId
+                };
+                if (await WebApiAgent.PostToApi("ExternalApplicationItems", externalItem) != null)
+                {
+                    user.UserId = CurrentEmployerUserId;
+                    extensions.Add(user);
+                }
+            }
+            return extensions;
+        }
+
         #endregion LinkEmail
 
         #region SyncOutlook
@@ -173,6 +214,143 @@ namespace Belrodex.OutlookConnector.AddIn
 
         #endregion SyncOutlook
 
+        #region SaveEmail
+
+        internal static async Task SaveEmailAsMessage(Outlook.MailItem mailItem)
+        {
+            // The employees and contacts the sender is are attached to the new record from the
+            // start.
+            dtContactEmployee = new System.Data.DataTable();
+            dtContactEmployee.Columns.Add("FKGUID");
+            dtContactEmployee.Columns.Add("EntityType");
+            var senderEmail = GetSenderEmailAddress(mailItem);
+            if (!String.IsNullOrEmpty(senderEmail))
+            {
+                foreach (var user in await GetUsers(mailItem.EntryID, ContactEntityType, EmployeeEntityType, senderEmail))
+                {
+                    dtContactEmployee.Rows.Add(user.ParentEntityId.ToString(), user.EntityType);
+                }
+            }
+
+            item = mailItem;
+            Globals.ThisAddIn.New_Task();
+        }
+
+        internal static Task SaveAsEmployeeOrContact(Outlook.Selection selection)
+        {
+            string firstName = string.Empty, middleName = string.Empty, lastName = string.Empty, email = string.Empty, entryId = string.Empty;
+            if (selection[1] is Outlook.ContactItem)
+            {
+                var contactItem = (Outlook.ContactItem)selection[1];
+                firstName = contactItem.FirstName;
+                middleName = contactItem.MiddleName;
+                lastName = contactItem.LastName;
+                email = contactItem.Email1Address;
+                entryId = contactItem.EntryID;
+            }
+            else if (selection[1] is Outlook.MailItem)
+            {
+                // The sender's display name is split into first, middle and last name.
+                var mailItem = (Outlook.MailItem)selection[1];
+                var names = (mailItem.SenderName ?? string.Empty).Split(new[] { ' ' }, StringSplitOptions.RemoveEmptyEntries);
+                if (names.Length > 0)
+                    firstName = names[0];
+                if (names.Length > 1)
+                    lastName = names[names.Length - 1];
+                if (names.Length > 2)
+                    middleName = string.Join(" ", names, 1, names.Length - 2);
+                email = GetSenderEmailAddress(mailItem);
+                entryId = mailItem.EntryID;
+            }
+            else
+            {
+                return Task.CompletedTask;
+            }
+
+            using (var addForm = new frmAddContactEmployee(firstName, middleName, lastName, email, entryId))
+            {
+                addForm.StartPosition = FormStartPosition.CenterScreen;
+                addForm.ShowDialog();
+            }
+            return Task.CompletedTask;
+        }
+
+        #endregion SaveEmail
+
+        #region Attachments
+
+        internal static async Task SaveAsDoc(Outlook.AttachmentSelection attachmentSelection)
+        {
+            if (attachmentSelection == null || attachmentSelection.Count == 0)
+                return;
+
+            var mailItem = attachmentSelection[1].Parent as Outlook.MailItem;
+            var link = mailItem == null ? null : (await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(
+                    string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'", mailItem.EntryID)))
+                .FirstOrDefault(e => e.EntityType != null && (e.EntityType.Equals(EmployeeEntityType, StringComparison.OrdinalIgnoreCase) || e.EntityType.Equals(ContactEntityType, StringComparison.OrdinalIgnoreCase)));
+            if (link == null)
+            {
+                MessageBox.Show("This email is not linked with an employee or contact. Please link the email address first.", "Save Attachment As Document", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                return;
+            }
+
+            var documentTypeForm = new frmGetDocumentType(link.EntityType, link.ParentEntityId);
+            documentTypeForm.StartPosition = FormStartPosition.CenterScreen;
+            if (documentTypeForm.ShowDialog() != DialogResult.OK)
+                return;
+
+            var saved = 0;
+            foreach (Outlook.Attachment attachment in attachmentSelection)
+            {
+                var path = System.IO.Path.Combine(System.IO.Path.GetTempPath(), attachment.FileName);
+                attachment.SaveAsFile(path);
+                var document = new DocumentContract
+                {
+                    FileName = attachment.FileName,
+                    FileType = System.IO.Path.GetExtension(attachment.FileName),
+                    DocumentTypeId = documentTypeForm.docTypeConfigChoiceId,
+                    ParentId = link.ParentEntityId,
+                    UserId = CurrentEmployerUserId,
+                    Content = Utility.FileToBytes(path)
+                };
+                System.IO.File.Delete(path);
+                if (await WebApiAgent.PostToApi("Documents", document) != null)
+                    saved++;
+            }
+            MessageBox.Show(string.Format("{0} of {1} attachment(s) saved as documents.", saved, attachmentSelection.Count), "Save Attachment As Document", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+
+        internal static void ParseResumeAttachments(Outlook.AttachmentSelection attachmentSelection)
+        {
+            var outlookAddInServiceReference = ServiceCallUtility.GetOutlookAddInServiceReference();
+            if (outlookAddInServiceReference == null)
+                return;
+
+            foreach (Outlook.Attachment attachment in attachmentSelection)
+            {
+                var path = System.IO.Path.Combine(@"C:\Temp\ResumeParserTempFolder", attachment.FileName);
+                attachment.SaveAsFile(path);
+                int resumeParseBatchID;
+                var resumeImportGUID = outlookAddInServiceReference.ParseResume(Utility.FileToBytes(path), attachment.FileName, out resumeParseBatchID);
+                System.IO.File.Delete(path);
+                if (resumeImportGUID != Guid.Empty)
+                    MessageBox.Show(string.Format("{0} was sent to the resume parser (batch {1}).", attachment.FileName, resumeParseBatchID), "Resume Parse", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+                else
+                    MessageBox.Show(string.Format("{0} could not be parsed.", attachment.FileName), "Resume Parse Failed", MessageBoxButtons.OK, MessageBoxIcon.Error);
+            }
+        }
+
+        internal static void ParseEmail(Outlook.MailItem mailItem)
+        {
+            var resumeTextForm = new OutlookViews.ResumeParser.frmResumeTextFile(mailItem.Body);
+            resumeTextForm.StartPosition = FormStartPosition.CenterScreen;
+            resumeTextForm.ShowDialog();
+            if (resumeTextForm.ResumeImportGUID != Guid.Empty)
+                MessageBox.Show(string.Format("The email text was sent to the resume parser (batch {0}).", resumeTextForm.ResumeParseBatchID), "Resume Parse", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
+        }
+
+        #endregion Attachments
+
         #region SyncOutlook Task
 
         internal static async Task SyncTaskByEntryId(string entryId, bool alertOnComplete = false)
@@ -188,7 +366,7 @@ namespace Belrodex.OutlookConnector.AddIn
                     await SyncTaskItem(taskItem, alertOnComplete);
                     // The COM reference is released only after the awaited sync ends; an exception
                     // in between skips the release.
-                    Marshal.ReleaseComObject(taskItem);
+                    if (Marshal.IsComObject(taskItem)) Marshal.ReleaseComObject(taskItem);
                 }
             }
             catch (Exception exception)

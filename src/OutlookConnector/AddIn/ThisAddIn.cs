@@ -26,6 +26,7 @@ using NameSpace = Microsoft.Office.Interop.Outlook.NameSpace;
 using System.Data;
 using log4net.Core;
 using Task = System.Threading.Tasks.Task;
+using Exception = System.Exception;
 using System.Security.Permissions;
 using System.Collections.Specialized;
 
@@ -72,7 +73,7 @@ namespace Belrodex.OutlookConnector.AddIn
                                 appointmentItem.End = appointmentItem.End.AddDays(1);
 
                             appointmentItem.Save();
-                            Marshal.ReleaseComObject(appointmentItem);
+                            if (Marshal.IsComObject(appointmentItem)) Marshal.ReleaseComObject(appointmentItem);
                         }
                     }
                 }
@@ -116,7 +117,7 @@ namespace Belrodex.OutlookConnector.AddIn
 
                             if (task.IsComplete) taskItem.Complete = task.IsComplete;
                             taskItem.Save();
-                            Marshal.ReleaseComObject(taskItem);
+                            if (Marshal.IsComObject(taskItem)) Marshal.ReleaseComObject(taskItem);
                         }
                     }
                 }
@@ -234,7 +235,7 @@ namespace Belrodex.OutlookConnector.AddIn
             }
             finally
             {
-                Marshal.ReleaseComObject(e.Value);
+                if (Marshal.IsComObject(e.Value)) Marshal.ReleaseComObject(e.Value);
             }
         }
 
@@ -262,7 +263,7 @@ namespace Belrodex.OutlookConnector.AddIn
             }
             finally
             {
-                Marshal.ReleaseComObject(e.Value);
+                if (Marshal.IsComObject(e.Value)) Marshal.ReleaseComObject(e.Value);
             }
         }
 
@@ -290,7 +291,7 @@ namespace Belrodex.OutlookConnector.AddIn
             }
             finally
             {
-                Marshal.ReleaseComObject(e.Value);
+                if (Marshal.IsComObject(e.Value)) Marshal.ReleaseComObject(e.Value);
             }
         }
 
@@ -318,7 +319,7 @@ namespace Belrodex.OutlookConnector.AddIn
             }
             finally
             {
-                Marshal.ReleaseComObject(e.Value);
+                if (Marshal.IsComObject(e.Value)) Marshal.ReleaseComObject(e.Value);
             }
         }
 
@@ -418,6 +419,16 @@ namespace Belrodex.OutlookConnector.AddIn
             explorerWindows.Remove(window);
         }
 
+        private OutlookExplorer FindOutlookExplorer(Explorer explorer)
+        {
+            return explorerWindows.FirstOrDefault(window => window.Window == explorer);
+        }
+
+        private OutlookInspector FindOutlookInspector(Inspector inspector)
+        {
+            return inspectorWindows.FirstOrDefault(window => window.Window == inspector);
+        }
+
         #endregion
 
         #region Helper Methods
@@ -491,6 +502,9 @@ namespace Belrodex.OutlookConnector.AddIn
         }
 
         #region VSTO generated code
+
+        internal Microsoft.Office.Interop.Outlook.Application Application;
+        internal Microsoft.Office.Tools.CustomTaskPaneCollection CustomTaskPanes;
 
         private void InternalStartup()
         {

@@ -8,6 +8,7 @@ using System.Reflection;
 using System.Threading.Tasks;
 using log4net;
 using Microsoft.OData.Client;
+using HttpResponseMessage = System.Net.Http.HttpResponseMessage;
 
 namespace Belrodex.OutlookConnector.AddIn
 {

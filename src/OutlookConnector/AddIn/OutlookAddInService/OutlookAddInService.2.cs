@@ -1010,4 +1010,292 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookAddInService {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://staffingservice.example/OutlookAddInWebService/")]
+    public class Employee {
+        
+        private string firstNameField;
+        
+        private string middleNameField;
+        
+        private string lastNameField;
+        
+        private string ssnField;
+        
+        private string employeeStatusConfigChoiceIdField;
+        
+        private string staffingSupplierSiteGUIDField;
+        
+        private string maritalStatusField;
+        
+        private string checkDeliveryConfigChoiceIDField;
+        
+        private string federalExemptionsField;
+        
+        private string stateExemptionsField;
+        
+        public string firstName {
+            get {
+                return this.firstNameField;
+            }
+            set {
+                this.firstNameField = value;
+            }
+        }
+        
+        public string middleName {
+            get {
+                return this.middleNameField;
+            }
+            set {
+                this.middleNameField = value;
+            }
+        }
+        
+        public string lastName {
+            get {
+                return this.lastNameField;
+            }
+            set {
+                this.lastNameField = value;
+            }
+        }
+        
+        public string ssn {
+            get {
+                return this.ssnField;
+            }
+            set {
+                this.ssnField = value;
+            }
+        }
+        
+        public string EmployeeStatusConfigChoiceId {
+            get {
+                return this.employeeStatusConfigChoiceIdField;
+            }
+            set {
+                this.employeeStatusConfigChoiceIdField = value;
+            }
+        }
+        
+        public string StaffingSupplierSiteGUID {
+            get {
+                return this.staffingSupplierSiteGUIDField;
+            }
+            set {
+                this.staffingSupplierSiteGUIDField = value;
+            }
+        }
+        
+        public string MaritalStatus {
+            get {
+                return this.maritalStatusField;
+            }
+            set {
+                this.maritalStatusField = value;
+            }
+        }
+        
+        public string CheckDeliveryConfigChoiceID {
+            get {
+                return this.checkDeliveryConfigChoiceIDField;
+            }
+            set {
+                this.checkDeliveryConfigChoiceIDField = value;
+            }
+        }
+        
+        public string FederalExemptions {
+            get {
+                return this.federalExemptionsField;
+            }
+            set {
+                this.federalExemptionsField = value;
+            }
+        }
+        
+        public string StateExemptions {
+            get {
+                return this.stateExemptionsField;
+            }
+            set {
+                this.stateExemptionsField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://staffingservice.example/OutlookAddInWebService/")]
+    public class Address {
+        
+        private string fkGUIDField;
+        
+        private string street1Field;
+        
+        private string street2Field;
+        
+        private string cityField;
+        
+        private string stateField;
+        
+        private string zipCodeField;
+        
+        private string countryCodeField;
+        
+        private string geoCodeField;
+        
+        private string schoolDistrictCodeField;
+        
+        public string FkGUID {
+            get {
+                return this.fkGUIDField;
+            }
+            set {
+                this.fkGUIDField = value;
+            }
+        }
+        
+        public string street1 {
+            get {
+                return this.street1Field;
+            }
+            set {
+                this.street1Field = value;
+            }
+        }
+        
+        public string street2 {
+            get {
+                return this.street2Field;
+            }
+            set {
+                this.street2Field = value;
+            }
+        }
+        
+        public string city {
+            get {
+                return this.cityField;
+            }
+            set {
+                this.cityField = value;
+            }
+        }
+        
+        public string state {
+            get {
+                return this.stateField;
+            }
+            set {
+                this.stateField = value;
+            }
+        }
+        
+        public string zipCode {
+            get {
+                return this.zipCodeField;
+            }
+            set {
+                this.zipCodeField = value;
+            }
+        }
+        
+        public string CountryCode {
+            get {
+                return this.countryCodeField;
+            }
+            set {
+                this.countryCodeField = value;
+            }
+        }
+        
+        public string GeoCode {
+            get {
+                return this.geoCodeField;
+            }
+            set {
+                this.geoCodeField = value;
+            }
+        }
+        
+        public string SchoolDistrictCode {
+            get {
+                return this.schoolDistrictCodeField;
+            }
+            set {
+                this.schoolDistrictCodeField = value;
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://staffingservice.example/OutlookAddInWebService/")]
+    public class ContactMethod {
+        
+        private string fKGUIDField;
+        
+        private string contactTypeConfigChoiceIdField;
+        
+        private string contactMethodValueField;
+        
+        private string activeField;
+        
+        private string isPrimaryContactMethodField;
+        
+        public string FKGUID {
+            get {
+                return this.fKGUIDField;
+            }
+            set {
+                this.fKGUIDField = value;
+            }
+        }
+        
+        public string ContactTypeConfigChoiceId {
+            get {
+                return this.contactTypeConfigChoiceIdField;
+            }
+            set {
+                this.contactTypeConfigChoiceIdField = value;
+            }
+        }
+        
+        public string ContactMethodValue {
+            get {
+                return this.contactMethodValueField;
+            }
+            set {
+                this.contactMethodValueField = value;
+            }
+        }
+        
+        public string Active {
+            get {
+                return this.activeField;
+            }
+            set {
+                this.activeField = value;
+            }
+        }
+        
+        public string IsPrimaryContactMethod {
+            get {
+                return this.isPrimaryContactMethodField;
+            }
+            set {
+                this.isPrimaryContactMethodField = value;
+            }
+        }
+    }
 }

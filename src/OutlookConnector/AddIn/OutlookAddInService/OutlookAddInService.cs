@@ -27,204 +27,6 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookAddInService {
 
         private System.Threading.SendOrPostCallback GetConfigChoicePropertyCollectionOperationCompleted;
 
-        private System.Threading.SendOrPostCallback GetConfigChoicePropertyEntityConfigChoiceIDOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetConfigChoicePropertyEntityValueOperationCompleted;
-
-        private System.Threading.SendOrPostCallback InsertOutlookEntryIDOperationCompleted;
-
-        private System.Threading.SendOrPostCallback Oai_CheckEntityExistenceOperationCompleted;
-
-        private System.Threading.SendOrPostCallback Oai_CheckDocumentExistenceOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetStaffingSupplierCountryCodeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetBranchCollectionOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetConfigOptionEntityValueOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetConfigChoiceNodeCollectionOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetEmployeeSearchResultOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SaveEmployeeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SaveEmployeeAddressOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SaveContactMethodOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetStateDataTableOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetConfigSystemChoicePropertyCollectionOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetConfigChoicePropertyCollection2OperationCompleted;
-
-        private System.Threading.SendOrPostCallback SaveContactOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SaveContactAddressOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetAgencyOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetCustomerOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetContactMethodFromRelatesToOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetGetPrimaryAddressOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetGeoCodeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ParseResumeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetSchoolDistrictCodeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback CmnGetMessageActionTypeCollectionOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetEntityTypeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetEmployeeEntityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetCustomerEntityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetContactEntityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetOrderEntityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetAssignmentEntityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetInvoiceEntityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetPaycheckEntityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetARBatchEntityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetAgencyEntityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetUnemploymentEntityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetFavoriteGroupEntityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetWcClaimEntityOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SaveStaffingActionOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetStaffingActionOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetCustomerSearchResultOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetAgencySearchResultOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetContactSearchResultOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetOrder_TempSearchResultOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetOrder_DHSearchResultOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetAssignmentSearchResultOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetInvoiceSearchResultsOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetPayCheckSearchResultsOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetARBatchSearchResultsOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetUserSearchResultOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetUnemploymentSearchResultOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetWcClaimSearchResultOperationCompleted;
-
-        private System.Threading.SendOrPostCallback InsertStaffingActionFKOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetNodeIDOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetPrimaryContacatMethodValueOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetConfigUserSearchTypeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetConfigSystemChoicePropertyEntityValueOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetConfigSystemChoicePropertyEntityConfigSystemChoiceIDOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetSkillCodeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetResumeImportInfoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetResumeImportContactMethodOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetResumeImportEducationOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetResumeImportSkillOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetResumeImportPastJobOperationCompleted;
-
-        private System.Threading.SendOrPostCallback EncryptoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DecryptoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DeleteStaffingActionOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DeleteOutlookEntryItemOperationCompleted;
-
-        private System.Threading.SendOrPostCallback EmpPostResumeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetConfigSkillCodeCollectionOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetEditMaskTypeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetConfigEditMaskTypeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetConfigEditMaskTypeEditMaskOperationCompleted;
-
-        private System.Threading.SendOrPostCallback UpdateResumeImportInfoOperationCompleted;
-
-        private System.Threading.SendOrPostCallback UpdateResumeImportContactMethodOperationCompleted;
-
-        private System.Threading.SendOrPostCallback UpdateResumeImportPastJobOperationCompleted;
-
-        private System.Threading.SendOrPostCallback UpdateResumeImportEducationOperationCompleted;
-
-        private System.Threading.SendOrPostCallback UpdateResumeImportSkillOperationCompleted;
-
-        private System.Threading.SendOrPostCallback CheckContactMethodExistenceOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetCountryStateCodeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback CheckDuplicateResumeParseOperationCompleted;
-
-        private System.Threading.SendOrPostCallback CheckDuplicateEmployeeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback EmpDeleteParsedResumeOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetAppointmentAndTaskForSyncWithOutlookOperationCompleted;
-
-        private System.Threading.SendOrPostCallback UpdateConfigOptionEntityValueOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetAppointmentAndTaskForSyncOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DeleteResumeImportEducationOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DeleteResumeImportPastJobOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DeleteResumeImportContactMethodOperationCompleted;
-
-        private System.Threading.SendOrPostCallback DeleteResumeImportSkillOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ValidateContactMethodValueOperationCompleted;
-
-        private System.Threading.SendOrPostCallback InsertContactRoleOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetSSNValidationResultOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SaveDocumentOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetResumeEmployeeExtraOperationCompleted;
-
-        private System.Threading.SendOrPostCallback SaveExtraValueOperationCompleted;
-
-        private System.Threading.SendOrPostCallback ExecSQLOperationCompleted;
-
-        private System.Threading.SendOrPostCallback GetConfigChoiceValueListOperationCompleted;
-
         private bool useDefaultCredentialsSetExplicitly;
         
         /// <remarks/>
@@ -286,296 +88,6 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookAddInService {
         
         /// <remarks/>
         public event GetConfigChoicePropertyCollectionCompletedEventHandler GetConfigChoicePropertyCollectionCompleted;
-        
-        /// <remarks/>
-        public event GetConfigChoicePropertyEntityConfigChoiceIDCompletedEventHandler GetConfigChoicePropertyEntityConfigChoiceIDCompleted;
-        
-        /// <remarks/>
-        public event GetConfigChoicePropertyEntityValueCompletedEventHandler GetConfigChoicePropertyEntityValueCompleted;
-        
-        /// <remarks/>
-        public event InsertOutlookEntryIDCompletedEventHandler InsertOutlookEntryIDCompleted;
-        
-        /// <remarks/>
-        public event Oai_CheckEntityExistenceCompletedEventHandler Oai_CheckEntityExistenceCompleted;
-        
-        /// <remarks/>
-        public event Oai_CheckDocumentExistenceCompletedEventHandler Oai_CheckDocumentExistenceCompleted;
-        
-        /// <remarks/>
-        public event GetStaffingSupplierCountryCodeCompletedEventHandler GetStaffingSupplierCountryCodeCompleted;
-        
-        /// <remarks/>
-        public event GetBranchCollectionCompletedEventHandler GetBranchCollectionCompleted;
-        
-        /// <remarks/>
-        public event GetConfigOptionEntityValueCompletedEventHandler GetConfigOptionEntityValueCompleted;
-        
-        /// <remarks/>
-        public event GetConfigChoiceNodeCollectionCompletedEventHandler GetConfigChoiceNodeCollectionCompleted;
-        
-        /// <remarks/>
-        public event GetEmployeeSearchResultCompletedEventHandler GetEmployeeSearchResultCompleted;
-        
-        /// <remarks/>
-        public event SaveEmployeeCompletedEventHandler SaveEmployeeCompleted;
-        
-        /// <remarks/>
-        public event SaveEmployeeAddressCompletedEventHandler SaveEmployeeAddressCompleted;
-        
-        /// <remarks/>
-        public event SaveContactMethodCompletedEventHandler SaveContactMethodCompleted;
-        
-        /// <remarks/>
-        public event GetStateDataTableCompletedEventHandler GetStateDataTableCompleted;
-        
-        /// <remarks/>
-        public event GetConfigSystemChoicePropertyCollectionCompletedEventHandler GetConfigSystemChoicePropertyCollectionCompleted;
-        
-        /// <remarks/>
-        public event GetConfigChoicePropertyCollection2CompletedEventHandler GetConfigChoicePropertyCollection2Completed;
-        
-        /// <remarks/>
-        public event SaveContactCompletedEventHandler SaveContactCompleted;
-        
-        /// <remarks/>
-        public event SaveContactAddressCompletedEventHandler SaveContactAddressCompleted;
-        
-        /// <remarks/>
-        public event GetAgencyCompletedEventHandler GetAgencyCompleted;
-        /// <remarks/>
-        public event GetCustomerCompletedEventHandler GetCustomerCompleted;
-        /// <remarks/>
-        public event GetContactMethodFromRelatesToCompletedEventHandler GetContactMethodFromRelatesToCompleted;
-        /// <remarks/>
-        public event GetGetPrimaryAddressCompletedEventHandler GetGetPrimaryAddressCompleted;
-        /// <remarks/>
-        public event GetGeoCodeCompletedEventHandler GetGeoCodeCompleted;
-        /// <remarks/>
-        public event ParseResumeCompletedEventHandler ParseResumeCompleted;
-        /// <remarks/>
-        public event GetSchoolDistrictCodeCompletedEventHandler GetSchoolDistrictCodeCompleted;
-        /// <remarks/>
-        public event CmnGetMessageActionTypeCollectionCompletedEventHandler CmnGetMessageActionTypeCollectionCompleted;
-        
-        /// <remarks/>
-        public event GetEntityTypeCompletedEventHandler GetEntityTypeCompleted;
-        
-        /// <remarks/>
-        public event GetEmployeeEntityCompletedEventHandler GetEmployeeEntityCompleted;
-        
-        /// <remarks/>
-        public event GetCustomerEntityCompletedEventHandler GetCustomerEntityCompleted;
-        
-        /// <remarks/>
-        public event GetContactEntityCompletedEventHandler GetContactEntityCompleted;
-        
-        /// <remarks/>
-        public event GetOrderEntityCompletedEventHandler GetOrderEntityCompleted;
-        
-        /// <remarks/>
-        public event GetAssignmentEntityCompletedEventHandler GetAssignmentEntityCompleted;
-        
-        /// <remarks/>
-        public event GetInvoiceEntityCompletedEventHandler GetInvoiceEntityCompleted;
-        
-        /// <remarks/>
-        public event GetPaycheckEntityCompletedEventHandler GetPaycheckEntityCompleted;
-        
-        /// <remarks/>
-        public event GetARBatchEntityCompletedEventHandler GetARBatchEntityCompleted;
-        
-        /// <remarks/>
-        public event GetAgencyEntityCompletedEventHandler GetAgencyEntityCompleted;
-        
-        /// <remarks/>
-        public event GetUnemploymentEntityCompletedEventHandler GetUnemploymentEntityCompleted;
-        
-        /// <remarks/>
-        public event GetFavoriteGroupEntityCompletedEventHandler GetFavoriteGroupEntityCompleted;
-        
-        /// <remarks/>
-        public event GetWcClaimEntityCompletedEventHandler GetWcClaimEntityCompleted;
-        
-        /// <remarks/>
-        public event SaveStaffingActionCompletedEventHandler SaveStaffingActionCompleted;
-        
-        /// <remarks/>
-        public event GetStaffingActionCompletedEventHandler GetStaffingActionCompleted;
-        
-        /// <remarks/>
-        public event GetCustomerSearchResultCompletedEventHandler GetCustomerSearchResultCompleted;
-        
-        /// <remarks/>
-        public event GetAgencySearchResultCompletedEventHandler GetAgencySearchResultCompleted;
-        
-        /// <remarks/>
-        public event GetContactSearchResultCompletedEventHandler GetContactSearchResultCompleted;
-        
-        /// <remarks/>
-        public event GetOrder_TempSearchResultCompletedEventHandler GetOrder_TempSearchResultCompleted;
-        
-        /// <remarks/>
-        public event GetOrder_DHSearchResultCompletedEventHandler GetOrder_DHSearchResultCompleted;
-        
-        /// <remarks/>
-        public event GetAssignmentSearchResultCompletedEventHandler GetAssignmentSearchResultCompleted;
-        
-        /// <remarks/>
-        public event GetInvoiceSearchResultsCompletedEventHandler GetInvoiceSearchResultsCompleted;
-        
-        /// <remarks/>
-        public event GetPayCheckSearchResultsCompletedEventHandler GetPayCheckSearchResultsCompleted;
-        
-        /// <remarks/>
-        public event GetARBatchSearchResultsCompletedEventHandler GetARBatchSearchResultsCompleted;
-        
-        /// <remarks/>
-        public event GetUserSearchResultCompletedEventHandler GetUserSearchResultCompleted;
-        
-        /// <remarks/>
-        public event GetUnemploymentSearchResultCompletedEventHandler GetUnemploymentSearchResultCompleted;
-        
-        /// <remarks/>
-        public event GetWcClaimSearchResultCompletedEventHandler GetWcClaimSearchResultCompleted;
-        
-        /// <remarks/>
-        public event InsertStaffingActionFKCompletedEventHandler InsertStaffingActionFKCompleted;
-        
-        /// <remarks/>
-        public event GetNodeIDCompletedEventHandler GetNodeIDCompleted;
-        
-        /// <remarks/>
-        public event GetPrimaryContacatMethodValueCompletedEventHandler GetPrimaryContacatMethodValueCompleted;
-        
-        /// <remarks/>
-        public event GetConfigUserSearchTypeCompletedEventHandler GetConfigUserSearchTypeCompleted;
-        
-        /// <remarks/>
-        public event GetConfigSystemChoicePropertyEntityValueCompletedEventHandler GetConfigSystemChoicePropertyEntityValueCompleted;
-        
-        /// <remarks/>
-        public event GetConfigSystemChoicePropertyEntityConfigSystemChoiceIDCompletedEventHandler GetConfigSystemChoicePropertyEntityConfigSystemChoiceIDCompleted;
-        
-        /// <remarks/>
-        public event GetSkillCodeCompletedEventHandler GetSkillCodeCompleted;
-        
-        /// <remarks/>
-        public event GetResumeImportInfoCompletedEventHandler GetResumeImportInfoCompleted;
-        
-        /// <remarks/>
-        public event GetResumeImportContactMethodCompletedEventHandler GetResumeImportContactMethodCompleted;
-        
-        /// <remarks/>
-        public event GetResumeImportEducationCompletedEventHandler GetResumeImportEducationCompleted;
-        
-        /// <remarks/>
-        public event GetResumeImportSkillCompletedEventHandler GetResumeImportSkillCompleted;
-        
-        /// <remarks/>
-        public event GetResumeImportPastJobCompletedEventHandler GetResumeImportPastJobCompleted;
-        
-        /// <remarks/>
-        public event EncryptoCompletedEventHandler EncryptoCompleted;
-        
-        /// <remarks/>
-        public event DecryptoCompletedEventHandler DecryptoCompleted;
-        
-        /// <remarks/>
-        public event DeleteStaffingActionCompletedEventHandler DeleteStaffingActionCompleted;
-        
-        /// <remarks/>
-        public event DeleteOutlookEntryItemCompletedEventHandler DeleteOutlookEntryItemCompleted;
-        
-        /// <remarks/>
-        public event EmpPostResumeCompletedEventHandler EmpPostResumeCompleted;
-        
-        /// <remarks/>
-        public event GetConfigSkillCodeCollectionCompletedEventHandler GetConfigSkillCodeCollectionCompleted;
-        
-        /// <remarks/>
-        public event GetEditMaskTypeCompletedEventHandler GetEditMaskTypeCompleted;
-        
-        /// <remarks/>
-        public event GetConfigEditMaskTypeCompletedEventHandler GetConfigEditMaskTypeCompleted;
-        
-        /// <remarks/>
-        public event GetConfigEditMaskTypeEditMaskCompletedEventHandler GetConfigEditMaskTypeEditMaskCompleted;
-        
-        /// <remarks/>
-        public event UpdateResumeImportInfoCompletedEventHandler UpdateResumeImportInfoCompleted;
-        
-        /// <remarks/>
-        public event UpdateResumeImportContactMethodCompletedEventHandler UpdateResumeImportContactMethodCompleted;
-        
-        /// <remarks/>
-        public event UpdateResumeImportPastJobCompletedEventHandler UpdateResumeImportPastJobCompleted;
-        
-        /// <remarks/>
-        public event UpdateResumeImportEducationCompletedEventHandler UpdateResumeImportEducationCompleted;
-        
-        /// <remarks/>
-        public event UpdateResumeImportSkillCompletedEventHandler UpdateResumeImportSkillCompleted;
-        
-        /// <remarks/>
-        public event CheckContactMethodExistenceCompletedEventHandler CheckContactMethodExistenceCompleted;
-        
-        /// <remarks/>
-        public event GetCountryStateCodeCompletedEventHandler GetCountryStateCodeCompleted;
-        
-        /// <remarks/>
-        public event CheckDuplicateResumeParseCompletedEventHandler CheckDuplicateResumeParseCompleted;
-        
-        /// <remarks/>
-        public event CheckDuplicateEmployeeCompletedEventHandler CheckDuplicateEmployeeCompleted;
-        
-        /// <remarks/>
-        public event EmpDeleteParsedResumeCompletedEventHandler EmpDeleteParsedResumeCompleted;
-        
-        /// <remarks/>
-        public event GetAppointmentAndTaskForSyncWithOutlookCompletedEventHandler GetAppointmentAndTaskForSyncWithOutlookCompleted;
-        
-        /// <remarks/>
-        public event UpdateConfigOptionEntityValueCompletedEventHandler UpdateConfigOptionEntityValueCompleted;
-        
-        /// <remarks/>
-        public event GetAppointmentAndTaskForSyncCompletedEventHandler GetAppointmentAndTaskForSyncCompleted;
-        
-        /// <remarks/>
-        public event DeleteResumeImportEducationCompletedEventHandler DeleteResumeImportEducationCompleted;
-        
-        /// <remarks/>
-        public event DeleteResumeImportPastJobCompletedEventHandler DeleteResumeImportPastJobCompleted;
-        
-        /// <remarks/>
-        public event DeleteResumeImportContactMethodCompletedEventHandler DeleteResumeImportContactMethodCompleted;
-        
-        /// <remarks/>
-        public event DeleteResumeImportSkillCompletedEventHandler DeleteResumeImportSkillCompleted;
-        
-        /// <remarks/>
-        public event ValidateContactMethodValueCompletedEventHandler ValidateContactMethodValueCompleted;
-        
-        /// <remarks/>
-        public event InsertContactRoleCompletedEventHandler InsertContactRoleCompleted;
-        
-        /// <remarks/>
-        public event GetSSNValidationResultCompletedEventHandler GetSSNValidationResultCompleted;
-        
-        /// <remarks/>
-        public event SaveDocumentCompletedEventHandler SaveDocumentCompleted;
-        
-        /// <remarks/>
-        public event GetResumeEmployeeExtraCompletedEventHandler GetResumeEmployeeExtraCompleted;
-        
-        /// <remarks/>
-        public event SaveExtraValueCompletedEventHandler SaveExtraValueCompleted;
-        
-        /// <remarks/>
-        public event ExecSQLCompletedEventHandler ExecSQLCompleted;
-        
-        /// <remarks/>
-        public event GetConfigChoiceValueListCompletedEventHandler GetConfigChoiceValueListCompleted;
         
         /// <remarks/>
         [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
@@ -755,6 +267,766 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookAddInService {
                         Property,
                         Value});
             return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetConfigChoicePropertyEntityValue", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetConfigChoicePropertyEntityValue(int NodeID, int ConfigChoiceID, string Category, string Property, string Value) {
+            object[] results = this.Invoke("GetConfigChoicePropertyEntityValue", new object[] {
+                        NodeID,
+                        ConfigChoiceID,
+                        Category,
+                        Property,
+                        Value});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/InsertOutlookEntryID", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void InsertOutlookEntryID(System.Guid entityGUID, string outlookEntryID) {
+            this.Invoke("InsertOutlookEntryID", new object[] {
+                        entityGUID,
+                        outlookEntryID});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetStaffingSupplierCountryCode", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetStaffingSupplierCountryCode(System.Guid staffingSupplierGUID) {
+            object[] results = this.Invoke("GetStaffingSupplierCountryCode", new object[] {
+                        staffingSupplierGUID});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetBranchCollection", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetBranchCollection(System.Guid userGUID) {
+            object[] results = this.Invoke("GetBranchCollection", new object[] {
+                        userGUID});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetConfigOptionEntityValue", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetConfigOptionEntityValue(string category, int nodeId, string property) {
+            object[] results = this.Invoke("GetConfigOptionEntityValue", new object[] {
+                        category,
+                        nodeId,
+                        property});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetConfigChoiceNodeCollection", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetConfigChoiceNodeCollection(int nodeId, int configChoiceId, string category) {
+            object[] results = this.Invoke("GetConfigChoiceNodeCollection", new object[] {
+                        nodeId,
+                        configChoiceId,
+                        category});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetEmployeeSearchResult", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetEmployeeSearchResult(string searchText, string searchType) {
+            object[] results = this.Invoke("GetEmployeeSearchResult", new object[] {
+                        searchText,
+                        searchType});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/SaveEmployee", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveEmployee(Employee employee) {
+            object[] results = this.Invoke("SaveEmployee", new object[] {
+                        employee});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/SaveEmployeeAddress", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void SaveEmployeeAddress(Address address) {
+            this.Invoke("SaveEmployeeAddress", new object[] {
+                        address});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/SaveContactMethod", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void SaveContactMethod(ContactMethod contactMethod) {
+            this.Invoke("SaveContactMethod", new object[] {
+                        contactMethod});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetStateDataTable", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetStateDataTable(string countryCode) {
+            object[] results = this.Invoke("GetStateDataTable", new object[] {
+                        countryCode});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetConfigSystemChoicePropertyCollecti" +
+            "on", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetConfigSystemChoicePropertyCollection(int configSystemChoiceId, string category, string property, string value) {
+            object[] results = this.Invoke("GetConfigSystemChoicePropertyCollection", new object[] {
+                        configSystemChoiceId,
+                        category,
+                        property,
+                        value});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetConfigChoicePropertyCollection2", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetConfigChoicePropertyCollection2(int nodeId, int configChoiceId, string category, string property, string value, bool sortByValue, bool isValueLike, bool sortBySortOrder, bool activeOnly) {
+            object[] results = this.Invoke("GetConfigChoicePropertyCollection2", new object[] {
+                        nodeId,
+                        configChoiceId,
+                        category,
+                        property,
+                        value,
+                        sortByValue,
+                        isValueLike,
+                        sortBySortOrder,
+                        activeOnly});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/SaveContact", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string SaveContact(Contact contact) {
+            object[] results = this.Invoke("SaveContact", new object[] {
+                        contact});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/SaveContactAddress", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void SaveContactAddress(Address address) {
+            this.Invoke("SaveContactAddress", new object[] {
+                        address});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetAgency", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Agency GetAgency(System.Guid agencyGUID) {
+            object[] results = this.Invoke("GetAgency", new object[] {
+                        agencyGUID});
+            return ((Agency)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetCustomer", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Customer GetCustomer(System.Guid customerGUID) {
+            object[] results = this.Invoke("GetCustomer", new object[] {
+                        customerGUID});
+            return ((Customer)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetContactMethodFromRelatesTo", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetContactMethodFromRelatesTo(System.Guid relatesToGUID) {
+            object[] results = this.Invoke("GetContactMethodFromRelatesTo", new object[] {
+                        relatesToGUID});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetGetPrimaryAddress", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetGetPrimaryAddress(System.Guid relatesToGUID) {
+            object[] results = this.Invoke("GetGetPrimaryAddress", new object[] {
+                        relatesToGUID});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetGeoCode", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetGeoCode(string zipCode) {
+            object[] results = this.Invoke("GetGeoCode", new object[] {
+                        zipCode});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/ParseResume", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Guid ParseResume([System.Xml.Serialization.XmlElementAttribute(DataType="base64Binary")] byte[] data, string fileName, out int resumeParseBatchID) {
+            object[] results = this.Invoke("ParseResume", new object[] {
+                        data,
+                        fileName});
+            resumeParseBatchID = ((int)(results[1]));
+            return ((System.Guid)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetSchoolDistrictCode", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetSchoolDistrictCode(string geoCode) {
+            object[] results = this.Invoke("GetSchoolDistrictCode", new object[] {
+                        geoCode});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetEmployeeEntity", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Employee GetEmployeeEntity(System.Guid employeeGUID) {
+            object[] results = this.Invoke("GetEmployeeEntity", new object[] {
+                        employeeGUID});
+            return ((Employee)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetCustomerEntity", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Customer GetCustomerEntity(System.Guid customerGUID) {
+            object[] results = this.Invoke("GetCustomerEntity", new object[] {
+                        customerGUID});
+            return ((Customer)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetContactEntity", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Contact GetContactEntity(System.Guid contactGUID) {
+            object[] results = this.Invoke("GetContactEntity", new object[] {
+                        contactGUID});
+            return ((Contact)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetOrderEntity", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Order GetOrderEntity(System.Guid staffingOrderGUID) {
+            object[] results = this.Invoke("GetOrderEntity", new object[] {
+                        staffingOrderGUID});
+            return ((Order)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetAssignmentEntity", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Assignment GetAssignmentEntity(System.Guid assignmentGUID) {
+            object[] results = this.Invoke("GetAssignmentEntity", new object[] {
+                        assignmentGUID});
+            return ((Assignment)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetInvoiceEntity", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Invoice GetInvoiceEntity(System.Guid invoiceGUID) {
+            object[] results = this.Invoke("GetInvoiceEntity", new object[] {
+                        invoiceGUID});
+            return ((Invoice)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetPaycheckEntity", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public PaymentCheck GetPaycheckEntity(System.Guid paymentCheckGUID) {
+            object[] results = this.Invoke("GetPaycheckEntity", new object[] {
+                        paymentCheckGUID});
+            return ((PaymentCheck)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetARBatchEntity", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Arbatch GetARBatchEntity(System.Guid arBatchGUID) {
+            object[] results = this.Invoke("GetARBatchEntity", new object[] {
+                        arBatchGUID});
+            return ((Arbatch)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetAgencyEntity", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Agency GetAgencyEntity(System.Guid agencyGUID) {
+            object[] results = this.Invoke("GetAgencyEntity", new object[] {
+                        agencyGUID});
+            return ((Agency)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetUnemploymentEntity", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public Unemployment GetUnemploymentEntity(System.Guid unemploymentGUID) {
+            object[] results = this.Invoke("GetUnemploymentEntity", new object[] {
+                        unemploymentGUID});
+            return ((Unemployment)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetWcClaimEntity", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public WcClaim GetWcClaimEntity(System.Guid wcClaimGUID) {
+            object[] results = this.Invoke("GetWcClaimEntity", new object[] {
+                        wcClaimGUID});
+            return ((WcClaim)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetCustomerSearchResult", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetCustomerSearchResult(string searchText, string searchType, bool activeOnly) {
+            object[] results = this.Invoke("GetCustomerSearchResult", new object[] {
+                        searchText,
+                        searchType,
+                        activeOnly});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetAgencySearchResult", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetAgencySearchResult(string searchText, string searchType, bool activeOnly) {
+            object[] results = this.Invoke("GetAgencySearchResult", new object[] {
+                        searchText,
+                        searchType,
+                        activeOnly});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetContactSearchResult", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetContactSearchResult(string searchText, string searchType) {
+            object[] results = this.Invoke("GetContactSearchResult", new object[] {
+                        searchText,
+                        searchType});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetOrder_TempSearchResult", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetOrder_TempSearchResult(string searchText, string searchType) {
+            object[] results = this.Invoke("GetOrder_TempSearchResult", new object[] {
+                        searchText,
+                        searchType});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetOrder_DHSearchResult", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetOrder_DHSearchResult(string searchText, string searchType) {
+            object[] results = this.Invoke("GetOrder_DHSearchResult", new object[] {
+                        searchText,
+                        searchType});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetAssignmentSearchResult", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetAssignmentSearchResult(string searchText, string searchType) {
+            object[] results = this.Invoke("GetAssignmentSearchResult", new object[] {
+                        searchText,
+                        searchType});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetInvoiceSearchResults", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetInvoiceSearchResults(string searchText, string searchType) {
+            object[] results = this.Invoke("GetInvoiceSearchResults", new object[] {
+                        searchText,
+                        searchType});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetPayCheckSearchResults", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetPayCheckSearchResults(string searchText, string searchType) {
+            object[] results = this.Invoke("GetPayCheckSearchResults", new object[] {
+                        searchText,
+                        searchType});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetARBatchSearchResults", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetARBatchSearchResults(string searchText, string searchType) {
+            object[] results = this.Invoke("GetARBatchSearchResults", new object[] {
+                        searchText,
+                        searchType});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetUnemploymentSearchResult", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetUnemploymentSearchResult(string searchText, string searchType) {
+            object[] results = this.Invoke("GetUnemploymentSearchResult", new object[] {
+                        searchText,
+                        searchType});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetWcClaimSearchResult", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetWcClaimSearchResult(string searchText, string searchType) {
+            object[] results = this.Invoke("GetWcClaimSearchResult", new object[] {
+                        searchText,
+                        searchType});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetNodeID", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public int GetNodeID(System.Guid staffingSupplierSiteGUID) {
+            object[] results = this.Invoke("GetNodeID", new object[] {
+                        staffingSupplierSiteGUID});
+            return ((int)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetConfigUserSearchType", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetConfigUserSearchType(int nodeId, string category) {
+            object[] results = this.Invoke("GetConfigUserSearchType", new object[] {
+                        nodeId,
+                        category});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/Encrypto", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string Encrypto(string password) {
+            object[] results = this.Invoke("Encrypto", new object[] {
+                        password});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetEditMaskType", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetEditMaskType(int configEditMaskTypeID) {
+            object[] results = this.Invoke("GetEditMaskType", new object[] {
+                        configEditMaskTypeID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetConfigEditMaskType", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public string GetConfigEditMaskType(int configEditMaskTypeID) {
+            object[] results = this.Invoke("GetConfigEditMaskType", new object[] {
+                        configEditMaskTypeID});
+            return ((string)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetCountryStateCode", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetCountryStateCode(string geoCode) {
+            object[] results = this.Invoke("GetCountryStateCode", new object[] {
+                        geoCode});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/CheckDuplicateEmployee", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable CheckDuplicateEmployee(string ssn, System.Guid staffingSupplierSiteGUID) {
+            object[] results = this.Invoke("CheckDuplicateEmployee", new object[] {
+                        ssn,
+                        staffingSupplierSiteGUID});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/UpdateConfigOptionEntityValue", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void UpdateConfigOptionEntityValue(string category, string property, string value) {
+            this.Invoke("UpdateConfigOptionEntityValue", new object[] {
+                        category,
+                        property,
+                        value});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/ValidateContactMethodValue", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public bool ValidateContactMethodValue(int nodeId, int configChoiceId, string value) {
+            object[] results = this.Invoke("ValidateContactMethodValue", new object[] {
+                        nodeId,
+                        configChoiceId,
+                        value});
+            return ((bool)(results[0]));
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/InsertContactRole", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public void InsertContactRole(System.Guid contactGUID, System.Guid fkGUID, int roleConfigChoiceId) {
+            this.Invoke("InsertContactRole", new object[] {
+                        contactGUID,
+                        fkGUID,
+                        roleConfigChoiceId});
+        }
+        
+        /// <remarks/>
+        [System.Web.Services.Protocols.SoapHeaderAttribute("AuthHeaderValue")]
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://belrodex.com/OutlookAddInWebService/GetSSNValidationResult", RequestNamespace="http://belrodex.com/OutlookAddInWebService/", ResponseNamespace="http://belrodex.com/OutlookAddInWebService/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        public System.Data.DataTable GetSSNValidationResult(string countryCode, string ssn) {
+            object[] results = this.Invoke("GetSSNValidationResult", new object[] {
+                        countryCode,
+                        ssn});
+            return ((System.Data.DataTable)(results[0]));
+        }
+        
+        private bool IsLocalFileSystemWebService(string url) {
+            if (((url == null) 
+                        || (url == string.Empty))) {
+                return false;
+            }
+            System.Uri wsUri = new System.Uri(url);
+            if (((wsUri.Port >= 1024) 
+                        && (string.Compare(wsUri.Host, "localHost", System.StringComparison.OrdinalIgnoreCase) == 0))) {
+                return true;
+            }
+            return false;
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.0.30319.33440")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://belrodex.com/OutlookAddInWebService/")]
+    [System.Xml.Serialization.XmlRootAttribute(Namespace="http://belrodex.com/OutlookAddInWebService/", IsNullable=false)]
+    public partial class AuthHeader : System.Web.Services.Protocols.SoapHeader {
+        
+        private string usernameField;
+        
+        private string passwordField;
+        
+        private string serverNameField;
+        
+        private string databaseNameField;
+        
+        private string webServiceURLField;
+        
+        private System.Guid userGUIDField;
+        
+        /// <remarks/>
+        public string Username {
+            get {
+                return this.usernameField;
+            }
+            set {
+                this.usernameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string Password {
+            get {
+                return this.passwordField;
+            }
+            set {
+                this.passwordField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string ServerName {
+            get {
+                return this.serverNameField;
+            }
+            set {
+                this.serverNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string DatabaseName {
+            get {
+                return this.databaseNameField;
+            }
+            set {
+                this.databaseNameField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public string WebServiceURL {
+            get {
+                return this.webServiceURLField;
+            }
+            set {
+                this.webServiceURLField = value;
+            }
+        }
+        
+        /// <remarks/>
+        public System.Guid UserGUID {
+            get {
+                return this.userGUIDField;
+            }
+            set {
+                this.userGUIDField = value;
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    public delegate void AuthenticateUserCompletedEventHandler(object sender, AuthenticateUserCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class AuthenticateUserCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal AuthenticateUserCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Guid Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Guid)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    public delegate void GetCurrentUserInformationCompletedEventHandler(object sender, GetCurrentUserInformationCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetCurrentUserInformationCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetCurrentUserInformationCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    public delegate void GetCurrentUserNodeIDCompletedEventHandler(object sender, GetCurrentUserNodeIDCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetCurrentUserNodeIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetCurrentUserNodeIDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public int Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((int)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    public delegate void GetCurrentUserGUIDCompletedEventHandler(object sender, GetCurrentUserGUIDCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetCurrentUserGUIDCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetCurrentUserGUIDCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Guid Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Guid)(this.results[0]));
+            }
+        }
+    }
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    public delegate void GetConfigChoicePropertyCollectionCompletedEventHandler(object sender, GetConfigChoicePropertyCollectionCompletedEventArgs e);
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "4.0.30319.33440")]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    public partial class GetConfigChoicePropertyCollectionCompletedEventArgs : System.ComponentModel.AsyncCompletedEventArgs {
+        
+        private object[] results;
+        
+        internal GetConfigChoicePropertyCollectionCompletedEventArgs(object[] results, System.Exception exception, bool cancelled, object userState) : 
+                base(exception, cancelled, userState) {
+            this.results = results;
+        }
+        
+        /// <remarks/>
+        public System.Data.DataTable Result {
+            get {
+                this.RaiseExceptionIfNecessary();
+                return ((System.Data.DataTable)(this.results[0]));
+            }
         }
     }
 }

@@ -126,7 +126,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite {
                 // non-composable one, such as a function result, throws here before anything is
                 // cached, so later reads throw the same way.
                 if ((this.IsComposable == false)) {
-                    throw new System.NotSupportedException("The previous function is not composable.");
+                    throw new global::System.NotSupportedException("The previous function is not composable.");
                 }
                 // The Relations query is built on first read and then reused, so every later read
                 // returns the same query object bound to the same path.

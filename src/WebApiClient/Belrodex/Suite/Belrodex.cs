@@ -7,7 +7,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     /// EducationDegreeTypeContractId
     /// </KeyProperties>
     [Microsoft.OData.Client.OriginalNameAttribute("EducationDegreeTypeContractSingle")]
-    public partial class EducationDegreeTypeContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<Belrodex.WebApiClient.Belrodex.Suite.EducationDegreeTypeContract>
+    public partial class EducationDegreeTypeContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.EducationDegreeTypeContract>
     {
         /// <summary>
         /// Initialize a new Belrodex.WebApiClient.Belrodex.Suite.EducationDegreeTypeContractSingle object.
@@ -32,7 +32,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
         /// Initialize a new Belrodex.WebApiClient.Belrodex.Suite.EducationDegreeTypeContractSingle object.
         /// </summary>
         /// <param name="query">The singlevalue query root object.</param>
-        public EducationDegreeTypeContractSingle(Microsoft.OData.Client.DataServiceQuerySingle<Belrodex.WebApiClient.Belrodex.Suite.EducationDegreeTypeContract> query)
+        public EducationDegreeTypeContractSingle(Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.EducationDegreeTypeContract> query)
             : base(query)
         {
         }
@@ -45,7 +45,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     /// EmployeeStatusTypeContractId
     /// </KeyProperties>
     [Microsoft.OData.Client.OriginalNameAttribute("EmployeeStatusTypeContractSingle")]
-    public partial class EmployeeStatusTypeContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<Belrodex.WebApiClient.Belrodex.Suite.EmployeeStatusTypeContract>
+    public partial class EmployeeStatusTypeContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.EmployeeStatusTypeContract>
     {
         /// <summary>
         /// Initialize a new Belrodex.WebApiClient.Belrodex.Suite.EmployeeStatusTypeContractSingle object.
@@ -70,7 +70,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
         /// Initialize a new Belrodex.WebApiClient.Belrodex.Suite.EmployeeStatusTypeContractSingle object.
         /// </summary>
         /// <param name="query">The singlevalue query root object.</param>
-        public EmployeeStatusTypeContractSingle(Microsoft.OData.Client.DataServiceQuerySingle<Belrodex.WebApiClient.Belrodex.Suite.EmployeeStatusTypeContract> query)
+        public EmployeeStatusTypeContractSingle(Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.EmployeeStatusTypeContract> query)
             : base(query)
         {
         }
@@ -83,7 +83,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     /// BranchSettingId
     /// </KeyProperties>
     [Microsoft.OData.Client.OriginalNameAttribute("BranchSettingContractSingle")]
-    public partial class BranchSettingContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<Belrodex.WebApiClient.Belrodex.Suite.BranchSettingContract>
+    public partial class BranchSettingContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.BranchSettingContract>
     {
         /// <summary>
         /// Initialize a new Belrodex.WebApiClient.Belrodex.Suite.BranchSettingContractSingle object.
@@ -108,7 +108,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
         /// Initialize a new Belrodex.WebApiClient.Belrodex.Suite.BranchSettingContractSingle object.
         /// </summary>
         /// <param name="query">The singlevalue query root object.</param>
-        public BranchSettingContractSingle(Microsoft.OData.Client.DataServiceQuerySingle<Belrodex.WebApiClient.Belrodex.Suite.BranchSettingContract> query)
+        public BranchSettingContractSingle(Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.BranchSettingContract> query)
             : base(query)
         {
         }
@@ -121,7 +121,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     /// BranchContactMethodId
     /// </KeyProperties>
     [Microsoft.OData.Client.OriginalNameAttribute("BranchContactMethodContractSingle")]
-    public partial class BranchContactMethodContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<Belrodex.WebApiClient.Belrodex.Suite.BranchContactMethodContract>
+    public partial class BranchContactMethodContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.BranchContactMethodContract>
     {
         /// <summary>
         /// Initialize a new Belrodex.WebApiClient.Belrodex.Suite.BranchContactMethodContractSingle object.
@@ -146,7 +146,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
         /// Initialize a new Belrodex.WebApiClient.Belrodex.Suite.BranchContactMethodContractSingle object.
         /// </summary>
         /// <param name="query">The singlevalue query root object.</param>
-        public BranchContactMethodContractSingle(Microsoft.OData.Client.DataServiceQuerySingle<Belrodex.WebApiClient.Belrodex.Suite.BranchContactMethodContract> query)
+        public BranchContactMethodContractSingle(Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.BranchContactMethodContract> query)
             : base(query)
         {
         }
@@ -157,13 +157,13 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
         /// when the returned query is executed or enumerated.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        private Belrodex.WebApiClient.Belrodex.Suite.MaskTypeContractSingle _MaskType;
+        private global::Belrodex.WebApiClient.Belrodex.Suite.MaskTypeContractSingle _MaskType;
         /// <summary>
         /// There are no comments for MaskType in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCodeAttribute("Microsoft.OData.Client.Design.T4", "2.4.0")]
         [Microsoft.OData.Client.OriginalNameAttribute("MaskType")]
-        public Belrodex.WebApiClient.Belrodex.Suite.MaskTypeContractSingle MaskType
+        public global::Belrodex.WebApiClient.Belrodex.Suite.MaskTypeContractSingle MaskType
         {
             // Building this query does not contact the service. A contact method with no linked
             // mask type only shows up when the returned query is executed, not here.
@@ -193,7 +193,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
                     // navigates from the contact method to its linked mask type. Nothing in this
                     // class clears the cache, so the property is expected to be read only after
                     // this query's own path is settled.
-                    this._MaskType = new Belrodex.WebApiClient.Belrodex.Suite.MaskTypeContractSingle(this.Context, this.GetPath("MaskType"));
+                    this._MaskType = new global::Belrodex.WebApiClient.Belrodex.Suite.MaskTypeContractSingle(this.Context, this.GetPath("MaskType"));
                 }
                 return this._MaskType;
             }

@@ -1,0 +1,70 @@
+// Stands in for Office: the RibbonX interfaces of Microsoft.Office.Core, with plain implementations the host hands to the callbacks.
+using System;
+
+namespace Microsoft.Office.Core
+{
+    public interface IRibbonExtensibility
+    {
+        string GetCustomUI(string RibbonID);
+    }
+
+    public interface IRibbonUI
+    {
+        void Invalidate();
+
+        void InvalidateControl(string ControlID);
+    }
+
+    public interface IRibbonControl
+    {
+        string Id { get; }
+
+        object Context { get; }
+
+        string Tag { get; }
+    }
+
+    /// <summary>The ribbon the host passes to the onLoad callback; it reports each invalidation through Invalidated.</summary>
+    public class RibbonUI : IRibbonUI
+    {
+        public event EventHandler<RibbonInvalidatedEventArgs> Invalidated;
+
+        public void Invalidate()
+        {
+            Invalidated?.Invoke(this, new RibbonInvalidatedEventArgs(null));
+        }
+
+        public void InvalidateControl(string ControlID)
+        {
+            Invalidated?.Invoke(this, new RibbonInvalidatedEventArgs(ControlID));
+        }
+    }
+
+    public class RibbonInvalidatedEventArgs : EventArgs
+    {
+        public RibbonInvalidatedEventArgs(string controlId)
+        {
+            ControlID = controlId;
+        }
+
+        /// <summary>The control to refresh; null when the whole ribbon is invalidated.</summary>
+        public string ControlID { get; }
+    }
+
+    /// <summary>The control the host passes to a callback: its id, the window or selection it acts on, and its tag.</summary>
+    public class RibbonControl : IRibbonControl
+    {
+        public RibbonControl(string id, object context, string tag = null)
+        {
+            Id = id;
+            Context = context;
+            Tag = tag;
+        }
+
+        public string Id { get; }
+
+        public object Context { get; }
+
+        public string Tag { get; }
+    }
+}

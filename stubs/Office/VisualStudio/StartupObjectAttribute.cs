@@ -1,0 +1,16 @@
+// Stands in for VSTO: the runtime attribute that marks the add-in's startup class.
+using System;
+
+namespace Microsoft.VisualStudio.Tools.Applications.Runtime
+{
+    [AttributeUsage(AttributeTargets.Class)]
+    public sealed class StartupObjectAttribute : Attribute
+    {
+        public StartupObjectAttribute(int order)
+        {
+            Order = order;
+        }
+
+        public int Order { get; }
+    }
+}
