@@ -440,7 +440,7 @@ namespace Belrodex.OutlookConnector.AddIn
             MessageBox.Show("Sync Complete.", "Sync Complete", MessageBoxButtons.OK, MessageBoxIcon.Asterisk);
         }
 
-        private static async void WorkerThread_DoWork(object sender, DoWorkEventArgs e)
+        private static void WorkerThread_DoWork(object sender, DoWorkEventArgs e)
         {
             try
             {
@@ -456,7 +456,8 @@ namespace Belrodex.OutlookConnector.AddIn
                         (OutlookSyncOptions)Enum.Parse(typeof(OutlookSyncOptions), arg[0].ToString());
                     var candidates = (DataTable)arg[1];
 
-                    await ProcessSyncOutlook(options, candidates);
+                    // Waited for here, so "Sync Complete." shows only once the sync has ended.
+                    ProcessSyncOutlook(options, candidates).GetAwaiter().GetResult();
                 }
             }
             catch (SystemException ex)

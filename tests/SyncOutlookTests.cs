@@ -1,0 +1,143 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Reflection;
+using System.Threading;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Belrodex.OutlookConnector.AddIn;
+using Belrodex.OutlookConnector.AddIn.OutlookViews;
+using Belrodex.WebApiClient.Belrodex.Suite;
+using Xunit;
+using Outlook = Microsoft.Office.Interop.Outlook;
+
+namespace Belrodex.OutlookConnector.Tests
+{
+    [Collection("Belrodex")]
+    public class SyncOutlookTests
+    {
+        private readonly BelrodexFixture fixture;
+
+        public SyncOutlookTests(BelrodexFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        private static string AppointmentsUrl => $"EmployerUsers({ThisAddIn.CurrentEmployerUserId})/Appointments";
+
+        private static async Task<List<AppointmentContract>> WaitForServerAppointments(string subject, int atLeast = 1)
+        {
+            var found = new List<AppointmentContract>();
+            for (var i = 0; i < 100 && found.Count < atLeast; i++)
+            {
+                Thread.Sleep(100);
+                found = await WebApiAgent.GetCollectionFromApi<AppointmentContract>($"{AppointmentsUrl}?$filter=Subject eq '{subject}'");
+            }
+            return found;
+        }
+
+        private Task SetOption(string property, string value)
+        {
+            return fixture.Ui.Run(() => ServiceCallUtility.GetOutlookAddInServiceReference().UpdateConfigOptionEntityValue("User_UserSetting", property, value));
+        }
+
+        private Task CheckForAutoSync()
+        {
+            var method = typeof(ThisAddIn).GetMethod("CheckForAutoSync", BindingFlags.NonPublic | BindingFlags.Static);
+            return fixture.Ui.Run(() => (Task)method.Invoke(null, null));
+        }
+
+        private Task<Outlook.AppointmentItem> AddOutlookAppointment(string subject)
+        {
+            Outlook.AppointmentItem item = null;
+            return fixture.Ui.Run(() =>
+            {
+                item = (Outlook.AppointmentItem)fixture.Application.CreateItem(Outlook.OlItemType.olAppointmentItem);
+                item.Subject = subject;
+                item.Start = new DateTime(2027, 4, 1, 9, 0, 0);
+                item.End = new DateTime(2027, 4, 1, 9, 30, 0);
+                item.Save();
+            }).ContinueWith(t => item);
+        }
+
+        [Fact]
+        public async Task The_dialog_adds_the_picked_server_appointments_to_Outlook_and_links_them()
+        {
+            var subject = "Site visit " + Guid.NewGuid();
+            var serverAppointment = await WebApiAgent.PostToApi(AppointmentsUrl, new AppointmentContract
+            {
+                Subject = subject,
+                StartDate = new DateTime(2027, 5, 2, 14, 0, 0),
+                EndDate = new DateTime(2027, 5, 2, 15, 0, 0)
+            });
+            fixture.Dialogs.Answer<frmSyncOutlook>(form =>
+            {
+                var grid = (DataGridView)form.Controls.Find("grdSelection", true).Single();
+                DataGridViewRow row = null;
+                for (var i = 0; i < 500 && row == null; i++)
+                {
+                    Application.DoEvents();
+                    Thread.Sleep(10);
+                    row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Equals(r.Cells["Subject"].Value, subject));
+                }
+                row.Cells["Select"].Value = true;
+                DialogDriver.Click(form, "btnSync");
+            });
+            fixture.Dialogs.TakeMessages();
+
+            await fixture.Ui.Run(() => ThisAddIn.SyncOutlook());
+            var messages = new List<string>();
+            for (var i = 0; i < 100 && !messages.Any(m => m.StartsWith("Sync Complete")); i++)
+            {
+                Thread.Sleep(100);
+                messages.AddRange(fixture.Dialogs.TakeMessages());
+            }
+
+            Assert.Contains(messages, m => m.StartsWith("Sync Complete"));
+            var calendar = fixture.Application.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderCalendar);
+            var item = Assert.Single(calendar.Items.OfType<Outlook.AppointmentItem>(), a => a.Subject == subject);
+            Assert.Equal(new DateTime(2027, 5, 2, 14, 0, 0), item.Start);
+            var link = Assert.Single(await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>($"ExternalApplicationItemExtensions?$filter=ParentEntityId eq {serverAppointment.Id}"));
+            Assert.Equal(item.EntryID, link.ExternalId);
+        }
+
+        [Fact]
+        public async Task Startup_auto_sync_pushes_Outlook_appointments_when_the_settings_ask_for_it()
+        {
+            var subject = "Startup push " + Guid.NewGuid();
+            await AddOutlookAppointment(subject);
+            await SetOption("OutlookSyncOptions", "SYNCFROMOUTLOOKTOBELRODEX");
+            await SetOption("AutoSyncOutlook", "TRUE");
+            try
+            {
+                await CheckForAutoSync();
+                Assert.Single(await WaitForServerAppointments(subject));
+            }
+            finally
+            {
+                await SetOption("AutoSyncOutlook", "FALSE");
+                await SetOption("OutlookSyncOptions", "SYNCFROMBELRODEXTOOUTLOOK");
+            }
+        }
+
+        [Fact]
+        public async Task With_automatic_appointments_on_a_new_Outlook_appointment_reaches_the_server_once()
+        {
+            var subject = "Added in Outlook " + Guid.NewGuid();
+            await SetOption("OutlookAutoSyncAppointments", "TRUE");
+            await CheckForAutoSync();
+            try
+            {
+                await AddOutlookAppointment(subject);
+                Assert.NotEmpty(await WaitForServerAppointments(subject));
+                Thread.Sleep(1000);
+                Assert.Single(await WaitForServerAppointments(subject));
+            }
+            finally
+            {
+                await SetOption("OutlookAutoSyncAppointments", "FALSE");
+                await CheckForAutoSync();
+            }
+        }
+    }
+}
