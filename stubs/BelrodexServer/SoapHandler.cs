@@ -150,48 +150,17 @@ namespace BelrodexServer
             return type.IsValueType ? Activator.CreateInstance(type) : null;
         }
 
-        private static bool IsSimple(Type type)
-        {
-            return type.IsPrimitive || type.IsEnum || type == typeof(string) || type == typeof(Guid) || type == typeof(decimal)
-                || type == typeof(DateTime) || type == typeof(byte[]);
-        }
-
         /// <summary>
-        /// Reads one parameter. Members of a complex type are matched by local name alone: the
-        /// element is copied without namespaces first, since the proxy's data classes name their
-        /// own XML namespace.
+        /// Reads one parameter. The data classes name the XML namespace of the proxy's data
+        /// classes, so their members are read as the proxy writes them.
         /// </summary>
         private object ReadValue(XmlElement element, Type type)
         {
-            if (!IsSimple(type))
-                element = WithoutNamespaces(element);
             XmlSerializer serializer = Serializer(type, element.LocalName, element.NamespaceURI);
             using (var reader = new XmlNodeReader(element))
             {
                 return serializer.Deserialize(reader);
             }
-        }
-
-        private static XmlElement WithoutNamespaces(XmlElement source)
-        {
-            var doc = new XmlDocument();
-            return (XmlElement)Copy(doc, source);
-        }
-
-        private static XmlNode Copy(XmlDocument doc, XmlNode node)
-        {
-            var element = node as XmlElement;
-            if (element == null)
-                return doc.ImportNode(node, false);
-            XmlElement copy = doc.CreateElement(element.LocalName);
-            foreach (XmlAttribute attribute in element.Attributes)
-            {
-                if (attribute.NamespaceURI == "http://www.w3.org/2001/XMLSchema-instance" && attribute.LocalName == "nil")
-                    copy.SetAttribute("nil", attribute.NamespaceURI, attribute.Value);
-            }
-            foreach (XmlNode child in element.ChildNodes)
-                copy.AppendChild(Copy(doc, child));
-            return copy;
         }
 
         private XmlSerializer Serializer(Type type, string elementName, string elementNamespace)
@@ -242,7 +211,11 @@ namespace BelrodexServer
                 writer.WriteStartElement("soap", "Fault", EnvelopeNamespace);
                 writer.WriteElementString("faultcode", code);
                 writer.WriteElementString("faultstring", message);
+                // The add-in reads the message of a fault from detail/Error/ErrorMessage.
                 writer.WriteStartElement("detail");
+                writer.WriteStartElement("Error", ServiceNamespace);
+                writer.WriteElementString("ErrorMessage", ServiceNamespace, message);
+                writer.WriteEndElement();
                 writer.WriteEndElement();
                 writer.WriteEndElement();
             });
