@@ -18,6 +18,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         private DataTable dataTable;
         private DataView dataView = new DataView(new DataTable());
         private int viewColumn;
+        private bool binding;
+        private bool pickedWhileDroppedDown;
         private readonly ColumnCollection columns;
 
         public ColumnComboBox()
@@ -27,7 +29,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
         /// <summary>
         /// The rows to choose from; null empties the list. Setting it makes every column
-        /// displayed again.
+        /// displayed again and leaves no row picked, without raising SelectedIndexChanged.
         /// </summary>
         [Browsable(false)]
         [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
@@ -39,7 +41,10 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 dataTable = value;
                 columns.Load(value);
                 dataView = value == null ? new DataView(new DataTable()) : value.DefaultView;
+                binding = true;
                 DataSource = value == null ? null : dataView;
+                SelectedIndex = -1;
+                binding = false;
                 LayoutColumns();
             }
         }
@@ -88,10 +93,44 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             }
         }
 
+        /// <summary>
+        /// A row picked in the open list is reported once the list has closed, as Windows does
+        /// for a mouse pick, so a handler that ignores changes while DroppedDown still gets it.
+        /// </summary>
         protected override void OnSelectedIndexChanged(EventArgs e)
         {
             ShowViewColumn();
+            if (binding)
+                return;
+            if (DroppedDown)
+            {
+                pickedWhileDroppedDown = true;
+                return;
+            }
             base.OnSelectedIndexChanged(e);
+        }
+
+        /// <summary>
+        /// Changing DisplayMember re-binds the list, which picks the first row under Mono; the
+        /// row picked before is kept instead, without raising SelectedIndexChanged.
+        /// </summary>
+        protected override void OnDisplayMemberChanged(EventArgs e)
+        {
+            int picked = SelectedIndex;
+            binding = true;
+            base.OnDisplayMemberChanged(e);
+            SelectedIndex = picked;
+            binding = false;
+        }
+
+        protected override void OnDropDownClosed(EventArgs e)
+        {
+            base.OnDropDownClosed(e);
+            if (pickedWhileDroppedDown)
+            {
+                pickedWhileDroppedDown = false;
+                base.OnSelectedIndexChanged(e);
+            }
         }
 
         /// <summary>

@@ -198,7 +198,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
                         try
                         {
-                            if (entityType == "Employee")
+                            if (RowItem["Type"].ToString() == "Employee")
                             {
                                 // TypeId comes from the row, but MaskTypeId is read from the form
                                 // field at save time.
@@ -225,7 +225,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                 }
                             }
 
-                            if (entityType == "Contact")
+                            if (RowItem["Type"].ToString() == "Contact")
                             {
                                 var request = new ContactContactMethodContract
                                 {
