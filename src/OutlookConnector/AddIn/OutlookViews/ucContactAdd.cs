@@ -404,8 +404,10 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
             cmbContactType.HeaderText = "Type";
 
-            //The ContactTypeConfigChoiceID is an id and should not be displayed.
-            grdContactMethod.Columns["ContactTypeConfigChoiceID"].Visible = false;
+            //The ContactTypeConfigChoiceID is an id and should not be displayed. Mono generates
+            //no column for it once cmbContactType is bound to it (every bind after the first).
+            if (grdContactMethod.Columns.Contains("ContactTypeConfigChoiceID"))
+                grdContactMethod.Columns["ContactTypeConfigChoiceID"].Visible = false;
             // The id is shown through the Type combo column and IsActive is true for every new
             // row, so both raw columns are hidden. These named columns exist only because the grid
             // generates them from the bound table.
@@ -640,7 +642,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                     // message shown is empty.
                                     xmlDocument.LoadXml(soapEx.Detail.OuterXml);
                                     XmlNamespaceManager xnm = new XmlNamespaceManager(xmlDocument.NameTable);
-                                    xnm.AddNamespace("errorNS", "http://outlookaddin.example/OutlookAddInWebService/");
+                                    xnm.AddNamespace("errorNS", "http://belrodex.com/OutlookAddInWebService/");
                                     XmlNode xmlNod = xmlDocument.DocumentElement.SelectSingleNode("errorNS:Error", xnm);
                                     string ss = string.Empty;
                                     if (xmlNod != null)
@@ -1108,8 +1110,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     lblZipCode.Text = ((DataRowView)cmbCountry.SelectedItem).Row["ZipCodeLabel"].ToString();
                     mskZipCode.Mask = ((DataRowView)cmbCountry.SelectedItem).Row["ZipCodeMask"].ToString();//zipmask
                     // The zip text is cleared so characters typed under the old mask are not
-                    // carried into the new one.
-                    mskZipCode.Text = null;
+                    // carried into the new one. Empty, not null: Mono's MaskedTextBox throws on null.
+                    mskZipCode.Text = string.Empty;
                 }
             }
             catch (Exception exception)
@@ -1687,7 +1689,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// <param name="e"></param>
         private void grdContactMethod_Scroll(object sender, ScrollEventArgs e)
         {
-            if (maskedTextBox.Visible)
+            // Mono raises Scroll while InitializeComponent sizes the grid, before Load creates the overlay.
+            if (maskedTextBox != null && maskedTextBox.Visible)
             {
                 System.Drawing.Rectangle r = grdContactMethod.GetCellDisplayRectangle(grdContactMethod.CurrentCell.ColumnIndex,
                     grdContactMethod.CurrentCell.RowIndex, true);

@@ -1425,7 +1425,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     lblState.Text = ((DataRowView)(cmbCountry.SelectedItem)).Row["StateLabel"].ToString();
                     lblZipCode.Text = ((DataRowView)(cmbCountry.SelectedItem)).Row["ZipCodeLabel"].ToString();
                     mskZipCode.Mask = ((DataRowView)(cmbCountry.SelectedItem)).Row["ZipCodeMask"].ToString();
-                    mskZipCode.Text = null;
+                    // Empty, not null: Mono's MaskedTextBox throws on null.
+                    mskZipCode.Text = string.Empty;
                     // For CA the SSN field becomes a SIN grouped 3-3-3, marital status is hidden,
                     // and the masked exemption boxes replace the spinners, prefilled from branch
                     // and employer settings.
@@ -1945,7 +1946,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         }
         private void grdContactMethod_Scroll(object sender, ScrollEventArgs e)
         {
-            if (maskedTextBox.Visible)
+            // Mono raises Scroll while InitializeComponent sizes the grid, before Load creates the overlay.
+            if (maskedTextBox != null && maskedTextBox.Visible)
             {
                 // The overlay is a plain child control and does not move with the cells. It is
                 // placed again over the current cell after every scroll.
