@@ -502,7 +502,7 @@ namespace BelrodexServer
                 ["BranchId"] = new Guid(employee.StaffingSupplierSiteGUID).ToString(),
                 ["OnAssignment"] = false,
                 ["StatusId"] = Number(employee.EmployeeStatusConfigChoiceId),
-                ["RecordTypeId"] = null,
+                ["RecordTypeId"] = 0, // none given; the Web API serves it as a non-nullable Int32
                 ["CreatedByEmployerUserId"] = user["Id"],
                 ["DateEntered"] = DateTimeOffset.Now.ToString("o"),
                 ["EmployeeID"] = NextNumber("Employees", "EmployeeID"),
@@ -529,7 +529,7 @@ namespace BelrodexServer
                 ["Title"] = contact.Title,
                 ["BranchId"] = new Guid(contact.StaffingSupplierSiteGUID).ToString(),
                 ["StatusId"] = Number(contact.ContactStatusConfigChoiceId),
-                ["RecordTypeId"] = null,
+                ["RecordTypeId"] = 0, // none given; the Web API serves it as a non-nullable Int32
                 ["DepartmentName"] = contact.Department,
                 ["RelationId"] = string.IsNullOrEmpty(contact.FkGUID) ? null : new Guid(contact.FkGUID).ToString(),
                 ["RelationEntityName"] = contact.FkEntityName,
