@@ -1,0 +1,163 @@
+using System;
+using System.Data;
+using System.Linq;
+using System.Reflection;
+using System.Threading.Tasks;
+using System.Windows.Forms;
+using Belrodex.OutlookConnector.AddIn;
+using Belrodex.OutlookConnector.AddIn.OutlookViews;
+using Belrodex.WebApiClient.Belrodex.Suite;
+using Xunit;
+using Outlook = Microsoft.Office.Interop.Outlook;
+
+namespace Belrodex.OutlookConnector.Tests
+{
+    [Collection("Belrodex")]
+    public class SaveAsContactOrEmployeeTests
+    {
+        private readonly BelrodexFixture fixture;
+
+        public SaveAsContactOrEmployeeTests(BelrodexFixture fixture)
+        {
+            this.fixture = fixture;
+        }
+
+        /// <summary>Selects the item in the explorer and saves it as the ribbon does, the form answered by fill.</summary>
+        private async Task<string> SaveAs(object item, Action<frmAddContactEmployee> fill)
+        {
+            fixture.Dialogs.Answer(fill);
+            fixture.Dialogs.TakeMessages();
+            await fixture.Ui.Run(async () =>
+            {
+                ((dynamic)item).Save();
+                var explorer = fixture.Application.ActiveExplorer();
+                explorer.SetSelection(item);
+                await ThisAddIn.SaveAsEmployeeOrContact(explorer.Selection);
+            });
+            return ((dynamic)item).EntryID;
+        }
+
+        private static void FillAddress(Form form, string zip)
+        {
+            DialogDriver.Type(form, "txtAddress1", "12 Elm Street");
+            DialogDriver.Type(form, "txtCity", "Austin");
+            DialogDriver.Type(form, "mskZipCode", zip);
+        }
+
+        /// <summary>The error the add control shows beside one of its fields.</summary>
+        private static string Error(Form form, string controlName)
+        {
+            var addControl = form.Controls.Find("pnlAdd", true).Single().Controls[0];
+            var errors = (ErrorProvider)addControl.GetType().GetField("errorProvider", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(addControl);
+            return errors.GetError(addControl.Controls.Find(controlName, true).Single());
+        }
+
+        private static DataRow Address(string id)
+        {
+            return ServiceCallUtility.GetOutlookAddInServiceReference().GetGetPrimaryAddress(new Guid(id)).Rows.Cast<DataRow>().Single();
+        }
+
+        private static async Task<string> Link(string id)
+        {
+            return Assert.Single(await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>($"ExternalApplicationItemExtensions?$filter=ParentEntityId eq {id}")).ExternalId;
+        }
+
+        [Fact]
+        public async Task The_sender_of_a_mail_is_stored_as_a_new_contact_and_linked()
+        {
+            var lastName = "Hopper" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var mail = (Outlook.MailItem)fixture.Application.CreateItem(Outlook.OlItemType.olMailItem);
+            mail.Sender = new Outlook.AddressEntry("Grace Brewster " + lastName, "grace@navy.example.com", "SMTP");
+            var entryId = await SaveAs(mail, form =>
+            {
+                DialogDriver.Type(form, "txtTitle", "Rear Admiral");
+                FillAddress(form, "78701");
+                DialogDriver.Type(form, "mskContactMethod", "5125550123");
+                DialogDriver.Click(form, "btnAdd");
+                DialogDriver.Click(form, "btnSave");
+            });
+
+            Assert.Equal(new[] { "New Contact: New contact was created successfully." }, fixture.Dialogs.TakeMessages());
+            var contact = Assert.Single(await WebApiAgent.GetCollectionFromApi<ContactContract>($"Contacts?$filter=LastName eq '{lastName}'"));
+            Assert.Equal(new[] { "Grace", "Brewster", "Rear Admiral" }, new[] { contact.FirstName, contact.MiddleName, contact.Title });
+            var methods = await WebApiAgent.GetCollectionFromApi<ContactContactMethodContract>($"Contacts({contact.Id})/ContactMethods");
+            Assert.Equal(new[] { "(512) 555-0123", "grace@navy.example.com" }, methods.Select(m => m.Value).OrderBy(v => v));
+            Assert.Equal("12 Elm Street", Address(contact.Id.ToString())["Street1"]);
+            Assert.Equal(entryId, await Link(contact.Id.ToString()));
+        }
+
+        [Fact]
+        public async Task An_outlook_contact_is_stored_as_a_new_employee_and_linked()
+        {
+            var lastName = "Lovelace" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var item = (Outlook.ContactItem)fixture.Application.CreateItem(Outlook.OlItemType.olContactItem);
+            item.FirstName = "Ada";
+            item.LastName = lastName;
+            item.Email1Address = "ada@engine.example.com";
+            var entryId = await SaveAs(item, form =>
+            {
+                ((RadioButton)form.Controls.Find("rdbEmployee", true).Single()).Checked = true;
+                DialogDriver.Type(form, "mskSSN", "512345678");
+                FillAddress(form, "78701");
+                DialogDriver.Click(form, "btnSave");
+            });
+
+            Assert.Equal(new[] { "New Employee: New employee was created successfully." }, fixture.Dialogs.TakeMessages());
+            var employee = Assert.Single(await WebApiAgent.GetCollectionFromApi<EmployeeContract>($"Employees?$filter=LastName eq '{lastName}'"));
+            Assert.Equal("Ada", employee.FirstName);
+            var method = Assert.Single(await WebApiAgent.GetCollectionFromApi<EmployeeContactMethodContract>($"Employees({employee.Id})/ContactMethods"));
+            Assert.Equal("ada@engine.example.com", method.Value);
+            Assert.Equal("12 Elm Street", Address(employee.Id.ToString())["Street1"]);
+            Assert.Equal(entryId, await Link(employee.Id.ToString()));
+        }
+
+        [Fact]
+        public async Task An_employee_with_a_bad_ssn_is_refused()
+        {
+            var lastName = "Turing" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var item = (Outlook.ContactItem)fixture.Application.CreateItem(Outlook.OlItemType.olContactItem);
+            item.FirstName = "Alan";
+            item.LastName = lastName;
+            string error = null;
+            await SaveAs(item, form =>
+            {
+                ((RadioButton)form.Controls.Find("rdbEmployee", true).Single()).Checked = true;
+                DialogDriver.Type(form, "mskSSN", "666123456");
+                DialogDriver.Click(form, "btnSave");
+                error = Error(form, "mskSSN");
+                form.Close();
+            });
+
+            Assert.Equal("Please enter a valid SSN (required)", error);
+            Assert.Empty(await WebApiAgent.GetCollectionFromApi<EmployeeContract>($"Employees?$filter=LastName eq '{lastName}'"));
+        }
+
+        [Fact]
+        public async Task A_contact_with_a_bad_zip_code_is_refused_when_the_address_is_required()
+        {
+            var lastName = "Noether" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var mail = (Outlook.MailItem)fixture.Application.CreateItem(Outlook.OlItemType.olMailItem);
+            mail.Sender = new Outlook.AddressEntry("Emmy " + lastName, "emmy@math.example.com", "SMTP");
+            string error = null;
+            var service = ServiceCallUtility.GetOutlookAddInServiceReference();
+            service.UpdateConfigOptionEntityValue("ContactPermission", "IsAddressRequired", "True");
+            try
+            {
+                await SaveAs(mail, form =>
+                {
+                    FillAddress(form, "1234");
+                    DialogDriver.Click(form, "btnSave");
+                    error = Error(form, "mskZipCode");
+                    form.Close();
+                });
+            }
+            finally
+            {
+                service.UpdateConfigOptionEntityValue("ContactPermission", "IsAddressRequired", "False");
+            }
+
+            Assert.Equal("Please enter a valid zip code (required)", error);
+            Assert.Empty(await WebApiAgent.GetCollectionFromApi<ContactContract>($"Contacts?$filter=LastName eq '{lastName}'"));
+        }
+    }
+}
