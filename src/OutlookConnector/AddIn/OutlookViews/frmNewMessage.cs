@@ -878,6 +878,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         var res = await SaveAppointment(appointment);
                         if (res != null)
                         {
+                            appointment.Id = res.Id;
                             result = true;
                         }
                     }
@@ -907,6 +908,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         var res = await SaveTask(task);
                         if (res != null)
                         {
+                            task.Id = res.Id;
                             result = true;
                         }
                     }
