@@ -36,6 +36,24 @@ namespace Belrodex.OutlookConnector.Tests
         }
 
         [Fact]
+        public void A_session_whose_cookie_expires_within_five_minutes_counts_as_logged_out()
+        {
+            var uri = new Uri(WebApiAgent.environmentWebApiUrl);
+            var session = WebApiAgent.cookieContainer.GetCookies(uri)[".AspNet.Cookie"];
+            var expires = session.Expires.ToUniversalTime();
+            try
+            {
+                WebApiAgent.cookieContainer.SetCookies(uri, $"{session.Name}={session.Value}; expires={DateTime.UtcNow.AddMinutes(4):R}; path=/");
+                Assert.False(ThisAddIn.IsUserLoggedIn());
+            }
+            finally
+            {
+                WebApiAgent.cookieContainer.SetCookies(uri, $"{session.Name}={session.Value}; expires={expires:R}; path=/");
+            }
+            Assert.True(ThisAddIn.IsUserLoggedIn());
+        }
+
+        [Fact]
         public async Task A_wrong_password_is_refused_and_the_form_asks_again()
         {
             var attempts = 0;
