@@ -46,9 +46,12 @@ namespace Belrodex.OutlookConnector.Tests
                 RedirectStandardOutput = true,
                 WorkingDirectory = Path.GetDirectoryName(serverExe)
             });
-            while (!server.StandardOutput.ReadLine().Contains("listening"))
+            string line;
+            while ((line = server.StandardOutput.ReadLine()) != null && !line.Contains("listening"))
             {
             }
+            if (line == null)
+                throw new InvalidOperationException("The back-end stand-in did not start.");
             System.Threading.Tasks.Task.Run(() => server.StandardOutput.ReadToEnd());
 
             Dialogs.Answer<frmLogin>(LogIn);
@@ -59,8 +62,7 @@ namespace Belrodex.OutlookConnector.Tests
                 AddIn = new ThisAddIn(new Factory(Application), null);
                 AddIn.Load();
             }).Wait();
-            for (var i = 0; i < 100 && !ThisAddIn.IsUserLoggedIn(); i++)
-                Thread.Sleep(100);
+            DialogDriver.WaitFor(ThisAddIn.IsUserLoggedIn);
         }
 
         internal static void LogIn(frmLogin form)

@@ -20,7 +20,7 @@ namespace Belrodex.OutlookConnector.Tests
 
         public DialogDriver()
         {
-            timer = new System.Threading.Timer(_ => Poll(), null, 100, 100);
+            timer = new System.Threading.Timer(_ => Poll(), null, 100, Timeout.Infinite);
         }
 
         public void Answer<T>(Action<T> handler) where T : Form
@@ -39,7 +39,50 @@ namespace Belrodex.OutlookConnector.Tests
             }
         }
 
+        /// <summary>
+        /// Waits up to a minute for the condition; with pump, on the UI thread, the form's own
+        /// events go on meanwhile. Returns whether it came.
+        /// </summary>
+        public static bool WaitFor(Func<bool> condition, bool pump = false)
+        {
+            var deadline = DateTime.Now.AddMinutes(1);
+            while (!condition())
+            {
+                if (DateTime.Now > deadline)
+                    return false;
+                if (pump)
+                    Application.DoEvents();
+                Thread.Sleep(pump ? 10 : 100);
+            }
+            return true;
+        }
+
+        /// <summary>The messages shown until one contains the text (or a minute has passed).</summary>
+        public List<string> WaitForMessage(string text)
+        {
+            var shown = new List<string>();
+            WaitFor(() =>
+            {
+                shown.AddRange(TakeMessages());
+                return shown.Any(m => m.Contains(text));
+            });
+            return shown;
+        }
+
         private void Poll()
+        {
+            try
+            {
+                Answer();
+            }
+            catch (InvalidOperationException)
+            {
+                // The open forms changed while they were read; the next poll sees them again.
+            }
+            timer.Change(100, Timeout.Infinite);
+        }
+
+        private void Answer()
         {
             var openForms = Application.OpenForms.Cast<Form>().ToArray();
             // A form shown again (the login form loops on a failed login) is answered again.

@@ -32,13 +32,7 @@ namespace Belrodex.OutlookConnector.Tests
             fixture.Dialogs.TakeMessages();
             var ribbon = (AddIn.Ribbon.Ribbon)fixture.AddIn.GetRibbonExtensibility();
             await fixture.Ui.Run(() => ribbon.OnMyButtonClick(new RibbonControl(controlId, context)));
-            var messages = new List<string>();
-            for (var i = 0; i < 200 && !messages.Any(m => m.Contains(awaited)); i++)
-            {
-                Thread.Sleep(100);
-                messages.AddRange(fixture.Dialogs.TakeMessages());
-            }
-            return messages;
+            return fixture.Dialogs.WaitForMessage(awaited);
         }
 
         /// <summary>A received mail from the sender (none when address is null), selected in the explorer.</summary>
@@ -57,11 +51,7 @@ namespace Belrodex.OutlookConnector.Tests
 
         private static void PumpUntil(Func<bool> done)
         {
-            for (var i = 0; i < 500 && !done(); i++)
-            {
-                Application.DoEvents();
-                Thread.Sleep(10);
-            }
+            DialogDriver.WaitFor(done, true);
         }
 
         [Fact]

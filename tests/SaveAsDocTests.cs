@@ -45,11 +45,7 @@ namespace Belrodex.OutlookConnector.Tests
             fixture.Dialogs.Answer<frmGetDocumentType>(form =>
             {
                 var types = (ColumnComboBox)form.Controls.Find("cmbDocType", true).Single();
-                for (var i = 0; i < 500 && types.SelectedIndex < 0; i++)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                }
+                DialogDriver.WaitFor(() => types.SelectedIndex >= 0, true);
                 types.SelectedIndex = types.FindStringExact("Contract");
                 DialogDriver.Click(form, "btnOK");
             });

@@ -28,10 +28,9 @@ namespace Belrodex.OutlookConnector.Tests
         /// <summary>Answers frmNewMessage once its load has attached the sender and picked the default action type.</summary>
         private void Answer(Action<frmNewMessage> fill)
         {
-            fixture.Dialogs.Answer<frmNewMessage>(async form =>
+            fixture.Dialogs.Answer<frmNewMessage>(form =>
             {
-                while (Find<DataGridView>(form, "grdAttachedTo").Rows.Count == 0 || Find<ComboBox>(form, "cmbActionType").SelectedValue == null)
-                    await Task.Delay(50);
+                DialogDriver.WaitFor(() => Find<DataGridView>(form, "grdAttachedTo").Rows.Count > 0 && Find<ComboBox>(form, "cmbActionType").SelectedValue != null, true);
                 fill(form);
             });
         }
@@ -75,12 +74,8 @@ namespace Belrodex.OutlookConnector.Tests
             Assert.Equal(new Guid("44444444-0000-0000-0000-000000000001"), Assert.Single(appointment.Relations).RelationId);
 
             Outlook.AppointmentItem item = null;
-            for (var i = 0; i < 50 && item == null; i++)
-            {
-                await Task.Delay(100);
-                await fixture.Ui.Run(() => item = fixture.Application.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderCalendar).Items.OfType<Outlook.AppointmentItem>().FirstOrDefault(a => a.Subject == subject));
-            }
-            Assert.NotNull(item);
+            var calendar = fixture.Application.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderCalendar);
+            Assert.True(DialogDriver.WaitFor(() => (item = calendar.Items.OfType<Outlook.AppointmentItem>().FirstOrDefault(a => a.Subject == subject)) != null));
             Assert.Equal(appointment.StartDate.DateTime, item.Start);
             Assert.Equal(60, item.ReminderMinutesBeforeStart);
             var link = Assert.Single(await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>($"ExternalApplicationItemExtensions?$filter=ParentEntityId eq {appointment.Id}"));

@@ -28,11 +28,7 @@ namespace Belrodex.OutlookConnector.Tests
         private static async Task<List<AppointmentContract>> WaitForServerAppointments(string subject, int atLeast = 1)
         {
             var found = new List<AppointmentContract>();
-            for (var i = 0; i < 100 && found.Count < atLeast; i++)
-            {
-                Thread.Sleep(100);
-                found = await WebApiAgent.GetCollectionFromApi<AppointmentContract>($"{AppointmentsUrl}?$filter=Subject eq '{subject}'");
-            }
+            DialogDriver.WaitFor(() => (found = WebApiAgent.GetCollectionFromApi<AppointmentContract>($"{AppointmentsUrl}?$filter=Subject eq '{subject}'").Result).Count >= atLeast);
             return found;
         }
 
@@ -74,24 +70,14 @@ namespace Belrodex.OutlookConnector.Tests
             {
                 var grid = (DataGridView)form.Controls.Find("grdSelection", true).Single();
                 DataGridViewRow row = null;
-                for (var i = 0; i < 500 && row == null; i++)
-                {
-                    Application.DoEvents();
-                    Thread.Sleep(10);
-                    row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Equals(r.Cells["Subject"].Value, subject));
-                }
+                DialogDriver.WaitFor(() => (row = grid.Rows.Cast<DataGridViewRow>().FirstOrDefault(r => Equals(r.Cells["Subject"].Value, subject))) != null, true);
                 row.Cells["Select"].Value = true;
                 DialogDriver.Click(form, "btnSync");
             });
             fixture.Dialogs.TakeMessages();
 
             await fixture.Ui.Run(() => ThisAddIn.SyncOutlook());
-            var messages = new List<string>();
-            for (var i = 0; i < 100 && !messages.Any(m => m.StartsWith("Sync Complete")); i++)
-            {
-                Thread.Sleep(100);
-                messages.AddRange(fixture.Dialogs.TakeMessages());
-            }
+            var messages = fixture.Dialogs.WaitForMessage("Sync Complete");
 
             Assert.Contains(messages, m => m.StartsWith("Sync Complete"));
             var calendar = fixture.Application.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderCalendar);
@@ -130,6 +116,8 @@ namespace Belrodex.OutlookConnector.Tests
             {
                 await AddOutlookAppointment(subject);
                 Assert.NotEmpty(await WaitForServerAppointments(subject));
+                // The item's own re-save after its first sync is queued too; it must update, not add.
+                DialogDriver.WaitFor(() => ThisAddIn.Appointments.Count == 0);
                 Thread.Sleep(1000);
                 Assert.Single(await WaitForServerAppointments(subject));
             }
