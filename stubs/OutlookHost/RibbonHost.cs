@@ -94,7 +94,7 @@ namespace OutlookHost
 
         private static IRibbonControl Control(XElement control, object context)
         {
-            return new RibbonControl(Id(control), context, (string)control.Attribute("tag"));
+            return new RibbonControl(Id(control), context);
         }
 
         /// <summary>Calls the named public method of the ribbon object; like Office, reports a failing callback and goes on.</summary>

@@ -20,8 +20,6 @@ namespace Microsoft.Office.Core
         string Id { get; }
 
         object Context { get; }
-
-        string Tag { get; }
     }
 
     /// <summary>The ribbon the host passes to the onLoad callback; it reports each invalidation through Invalidated.</summary>
@@ -51,20 +49,17 @@ namespace Microsoft.Office.Core
         public string ControlID { get; }
     }
 
-    /// <summary>The control the host passes to a callback: its id, the window or selection it acts on, and its tag.</summary>
+    /// <summary>The control the host passes to a callback: its id and the window or selection it acts on.</summary>
     public class RibbonControl : IRibbonControl
     {
-        public RibbonControl(string id, object context, string tag = null)
+        public RibbonControl(string id, object context)
         {
             Id = id;
             Context = context;
-            Tag = tag;
         }
 
         public string Id { get; }
 
         public object Context { get; }
-
-        public string Tag { get; }
     }
 }

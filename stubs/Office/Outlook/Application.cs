@@ -1,6 +1,5 @@
 // Stands in for Outlook: the Application object, its ItemSend event and its Explorers and Inspectors collections.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
@@ -18,7 +17,7 @@ namespace Microsoft.Office.Interop.Outlook
         /// <summary>An Outlook whose mailbox belongs to the named SMTP user, with empty default folders.</summary>
         public Application(string userName, string userAddress)
         {
-            Session = new NameSpace(this, new Recipient(new AddressEntry(userName, userAddress, "SMTP")));
+            Session = new NameSpace(new Recipient(new AddressEntry(userName, userAddress, "SMTP")));
             Explorers = new Explorers();
             Inspectors = new Inspectors();
         }
@@ -48,19 +47,11 @@ namespace Microsoft.Office.Interop.Outlook
         {
             return Session.CreateItem(ItemType, null);
         }
-
-        /// <summary>Raises ItemSend for the item; returns true when a handler cancelled the send.</summary>
-        internal bool RaiseItemSend(object item)
-        {
-            bool cancel = false;
-            ItemSend?.Invoke(item, ref cancel);
-            return cancel;
-        }
     }
 
     public delegate void ExplorersEvents_NewExplorerEventHandler(Explorer Explorer);
 
-    public class Explorers : IEnumerable
+    public class Explorers
     {
         private readonly List<Explorer> explorers = new List<Explorer>();
 
@@ -69,10 +60,6 @@ namespace Microsoft.Office.Interop.Outlook
         }
 
         public event ExplorersEvents_NewExplorerEventHandler NewExplorer;
-
-        public int Count => explorers.Count;
-
-        public Explorer this[object Index] => explorers[Convert.ToInt32(Index) - 1];
 
         internal Explorer Active { get; set; }
 
@@ -92,51 +79,16 @@ namespace Microsoft.Office.Interop.Outlook
             if (Active == explorer)
                 Active = explorers.LastOrDefault();
         }
-
-        public IEnumerator GetEnumerator()
-        {
-            return explorers.ToArray().GetEnumerator();
-        }
     }
 
     public delegate void InspectorsEvents_NewInspectorEventHandler(Inspector Inspector);
 
-    public class Inspectors : IEnumerable
+    public class Inspectors
     {
-        private readonly List<Inspector> inspectors = new List<Inspector>();
-
         internal Inspectors()
         {
         }
 
         public event InspectorsEvents_NewInspectorEventHandler NewInspector;
-
-        public int Count => inspectors.Count;
-
-        public Inspector this[object Index] => inspectors[Convert.ToInt32(Index) - 1];
-
-        /// <summary>Opens an inspector on the item and raises NewInspector.</summary>
-        public Inspector Add(object Item)
-        {
-            var inspector = new Inspector(this, Item);
-            inspectors.Add(inspector);
-            NewInspector?.Invoke(inspector);
-            return inspector;
-        }
-
-        internal Inspector Find(object item)
-        {
-            return inspectors.FirstOrDefault(i => i.CurrentItem == item);
-        }
-
-        internal void Remove(Inspector inspector)
-        {
-            inspectors.Remove(inspector);
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return inspectors.ToArray().GetEnumerator();
-        }
     }
 }

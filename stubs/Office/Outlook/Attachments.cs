@@ -24,7 +24,7 @@ namespace Microsoft.Office.Interop.Outlook
         /// <summary>Attaches a file with the given name and content.</summary>
         public Attachment Add(string FileName, byte[] Content)
         {
-            var attachment = new Attachment(Parent, FileName, Content, attachments.Count + 1);
+            var attachment = new Attachment(Parent, FileName, Content);
             attachments.Add(attachment);
             return attachment;
         }
@@ -39,13 +39,12 @@ namespace Microsoft.Office.Interop.Outlook
     {
         private readonly byte[] content;
 
-        internal Attachment(MailItem parent, string fileName, byte[] content, int index)
+        internal Attachment(MailItem parent, string fileName, byte[] content)
         {
             Parent = parent;
             FileName = fileName;
             DisplayName = fileName;
             this.content = content;
-            Index = index;
         }
 
         public MailItem Parent { get; }
@@ -53,8 +52,6 @@ namespace Microsoft.Office.Interop.Outlook
         public string FileName { get; }
 
         public string DisplayName { get; set; }
-
-        public int Index { get; }
 
         public int Size => content.Length;
 
@@ -68,13 +65,10 @@ namespace Microsoft.Office.Interop.Outlook
     {
         private readonly List<Attachment> attachments;
 
-        internal AttachmentSelection(Explorer parent, IEnumerable<Attachment> attachments)
+        internal AttachmentSelection(IEnumerable<Attachment> attachments)
         {
-            Parent = parent;
             this.attachments = new List<Attachment>(attachments);
         }
-
-        public Explorer Parent { get; }
 
         public int Count => attachments.Count;
 

@@ -19,20 +19,11 @@ namespace Microsoft.Office.Interop.Outlook
 
     public enum OlBusyStatus
     {
-        olFree = 0,
-        olTentative = 1,
-        olBusy = 2,
-        olOutOfOffice = 3
+        olBusy = 2
     }
 
     public enum OlUserPropertyType
     {
         olText = 1
-    }
-
-    public enum OlInspectorClose
-    {
-        olSave = 0,
-        olDiscard = 1
     }
 }

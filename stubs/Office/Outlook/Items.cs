@@ -4,7 +4,7 @@ using System.Linq;
 
 namespace Microsoft.Office.Interop.Outlook
 {
-    /// <summary>What every item shares: its folder, EntryID, user properties and Save/Delete/Display/Close.</summary>
+    /// <summary>What every item shares: its folder, EntryID, user properties and Save.</summary>
     public abstract class StoreItem
     {
         private Folder folder;
@@ -17,8 +17,6 @@ namespace Microsoft.Office.Interop.Outlook
         }
 
         public NameSpace Session { get; }
-
-        public Application Application => Session.Application;
 
         /// <summary>The folder the item is stored in, or the one it was added to; null until then.</summary>
         public MAPIFolder Parent => folder;
@@ -45,27 +43,6 @@ namespace Microsoft.Office.Interop.Outlook
                 EntryID = Guid.NewGuid().ToString("N").ToUpperInvariant();
             LastModificationTime = DateTime.Now;
             folder.Items.Store(this);
-        }
-
-        public void Delete()
-        {
-            Application.Inspectors.Find(this)?.Close(OlInspectorClose.olDiscard);
-            folder?.Items.Remove(this);
-        }
-
-        /// <summary>Shows the item in its inspector, opening one (raising NewInspector) if none is open; raises Activate.</summary>
-        public void Display()
-        {
-            (Application.Inspectors.Find(this) ?? Application.Inspectors.Add(this)).Activate();
-        }
-
-        public void Close(OlInspectorClose SaveMode)
-        {
-            var inspector = Application.Inspectors.Find(this);
-            if (inspector != null)
-                inspector.Close(SaveMode);
-            else if (SaveMode == OlInspectorClose.olSave)
-                Save();
         }
     }
 
@@ -165,7 +142,7 @@ namespace Microsoft.Office.Interop.Outlook
 
         internal override OlDefaultFolders DefaultFolder => OlDefaultFolders.olFolderInbox;
 
-        /// <summary>Set by the host for a received mail; set by Send() for a sent one.</summary>
+        /// <summary>Set by the host for a received mail.</summary>
         public bool Sent { get; set; }
 
         public AddressEntry Sender { get; set; }
@@ -177,17 +154,6 @@ namespace Microsoft.Office.Interop.Outlook
         public string SenderEmailType => Sender?.Type ?? string.Empty;
 
         public Attachments Attachments { get; }
-
-        /// <summary>Raises Application.ItemSend; unless a handler cancels, marks the mail sent by the current user and saves it.</summary>
-        public void Send()
-        {
-            if (Application.RaiseItemSend(this))
-                return;
-            if (Sender == null)
-                Sender = Session.CurrentUser.AddressEntry;
-            Sent = true;
-            Save();
-        }
     }
 
     public class ContactItem : StoreItem

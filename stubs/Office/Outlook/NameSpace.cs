@@ -11,9 +11,8 @@ namespace Microsoft.Office.Interop.Outlook
     {
         private readonly Dictionary<OlDefaultFolders, Folder> folders;
 
-        internal NameSpace(Application application, Recipient currentUser)
+        internal NameSpace(Recipient currentUser)
         {
-            Application = application;
             CurrentUser = currentUser;
             DefaultStore = new Store(currentUser.Address);
             folders = new Dictionary<OlDefaultFolders, Folder>
@@ -23,13 +22,11 @@ namespace Microsoft.Office.Interop.Outlook
                 { OlDefaultFolders.olFolderContacts, new Folder(this, "Contacts", OlItemType.olContactItem) },
                 { OlDefaultFolders.olFolderTasks, new Folder(this, "Tasks", OlItemType.olTaskItem) }
             };
-            SyncObjects = new SyncObjects(new SyncObject("All Accounts"));
+            SyncObjects = new SyncObjects(new SyncObject());
         }
 
-        public Application Application { get; }
-
-        /// <summary>The mailbox owner; the host may replace it, e.g. with an ExchangeUser's Recipient.</summary>
-        public Recipient CurrentUser { get; set; }
+        /// <summary>The mailbox owner.</summary>
+        public Recipient CurrentUser { get; }
 
         public Store DefaultStore { get; }
 
@@ -135,10 +132,6 @@ namespace Microsoft.Office.Interop.Outlook
 
         public event ItemsEvents_ItemChangeEventHandler ItemChange;
 
-        public int Count => items.Count;
-
-        public dynamic this[object Index] => items[Convert.ToInt32(Index) - 1];
-
         /// <summary>A new, unsaved item of the folder's kind (or the given OlItemType) that Save() stores in this folder.</summary>
         public dynamic Add(object Type = null)
         {
@@ -161,11 +154,6 @@ namespace Microsoft.Office.Interop.Outlook
                 items.Add(item);
                 ItemAdd?.Invoke(item);
             }
-        }
-
-        internal void Remove(StoreItem item)
-        {
-            items.Remove(item);
         }
 
         internal StoreItem Find(string entryId)

@@ -10,8 +10,6 @@ namespace Microsoft.Office.Interop.Outlook
 
         public AddressEntry AddressEntry { get; }
 
-        public string Name => AddressEntry.Name;
-
         public string Address => AddressEntry.Address;
     }
 
@@ -31,30 +29,26 @@ namespace Microsoft.Office.Interop.Outlook
 
         public string Type { get; }
 
-        /// <summary>The Exchange user behind this entry; null for an entry that is not an Exchange user.</summary>
+        /// <summary>The Exchange user behind an "EX" entry (the entry's one address serving as its SMTP address); null for any other entry.</summary>
         public ExchangeUser GetExchangeUser()
         {
-            return this as ExchangeUser;
+            return Type == "EX" ? new ExchangeUser(Address) : null;
         }
     }
 
-    public class ExchangeUser : AddressEntry
+    public class ExchangeUser
     {
-        private readonly stdole.IPictureDisp picture;
-
-        /// <param name="address">the Exchange (X.500) address</param>
-        public ExchangeUser(string name, string address, string primarySmtpAddress, stdole.IPictureDisp picture = null)
-            : base(name, address, "EX")
+        internal ExchangeUser(string primarySmtpAddress)
         {
             PrimarySmtpAddress = primarySmtpAddress;
-            this.picture = picture;
         }
 
         public string PrimarySmtpAddress { get; }
 
+        /// <summary>The mailbox holds no pictures: null, as Outlook gives for a user without one.</summary>
         public stdole.IPictureDisp GetPicture()
         {
-            return picture;
+            return null;
         }
     }
 }

@@ -1,5 +1,4 @@
 // Stands in for Outlook: the Send/Receive groups (SyncObjects) and their SyncStart/SyncEnd events.
-using System;
 using System.Collections;
 using System.Collections.Generic;
 
@@ -14,10 +13,6 @@ namespace Microsoft.Office.Interop.Outlook
             this.syncObjects = new List<SyncObject>(syncObjects);
         }
 
-        public int Count => syncObjects.Count;
-
-        public SyncObject this[object Index] => syncObjects[Convert.ToInt32(Index) - 1];
-
         public IEnumerator GetEnumerator()
         {
             return syncObjects.GetEnumerator();
@@ -30,22 +25,12 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class SyncObject
     {
-        internal SyncObject(string name)
+        internal SyncObject()
         {
-            Name = name;
         }
 
         public event SyncObjectEvents_SyncStartEventHandler SyncStart;
 
         public event SyncObjectEvents_SyncEndEventHandler SyncEnd;
-
-        public string Name { get; }
-
-        /// <summary>Runs a Send/Receive of this group: raises SyncStart, then SyncEnd.</summary>
-        public void Start()
-        {
-            SyncStart?.Invoke();
-            SyncEnd?.Invoke();
-        }
     }
 }

@@ -1,20 +1,17 @@
 // Stands in for Outlook: an item's user-defined properties, kept on the item.
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.Linq;
 
 namespace Microsoft.Office.Interop.Outlook
 {
-    public class UserProperties : IEnumerable
+    public class UserProperties
     {
         private readonly List<UserProperty> properties = new List<UserProperty>();
 
         internal UserProperties()
         {
         }
-
-        public int Count => properties.Count;
 
         /// <summary>The property of that name, added when the item has none yet.</summary>
         public UserProperty Add(string Name, OlUserPropertyType Type, object AddToFolderFields = null, object DisplayFormat = null)
@@ -32,11 +29,6 @@ namespace Microsoft.Office.Interop.Outlook
         public UserProperty Find(string Name, object Custom = null)
         {
             return properties.FirstOrDefault(p => string.Equals(p.Name, Name, StringComparison.OrdinalIgnoreCase));
-        }
-
-        public IEnumerator GetEnumerator()
-        {
-            return properties.GetEnumerator();
         }
     }
 

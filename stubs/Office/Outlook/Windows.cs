@@ -26,7 +26,7 @@ namespace Microsoft.Office.Interop.Outlook
             this.explorers = explorers;
             CurrentFolder = folder;
             Selection = new Selection(new object[0]);
-            AttachmentSelection = new AttachmentSelection(this, new Attachment[0]);
+            AttachmentSelection = new AttachmentSelection(new Attachment[0]);
         }
 
         public event ExplorerEvents_10_SelectionChangeEventHandler SelectionChange;
@@ -50,20 +50,14 @@ namespace Microsoft.Office.Interop.Outlook
         public void SetSelection(params object[] items)
         {
             Selection = new Selection(items);
-            AttachmentSelection = new AttachmentSelection(this, new Attachment[0]);
+            AttachmentSelection = new AttachmentSelection(new Attachment[0]);
             SelectionChange?.Invoke();
         }
 
         /// <summary>Selects attachments of the mail shown in the reading pane.</summary>
         public void SetAttachmentSelection(params Attachment[] attachments)
         {
-            AttachmentSelection = new AttachmentSelection(this, attachments);
-        }
-
-        /// <summary>Makes this the explorer Application.ActiveExplorer() returns.</summary>
-        public void Activate()
-        {
-            explorers.Active = this;
+            AttachmentSelection = new AttachmentSelection(attachments);
         }
 
         /// <summary>Closes the window: raises Close and removes it from Explorers.</summary>
@@ -106,15 +100,8 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class Inspector : InspectorEvents_10_Event
     {
-        private readonly Inspectors inspectors;
         private InspectorEvents_10_ActivateEventHandler activate;
         private InspectorEvents_10_CloseEventHandler close;
-
-        internal Inspector(Inspectors inspectors, object item)
-        {
-            this.inspectors = inspectors;
-            CurrentItem = item;
-        }
 
         event InspectorEvents_10_ActivateEventHandler InspectorEvents_10_Event.Activate
         {
@@ -129,21 +116,6 @@ namespace Microsoft.Office.Interop.Outlook
         }
 
         public object CurrentItem { get; }
-
-        /// <summary>Brings the window to the front: raises Activate.</summary>
-        public void Activate()
-        {
-            activate?.Invoke();
-        }
-
-        /// <summary>Saves the item if asked, raises Close and removes the window from Inspectors.</summary>
-        public void Close(OlInspectorClose SaveMode)
-        {
-            if (SaveMode == OlInspectorClose.olSave)
-                (CurrentItem as StoreItem)?.Save();
-            close?.Invoke();
-            inspectors.Remove(this);
-        }
     }
 
     public class NavigationGroup

@@ -37,9 +37,7 @@ namespace Microsoft.Office.Tools.Outlook
     {
         private readonly Factory factory;
         private readonly IServiceProvider serviceProvider;
-        private readonly List<IFormRegion> formRegions = new List<IFormRegion>();
         private IRibbonExtensibility ribbon;
-        private int initializing;
 
         protected OutlookAddInBase(Factory factory, IServiceProvider serviceProvider, string primaryCookie, string identifier)
         {
@@ -105,12 +103,10 @@ namespace Microsoft.Office.Tools.Outlook
 
         public void BeginInit()
         {
-            initializing++;
         }
 
         public void EndInit()
         {
-            initializing--;
         }
 
         /// <summary>The host object of that type from the service provider, else the factory's Application.</summary>
@@ -124,7 +120,7 @@ namespace Microsoft.Office.Tools.Outlook
 
         public IList<IFormRegion> GetFormRegions()
         {
-            return new List<IFormRegion>(formRegions);
+            return new List<IFormRegion>();
         }
 
         public FormRegionCollectionBase GetFormRegions(OutlookInterop.Explorer explorer, Type collectionType)

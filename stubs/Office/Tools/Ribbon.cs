@@ -12,9 +12,6 @@ namespace Microsoft.Office.Tools.Ribbon
     {
         protected RibbonCollectionBase(RibbonFactory factory)
         {
-            Factory = factory;
         }
-
-        protected RibbonFactory Factory { get; }
     }
 }

@@ -21,26 +21,20 @@ namespace Microsoft.Office.Tools
 
     public sealed class CustomTaskPaneCollection : ISupportInitialize, IDisposable
     {
-        private int initializing;
-        private bool disposed;
-
         internal CustomTaskPaneCollection()
         {
         }
 
         public void BeginInit()
         {
-            initializing++;
         }
 
         public void EndInit()
         {
-            initializing--;
         }
 
         public void Dispose()
         {
-            disposed = true;
         }
     }
 }

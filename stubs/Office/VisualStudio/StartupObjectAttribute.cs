@@ -8,9 +8,6 @@ namespace Microsoft.VisualStudio.Tools.Applications.Runtime
     {
         public StartupObjectAttribute(int order)
         {
-            Order = order;
         }
-
-        public int Order { get; }
     }
 }
