@@ -10,10 +10,7 @@ namespace Microsoft.OData.Client
     {
         public OriginalNameAttribute(string originalName)
         {
-            this.OriginalName = originalName;
         }
-
-        public string OriginalName { get; }
     }
 
     /// <summary>The key properties of an entity type.</summary>

@@ -17,10 +17,6 @@ namespace Microsoft.OData.Client
     {
         private static readonly HttpClient httpClient = new HttpClient(new HttpClientHandler { UseCookies = false });
 
-        public DataServiceContext()
-        {
-        }
-
         /// <summary>The service root is kept ending with '/', so relative paths resolve below it.</summary>
         public DataServiceContext(Uri serviceRoot)
         {
@@ -37,7 +33,7 @@ namespace Microsoft.OData.Client
 
         public DataServiceQuery<T> CreateQuery<T>(string entitySetName)
         {
-            return new DataServiceQuery<T>(this, entitySetName);
+            return new DataServiceQuery<T>();
         }
 
         /// <summary>Builds the path "path/functionName(name=value,...)" of a bound function.</summary>
@@ -79,7 +75,7 @@ namespace Microsoft.OData.Client
         /// <summary>
         /// Sends one request with a JSON body (or none), raising SendingRequest2 before and
         /// ReceivingResponse after. A status outside 2xx throws a DataServiceQueryException whose
-        /// inner DataServiceClientException carries the status code. Returns the response body.
+        /// inner DataServiceClientException carries the error. Returns the response body.
         /// </summary>
         internal async Task<string> SendAsync(HttpMethod method, Uri requestUri, string jsonBody)
         {
@@ -100,7 +96,7 @@ namespace Microsoft.OData.Client
                 if (!response.IsSuccessStatusCode)
                 {
                     string message = string.IsNullOrEmpty(text) ? response.ReasonPhrase : text;
-                    throw new DataServiceQueryException("An error occurred while processing this request.", new DataServiceClientException(message, (int)response.StatusCode));
+                    throw new DataServiceQueryException("An error occurred while processing this request.", new DataServiceClientException(message));
                 }
                 return text;
             }

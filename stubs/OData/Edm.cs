@@ -8,15 +8,9 @@ namespace Microsoft.OData.Edm
     {
     }
 
-    /// <summary>A model that holds the EDMX document it was read from.</summary>
+    /// <summary>A model read from an EDMX document.</summary>
     internal sealed class EdmxDocumentModel : IEdmModel
     {
-        internal EdmxDocumentModel(XmlDocument document)
-        {
-            this.Document = document;
-        }
-
-        internal XmlDocument Document { get; }
     }
 }
 
@@ -25,12 +19,12 @@ namespace Microsoft.OData.Edm.Csdl
     /// <summary>Reads an EDMX document.</summary>
     public static class EdmxReader
     {
-        /// <summary>Reads the whole document from the reader and returns the model holding it.</summary>
+        /// <summary>Reads the whole document from the reader (throwing on malformed XML) and returns its model.</summary>
         public static global::Microsoft.OData.Edm.IEdmModel Parse(XmlReader reader)
         {
             XmlDocument document = new XmlDocument();
             document.Load(reader);
-            return new global::Microsoft.OData.Edm.EdmxDocumentModel(document);
+            return new global::Microsoft.OData.Edm.EdmxDocumentModel();
         }
     }
 }

@@ -3,16 +3,13 @@ using System;
 
 namespace Microsoft.OData.Client
 {
-    /// <summary>The service answered with an error status; StatusCode is that status.</summary>
+    /// <summary>The service answered with an error status; Message is the error it sent.</summary>
     public sealed class DataServiceClientException : InvalidOperationException
     {
-        public DataServiceClientException(string message, int statusCode)
+        public DataServiceClientException(string message)
             : base(message)
         {
-            this.StatusCode = statusCode;
         }
-
-        public int StatusCode { get; }
     }
 
     /// <summary>A query or action failed; InnerException is the DataServiceClientException.</summary>

@@ -6,11 +6,9 @@ using System.Net.Http;
 
 namespace Microsoft.OData
 {
-    /// <summary>An outgoing request whose headers can be read and set before it is sent.</summary>
+    /// <summary>An outgoing request whose headers can be set before it is sent.</summary>
     public interface IODataRequestMessage
     {
-        string GetHeader(string headerName);
-
         void SetHeader(string headerName, string headerValue);
     }
 
@@ -59,12 +57,6 @@ namespace Microsoft.OData.Client
         internal HttpMethod Method { get; }
 
         internal Uri Url { get; }
-
-        public string GetHeader(string headerName)
-        {
-            string value;
-            return this.headers.TryGetValue(headerName, out value) ? value : null;
-        }
 
         public void SetHeader(string headerName, string headerValue)
         {

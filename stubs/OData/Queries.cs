@@ -7,22 +7,11 @@ using Newtonsoft.Json.Linq;
 
 namespace Microsoft.OData.Client
 {
-    /// <summary>A query for a collection at a path relative to the context's BaseUri.</summary>
+    /// <summary>A query for a collection; the generated containers only hold it.</summary>
     public class DataServiceQuery<T>
     {
-        private readonly string path;
-
-        internal DataServiceQuery(DataServiceContext context, string path)
+        internal DataServiceQuery()
         {
-            this.Context = context;
-            this.path = path;
-        }
-
-        public DataServiceContext Context { get; }
-
-        public Uri RequestUri
-        {
-            get { return this.Context.CreateRequestUri(this.path); }
         }
     }
 
@@ -74,11 +63,6 @@ namespace Microsoft.OData.Client
         }
 
         public Uri RequestUri { get; }
-
-        public T GetValue()
-        {
-            return this.GetValueAsync().GetAwaiter().GetResult();
-        }
 
         /// <summary>Sends {"Name": value, ...} and reads the result as T.</summary>
         public async Task<T> GetValueAsync()
