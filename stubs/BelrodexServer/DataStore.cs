@@ -48,8 +48,6 @@ namespace BelrodexServer
             new Navigation("EmployerUsers", "Messages", "Messages", "CreatedByUserId", false),
             new Navigation("EmployerUsers", "Setting", "UserSettings", "UserId", true),
             new Navigation("Employers", "Setting", "EmployerSettings", "EmployerId", true),
-            new Navigation("Employers", "Branches", "Branches", "EmployerId", false),
-            new Navigation("Branches", "Setting", "BranchSettings", "BranchId", true),
             new Navigation("Branches", "ActionTypes", "ActionTypes", "BranchId", false),
             new Navigation("Branches", "EmployeeContactMethodTypeConfigurations", "EmployeeContactMethodTypeConfigurations", "BranchId", false),
             new Navigation("Branches", "CustomerContactMethodTypeConfigurations", "CustomerContactMethodTypeConfigurations", "BranchId", false),
@@ -57,7 +55,6 @@ namespace BelrodexServer
             new Navigation("Branches", "EmployeeDocumentTypes", "EmployeeDocumentTypes", "BranchId", false),
             new Navigation("Employees", "ContactMethods", "EmployeeContactMethods", "EmployeeId", false),
             new Navigation("Contacts", "ContactMethods", "ContactContactMethods", "ContactId", false),
-            new Navigation("Employees", "Documents", "Documents", "ParentId", false),
             new Navigation("Contacts", "Documents", "Documents", "ParentId", false),
         };
 
@@ -76,7 +73,6 @@ namespace BelrodexServer
         private readonly Dictionary<string, HashSet<string>> serverOnly = new Dictionary<string, HashSet<string>>(StringComparer.OrdinalIgnoreCase);
 
         public List<Account> Accounts { get; private set; }
-        public JObject System { get; private set; }
 
         public static DataStore Load(string path)
         {
@@ -88,7 +84,6 @@ namespace BelrodexServer
 
             var store = new DataStore();
             store.Accounts = seed["Accounts"].ToObject<List<Account>>();
-            store.System = (JObject)seed["System"];
             foreach (JProperty p in ((JObject)seed["ServerOnlyProperties"]).Properties())
             {
                 store.serverOnly[p.Name] = new HashSet<string>(p.Value.Values<string>());

@@ -29,7 +29,7 @@ namespace BelrodexServer
 
             DataStore store = DataStore.Load(seedFile);
             string prefix = string.Format(CultureInfo.InvariantCulture, "http://localhost:{0}/", port);
-            var webApi = new WebApiHandler(store, prefix + SoapPath.TrimStart('/'), sessionHours);
+            var webApi = new WebApiHandler(store, sessionHours);
             var soap = new SoapHandler(store, new PasswordCipher());
 
             var listener = new HttpListener();

@@ -32,9 +32,6 @@ namespace BelrodexServer
         public string Username;
         public string Password;
         public Guid UserGUID;
-        public string ServerName;
-        public string DatabaseName;
-        public string WebServiceURL;
     }
 
     /// <summary>
@@ -139,9 +136,6 @@ namespace BelrodexServer
                 Username = text("Username"),
                 Password = text("Password"),
                 UserGUID = userGuid,
-                ServerName = text("ServerName"),
-                DatabaseName = text("DatabaseName"),
-                WebServiceURL = text("WebServiceURL"),
             };
         }
 

@@ -20,21 +20,18 @@ namespace BelrodexServer
 
         private sealed class Session
         {
-            public JObject Contract;
             public DateTime ExpiresUtc;
         }
 
         private static readonly Regex SegmentPattern = new Regex(@"^(?<name>[A-Za-z_][A-Za-z0-9_.]*)(\((?<key>[^)]*)\))?$");
 
         private readonly DataStore store;
-        private readonly string soapUrl;
         private readonly double sessionHours;
         private readonly Dictionary<string, Session> sessions = new Dictionary<string, Session>();
 
-        public WebApiHandler(DataStore store, string soapUrl, double sessionHours)
+        public WebApiHandler(DataStore store, double sessionHours)
         {
             this.store = store;
-            this.soapUrl = soapUrl;
             this.sessionHours = sessionHours;
         }
 
@@ -51,31 +48,9 @@ namespace BelrodexServer
                 return;
             }
 
-            string token;
-            Session session = CurrentSession(request, out token);
-            if (session == null)
+            if (CurrentSession(request) == null)
             {
                 WriteError(context, 401, "Authorization has been denied for this request.");
-                return;
-            }
-
-            if (segments.Length == 1 && segments[0] == "ForgetSession" && method == "POST")
-            {
-                sessions.Remove(token);
-                context.Response.StatusCode = 204;
-                return;
-            }
-            if (segments.Length == 1 && segments[0] == "Session" && method == "GET")
-            {
-                WriteJson(context, 200, new JObject { ["value"] = new JArray(session.Contract) });
-                return;
-            }
-            if (segments.Length == 1 && segments[0] == "System" && method == "GET")
-            {
-                var system = (JObject)store.System.DeepClone();
-                if (system["OutlookAddInWebServiceUrl"] == null || system["OutlookAddInWebServiceUrl"].Type == JTokenType.Null)
-                    system["OutlookAddInWebServiceUrl"] = soapUrl;
-                WriteJson(context, 200, system);
                 return;
             }
 
@@ -112,7 +87,7 @@ namespace BelrodexServer
             }
 
             string navName = second.Groups["name"].Value;
-            if (key == null && navName == "GetAggregatedContactMethods" && (method == "GET" || method == "POST"))
+            if (key == null && navName == "GetAggregatedContactMethods" && method == "GET")
             {
                 // Every contact method of every entity of the set.
                 Navigation methods = DataStore.FindNavigation(setName, "ContactMethods");
@@ -146,9 +121,6 @@ namespace BelrodexServer
             else if (key == null && method == "POST")
             {
                 JObject body = ReadBody(context.Request);
-                if (setName == ExtensionSet)
-                    if (setName == ExtensionSet)
-                        body.Remove("EntityType");
                 JObject stored = store.Insert(storage, body);
                 WriteJson(context, 201, ToClient(setName, stored));
             }
@@ -246,15 +218,15 @@ namespace BelrodexServer
             {
                 ["Id"] = Guid.NewGuid().ToString(),
                 ["UserName"] = user["UserName"],
-                ["IsActive"] = true,
-                ["IsLocked"] = false,
-                ["IsPasswordExpired"] = false,
-                ["IsSuperUser"] = false,
+                ["IsActive"] = user["IsActive"],
+                ["IsLocked"] = user["IsLocked"],
+                ["IsPasswordExpired"] = user["IsPasswordExpired"],
+                ["IsSuperUser"] = user["IsSuperUser"],
                 ["BranchId"] = user["BranchId"],
                 ["EmployerId"] = user["EmployerId"],
                 ["EmployerUserId"] = user["Id"],
-                ["EmployeeId"] = null,
-                ["ContactId"] = null,
+                ["EmployeeId"] = user["EmployeeId"],
+                ["ContactId"] = user["ContactId"],
             };
 
             var bytes = new byte[32];
@@ -262,7 +234,7 @@ namespace BelrodexServer
                 random.GetBytes(bytes);
             string token = Convert.ToBase64String(bytes).TrimEnd('=').Replace('+', '-').Replace('/', '_');
             DateTime expires = DateTime.UtcNow.AddHours(sessionHours);
-            sessions[token] = new Session { Contract = contract, ExpiresUtc = expires };
+            sessions[token] = new Session { ExpiresUtc = expires };
 
             context.Response.AddHeader("Set-Cookie", string.Format("{0}={1}; expires={2}; path=/", CookieName, token, expires.ToString("R")));
             WriteJson(context, 200, contract);
@@ -272,9 +244,8 @@ namespace BelrodexServer
         /// The session named by the request's cookie. The whole Set-Cookie text may come back as the
         /// Cookie header, so the header is read as name=value pairs and the rest is skipped.
         /// </summary>
-        private Session CurrentSession(HttpListenerRequest request, out string token)
+        private Session CurrentSession(HttpListenerRequest request)
         {
-            token = null;
             string header = request.Headers["Cookie"];
             if (header == null)
                 return null;
@@ -283,7 +254,7 @@ namespace BelrodexServer
                 string pair = part.Trim();
                 if (pair.StartsWith(CookieName + "=", StringComparison.Ordinal))
                 {
-                    token = pair.Substring(CookieName.Length + 1);
+                    string token = pair.Substring(CookieName.Length + 1);
                     Session session;
                     if (sessions.TryGetValue(token, out session))
                     {
