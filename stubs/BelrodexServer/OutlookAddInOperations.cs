@@ -125,7 +125,7 @@ namespace BelrodexServer
                 string ssn = (string)e["Ssn"] ?? string.Empty;
                 bool tcq = e["TaxCreditQualified"] != null && (bool)e["TaxCreditQualified"];
                 table.Rows.Add(new Guid((string)e["Id"]), (int)e["EmployeeID"], FullName(e, true),
-                    ssn.Length >= 4 ? "***-**-" + ssn.Substring(ssn.Length - 4) : ssn,
+                    MaskedSsn(ssn),
                     e["OnAssignment"] != null && (bool)e["OnAssignment"] ? "Yes" : "No",
                     (string)e["RecordTypeId"], tcq ? "Y" : "N", tcq ? "Yes" : "No",
                     BranchName(e));
@@ -148,26 +148,24 @@ namespace BelrodexServer
             return table;
         }
 
-        /// <summary>Name, e-mail, SSN or number search, as the search type's name says; text matches ignore case.</summary>
+        /// <summary>An e-mail search finds the text in one of the contact methods; the other search types are Found's.</summary>
         private bool Matches(JObject entity, Navigation methods, string numberProperty, string searchText, string searchType, bool hasSsn)
         {
             string text = (searchText ?? string.Empty).Trim();
-            string type = searchType ?? string.Empty;
-            Func<string, bool> has = value => value != null && value.IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0;
-            if (type.IndexOf("Name", StringComparison.OrdinalIgnoreCase) >= 0)
-                return has((string)entity["FirstName"]) || has((string)entity["LastName"]) || has(FullName(entity, false)) || has(FullName(entity, true));
-            if (type.IndexOf("Mail", StringComparison.OrdinalIgnoreCase) >= 0)
-                return store.Children(methods, (string)entity["Id"]).Any(m => has((string)m["Value"]));
-            if (hasSsn && type.IndexOf("SSN", StringComparison.OrdinalIgnoreCase) >= 0)
-                return text.Length > 0 && Digits((string)entity["Ssn"]).Contains(Digits(text));
-            if (type.IndexOf("ID", StringComparison.OrdinalIgnoreCase) >= 0)
-                return entity[numberProperty] != null && entity[numberProperty].ToString() == text;
-            throw new SoapClientFault("Unknown search type: " + searchType);
+            if ((searchType ?? string.Empty).IndexOf("Mail", StringComparison.OrdinalIgnoreCase) >= 0)
+                return store.Children(methods, (string)entity["Id"]).Any(m => ((string)m["Value"] ?? string.Empty).IndexOf(text, StringComparison.OrdinalIgnoreCase) >= 0);
+            return Found(searchText, searchType, Text(entity, numberProperty), hasSsn ? Text(entity, "Ssn") ?? string.Empty : null,
+                (string)entity["FirstName"], (string)entity["LastName"], FullName(entity, false), FullName(entity, true));
         }
 
         private static string Digits(string text)
         {
             return new string((text ?? string.Empty).Where(char.IsDigit).ToArray());
+        }
+
+        private static string MaskedSsn(string ssn)
+        {
+            return ssn.Length >= 4 ? "***-**-" + ssn.Substring(ssn.Length - 4) : ssn;
         }
 
         private static string FullName(JObject person, bool lastFirst)
@@ -937,7 +935,7 @@ namespace BelrodexServer
                 JObject payee = EmployeeOf(p["EmployeeId"]);
                 string ssn = Text(payee, "Ssn") ?? string.Empty;
                 if (Found(searchText, searchType, Text(p, "CheckNumber"), ssn, FullName(payee, true), FullName(payee, false)))
-                    table.Rows.Add(GuidOf(p["Id"]), FullName(payee, true), ssn.Length >= 4 ? "***-**-" + ssn.Substring(ssn.Length - 4) : ssn, Text(p, "CheckNumber"));
+                    table.Rows.Add(GuidOf(p["Id"]), FullName(payee, true), MaskedSsn(ssn), Text(p, "CheckNumber"));
             }
             return table;
         }
