@@ -19,24 +19,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("ActionTypeContract")]
     public partial class ActionTypeContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new ActionTypeContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="branchId">Initial value of BranchId.</param>
-        /// <param name="isVisible">Initial value of IsVisible.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static ActionTypeContract CreateActionTypeContract(int ID, global::System.Guid branchId, bool isVisible)
-        {
-            ActionTypeContract actionTypeContract = new ActionTypeContract();
-            actionTypeContract.Id = ID;
-            actionTypeContract.BranchId = branchId;
-            actionTypeContract.IsVisible = isVisible;
-            return actionTypeContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>
@@ -193,38 +175,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("AppointmentContract")]
     public partial class AppointmentContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new AppointmentContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="actionTypeId">Initial value of ActionTypeId.</param>
-        /// <param name="startDate">Initial value of StartDate.</param>
-        /// <param name="endDate">Initial value of EndDate.</param>
-        /// <param name="modifiedDate">Initial value of ModifiedDate.</param>
-        /// <param name="isComplete">Initial value of IsComplete.</param>
-        /// <param name="reminderEnabled">Initial value of ReminderEnabled.</param>
-        /// <param name="reminderInterval">Initial value of ReminderInterval.</param>
-        /// <param name="reminderUnits">Initial value of ReminderUnits.</param>
-        /// <param name="isAllDayEvent">Initial value of IsAllDayEvent.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static AppointmentContract CreateAppointmentContract(global::System.Guid ID, int actionTypeId, global::System.DateTimeOffset startDate, global::System.DateTimeOffset endDate, global::System.DateTimeOffset modifiedDate, bool isComplete, bool reminderEnabled, int reminderInterval, int reminderUnits, bool isAllDayEvent)
-        {
-            AppointmentContract appointmentContract = new AppointmentContract();
-            appointmentContract.Id = ID;
-            appointmentContract.ActionTypeId = actionTypeId;
-            appointmentContract.StartDate = startDate;
-            appointmentContract.EndDate = endDate;
-            appointmentContract.ModifiedDate = modifiedDate;
-            appointmentContract.IsComplete = isComplete;
-            appointmentContract.ReminderEnabled = reminderEnabled;
-            appointmentContract.ReminderInterval = reminderInterval;
-            appointmentContract.ReminderUnits = reminderUnits;
-            appointmentContract.IsAllDayEvent = isAllDayEvent;
-            return appointmentContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>
@@ -478,24 +428,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("AppointmentRelationContract")]
     public partial class AppointmentRelationContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new AppointmentRelationContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="appointmentId">Initial value of AppointmentId.</param>
-        /// <param name="relationId">Initial value of RelationId.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static AppointmentRelationContract CreateAppointmentRelationContract(global::System.Guid ID, global::System.Guid appointmentId, global::System.Guid relationId)
-        {
-            AppointmentRelationContract appointmentRelationContract = new AppointmentRelationContract();
-            appointmentRelationContract.Id = ID;
-            appointmentRelationContract.AppointmentId = appointmentId;
-            appointmentRelationContract.RelationId = relationId;
-            return appointmentRelationContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>
@@ -577,36 +509,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("TaskContract")]
     public partial class TaskContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new TaskContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="actionTypeId">Initial value of ActionTypeId.</param>
-        /// <param name="startDate">Initial value of StartDate.</param>
-        /// <param name="dueDate">Initial value of DueDate.</param>
-        /// <param name="modifiedDate">Initial value of ModifiedDate.</param>
-        /// <param name="isComplete">Initial value of IsComplete.</param>
-        /// <param name="reminderEnabled">Initial value of ReminderEnabled.</param>
-        /// <param name="reminderInterval">Initial value of ReminderInterval.</param>
-        /// <param name="reminderUnits">Initial value of ReminderUnits.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static TaskContract CreateTaskContract(global::System.Guid ID, int actionTypeId, global::System.DateTimeOffset startDate, global::System.DateTimeOffset dueDate, global::System.DateTimeOffset modifiedDate, bool isComplete, bool reminderEnabled, int reminderInterval, int reminderUnits)
-        {
-            TaskContract taskContract = new TaskContract();
-            taskContract.Id = ID;
-            taskContract.ActionTypeId = actionTypeId;
-            taskContract.StartDate = startDate;
-            taskContract.DueDate = dueDate;
-            taskContract.ModifiedDate = modifiedDate;
-            taskContract.IsComplete = isComplete;
-            taskContract.ReminderEnabled = reminderEnabled;
-            taskContract.ReminderInterval = reminderInterval;
-            taskContract.ReminderUnits = reminderUnits;
-            return taskContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>
@@ -831,24 +733,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("ExternalApplicationItemContract")]
     public partial class ExternalApplicationItemContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new ExternalApplicationItemContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="parentEntityId">Initial value of ParentEntityId.</param>
-        /// <param name="userId">Initial value of UserId.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static ExternalApplicationItemContract CreateExternalApplicationItemContract(global::System.Guid ID, global::System.Guid parentEntityId, global::System.Guid userId)
-        {
-            ExternalApplicationItemContract externalApplicationItemContract = new ExternalApplicationItemContract();
-            externalApplicationItemContract.Id = ID;
-            externalApplicationItemContract.ParentEntityId = parentEntityId;
-            externalApplicationItemContract.UserId = userId;
-            return externalApplicationItemContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>

@@ -19,30 +19,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("ContactContract")]
     public partial class ContactContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new ContactContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="branchId">Initial value of BranchId.</param>
-        /// <param name="statusId">Initial value of StatusId.</param>
-        /// <param name="recordTypeId">Initial value of RecordTypeId.</param>
-        /// <param name="dateEntered">Initial value of DateEntered.</param>
-        /// <param name="createdByUserId">Initial value of CreatedByUserId.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static ContactContract CreateContactContract(global::System.Guid ID, global::System.Guid branchId, int statusId, int recordTypeId, global::System.DateTimeOffset dateEntered, global::System.Guid createdByUserId)
-        {
-            ContactContract contactContract = new ContactContract();
-            contactContract.Id = ID;
-            contactContract.BranchId = branchId;
-            contactContract.StatusId = statusId;
-            contactContract.RecordTypeId = recordTypeId;
-            contactContract.DateEntered = dateEntered;
-            contactContract.CreatedByUserId = createdByUserId;
-            return contactContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>
@@ -288,28 +264,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("ContactContactMethodContract")]
     public partial class ContactContactMethodContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new ContactContactMethodContract object.
-        /// </summary>
-        /// <param name="contactId">Initial value of ContactId.</param>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="isActive">Initial value of IsActive.</param>
-        /// <param name="isPrimary">Initial value of IsPrimary.</param>
-        /// <param name="typeId">Initial value of TypeId.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static ContactContactMethodContract CreateContactContactMethodContract(global::System.Guid contactId, global::System.Guid ID, bool isActive, bool isPrimary, int typeId)
-        {
-            ContactContactMethodContract contactContactMethodContract = new ContactContactMethodContract();
-            contactContactMethodContract.ContactId = contactId;
-            contactContactMethodContract.Id = ID;
-            contactContactMethodContract.IsActive = isActive;
-            contactContactMethodContract.IsPrimary = isPrimary;
-            contactContactMethodContract.TypeId = typeId;
-            return contactContactMethodContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>
@@ -450,22 +404,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("ContactMethodTypeContract")]
     public partial class ContactMethodTypeContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new ContactMethodTypeContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="branchId">Initial value of BranchId.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static ContactMethodTypeContract CreateContactMethodTypeContract(int ID, global::System.Guid branchId)
-        {
-            ContactMethodTypeContract contactMethodTypeContract = new ContactMethodTypeContract();
-            contactMethodTypeContract.Id = ID;
-            contactMethodTypeContract.BranchId = branchId;
-            return contactMethodTypeContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>
@@ -622,48 +560,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("EmployeeContract")]
     public partial class EmployeeContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new EmployeeContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="branchId">Initial value of BranchId.</param>
-        /// <param name="onAssignment">Initial value of OnAssignment.</param>
-        /// <param name="federalExemptions">Initial value of FederalExemptions.</param>
-        /// <param name="stateExemptions">Initial value of StateExemptions.</param>
-        /// <param name="statusId">Initial value of StatusId.</param>
-        /// <param name="diPercent">Initial value of DiPercent.</param>
-        /// <param name="hasW2">Initial value of HasW2.</param>
-        /// <param name="createdByEmployerUserId">Initial value of CreatedByEmployerUserId.</param>
-        /// <param name="recordOriginId">Initial value of RecordOriginId.</param>
-        /// <param name="recordTypeId">Initial value of RecordTypeId.</param>
-        /// <param name="acaEligibilityId">Initial value of AcaEligibilityId.</param>
-        /// <param name="additionalFederalWithholding">Initial value of AdditionalFederalWithholding.</param>
-        /// <param name="additionalStateWithholding">Initial value of AdditionalStateWithholding.</param>
-        /// <param name="additionalCountyWithholding">Initial value of AdditionalCountyWithholding.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static EmployeeContract CreateEmployeeContract(global::System.Guid ID, global::System.Guid branchId, bool onAssignment, int federalExemptions, int stateExemptions, int statusId, double diPercent, bool hasW2, global::System.Guid createdByEmployerUserId, int recordOriginId, int recordTypeId, int acaEligibilityId, decimal additionalFederalWithholding, decimal additionalStateWithholding, decimal additionalCountyWithholding)
-        {
-            EmployeeContract employeeContract = new EmployeeContract();
-            employeeContract.Id = ID;
-            employeeContract.BranchId = branchId;
-            employeeContract.OnAssignment = onAssignment;
-            employeeContract.FederalExemptions = federalExemptions;
-            employeeContract.StateExemptions = stateExemptions;
-            employeeContract.StatusId = statusId;
-            employeeContract.DiPercent = diPercent;
-            employeeContract.HasW2 = hasW2;
-            employeeContract.CreatedByEmployerUserId = createdByEmployerUserId;
-            employeeContract.RecordOriginId = recordOriginId;
-            employeeContract.RecordTypeId = recordTypeId;
-            employeeContract.AcaEligibilityId = acaEligibilityId;
-            employeeContract.AdditionalFederalWithholding = additionalFederalWithholding;
-            employeeContract.AdditionalStateWithholding = additionalStateWithholding;
-            employeeContract.AdditionalCountyWithholding = additionalCountyWithholding;
-            return employeeContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>
@@ -1194,30 +1090,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("EmployeeContactMethodContract")]
     public partial class EmployeeContactMethodContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new EmployeeContactMethodContract object.
-        /// </summary>
-        /// <param name="employeeId">Initial value of EmployeeId.</param>
-        /// <param name="doNotText">Initial value of DoNotText.</param>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="isActive">Initial value of IsActive.</param>
-        /// <param name="isPrimary">Initial value of IsPrimary.</param>
-        /// <param name="typeId">Initial value of TypeId.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static EmployeeContactMethodContract CreateEmployeeContactMethodContract(global::System.Guid employeeId, bool doNotText, global::System.Guid ID, bool isActive, bool isPrimary, int typeId)
-        {
-            EmployeeContactMethodContract employeeContactMethodContract = new EmployeeContactMethodContract();
-            employeeContactMethodContract.EmployeeId = employeeId;
-            employeeContactMethodContract.DoNotText = doNotText;
-            employeeContactMethodContract.Id = ID;
-            employeeContactMethodContract.IsActive = isActive;
-            employeeContactMethodContract.IsPrimary = isPrimary;
-            employeeContactMethodContract.TypeId = typeId;
-            return employeeContactMethodContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>
@@ -1388,34 +1260,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("EmployeeCandidacyContract")]
     public partial class EmployeeCandidacyContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new EmployeeCandidacyContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="orderId">Initial value of OrderId.</param>
-        /// <param name="employeeId">Initial value of EmployeeId.</param>
-        /// <param name="statusId">Initial value of StatusId.</param>
-        /// <param name="isActive">Initial value of IsActive.</param>
-        /// <param name="createdDateTime">Initial value of CreatedDateTime.</param>
-        /// <param name="orderPublicId">Initial value of OrderPublicId.</param>
-        /// <param name="orderCustomerId">Initial value of OrderCustomerId.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static EmployeeCandidacyContract CreateEmployeeCandidacyContract(global::System.Guid ID, global::System.Guid orderId, global::System.Guid employeeId, int statusId, bool isActive, global::System.DateTimeOffset createdDateTime, int orderPublicId, global::System.Guid orderCustomerId)
-        {
-            EmployeeCandidacyContract employeeCandidacyContract = new EmployeeCandidacyContract();
-            employeeCandidacyContract.Id = ID;
-            employeeCandidacyContract.OrderId = orderId;
-            employeeCandidacyContract.EmployeeId = employeeId;
-            employeeCandidacyContract.StatusId = statusId;
-            employeeCandidacyContract.IsActive = isActive;
-            employeeCandidacyContract.CreatedDateTime = createdDateTime;
-            employeeCandidacyContract.OrderPublicId = orderPublicId;
-            employeeCandidacyContract.OrderCustomerId = orderCustomerId;
-            return employeeCandidacyContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>
@@ -1631,22 +1475,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("DocumentTypeContract")]
     public partial class DocumentTypeContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new DocumentTypeContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="branchId">Initial value of BranchId.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static DocumentTypeContract CreateDocumentTypeContract(int ID, global::System.Guid branchId)
-        {
-            DocumentTypeContract documentTypeContract = new DocumentTypeContract();
-            documentTypeContract.Id = ID;
-            documentTypeContract.BranchId = branchId;
-            return documentTypeContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>
@@ -1772,32 +1600,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("UserSettingContract")]
     public partial class UserSettingContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new UserSettingContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="userId">Initial value of UserId.</param>
-        /// <param name="allowEditDhOrderBillingInfo">Initial value of AllowEditDhOrderBillingInfo.</param>
-        /// <param name="allowEditMessage">Initial value of AllowEditMessage.</param>
-        /// <param name="allowEditMessageWindow">Initial value of AllowEditMessageWindow.</param>
-        /// <param name="eeoViewEditPermission">Initial value of EeoViewEditPermission.</param>
-        /// <param name="allowChangeSsnPermission">Initial value of AllowChangeSsnPermission.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static UserSettingContract CreateUserSettingContract(global::System.Guid ID, global::System.Guid userId, bool allowEditDhOrderBillingInfo, bool allowEditMessage, decimal allowEditMessageWindow, bool eeoViewEditPermission, bool allowChangeSsnPermission)
-        {
-            UserSettingContract userSettingContract = new UserSettingContract();
-            userSettingContract.Id = ID;
-            userSettingContract.UserId = userId;
-            userSettingContract.AllowEditDhOrderBillingInfo = allowEditDhOrderBillingInfo;
-            userSettingContract.AllowEditMessage = allowEditMessage;
-            userSettingContract.AllowEditMessageWindow = allowEditMessageWindow;
-            userSettingContract.EeoViewEditPermission = eeoViewEditPermission;
-            userSettingContract.AllowChangeSsnPermission = allowChangeSsnPermission;
-            return userSettingContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>

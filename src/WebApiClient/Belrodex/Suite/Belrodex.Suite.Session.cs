@@ -19,32 +19,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     [global::Microsoft.OData.Client.OriginalNameAttribute("SessionContract")]
     public partial class SessionContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new SessionContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="isActive">Initial value of IsActive.</param>
-        /// <param name="isLocked">Initial value of IsLocked.</param>
-        /// <param name="isPasswordExpired">Initial value of IsPasswordExpired.</param>
-        /// <param name="isSuperUser">Initial value of IsSuperUser.</param>
-        /// <param name="branchId">Initial value of BranchId.</param>
-        /// <param name="employerId">Initial value of EmployerId.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static SessionContract CreateSessionContract(global::System.Guid ID, bool isActive, bool isLocked, bool isPasswordExpired, bool isSuperUser, global::System.Guid branchId, global::System.Guid employerId)
-        {
-            SessionContract sessionContract = new SessionContract();
-            sessionContract.Id = ID;
-            sessionContract.IsActive = isActive;
-            sessionContract.IsLocked = isLocked;
-            sessionContract.IsPasswordExpired = isPasswordExpired;
-            sessionContract.IsSuperUser = isSuperUser;
-            sessionContract.BranchId = branchId;
-            sessionContract.EmployerId = employerId;
-            return sessionContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>

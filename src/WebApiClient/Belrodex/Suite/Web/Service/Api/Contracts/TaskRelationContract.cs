@@ -18,24 +18,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite.Web.Service.Api.Contracts
     [global::Microsoft.OData.Client.OriginalNameAttribute("TaskRelationContract")]
     public partial class TaskRelationContract : global::Microsoft.OData.Client.BaseEntityType, global::System.ComponentModel.INotifyPropertyChanged
     {
-        #region Factory Method
-    
-        /// <summary>
-        /// Create a new TaskRelationContract object.
-        /// </summary>
-        /// <param name="ID">Initial value of Id.</param>
-        /// <param name="taskId">Initial value of TaskId.</param>
-        /// <param name="relationId">Initial value of RelationId.</param>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
-        public static TaskRelationContract CreateTaskRelationContract(global::System.Guid ID, global::System.Guid taskId, global::System.Guid relationId)
-        {
-            TaskRelationContract taskRelationContract = new TaskRelationContract();
-            taskRelationContract.Id = ID;
-            taskRelationContract.TaskId = taskId;
-            taskRelationContract.RelationId = relationId;
-            return taskRelationContract;
-        }
-        #endregion
         #region Simple Properties
     
         /// <summary>
