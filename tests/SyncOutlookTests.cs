@@ -63,8 +63,8 @@ namespace Belrodex.OutlookConnector.Tests
             var serverAppointment = await WebApiAgent.PostToApi(AppointmentsUrl, new AppointmentContract
             {
                 Subject = subject,
-                StartDate = new DateTime(2027, 5, 2, 14, 0, 0),
-                EndDate = new DateTime(2027, 5, 2, 15, 0, 0)
+                StartDate = new DateTimeOffset(2027, 5, 2, 14, 0, 0, TimeSpan.FromHours(-6)),
+                EndDate = new DateTimeOffset(2027, 5, 2, 15, 0, 0, TimeSpan.FromHours(-6))
             });
             fixture.Dialogs.Answer<frmSyncOutlook>(form =>
             {
@@ -82,7 +82,7 @@ namespace Belrodex.OutlookConnector.Tests
             Assert.Contains(messages, m => m.StartsWith("Sync Complete"));
             var calendar = fixture.Application.Session.GetDefaultFolder(Outlook.OlDefaultFolders.olFolderCalendar);
             var item = Assert.Single(calendar.Items.OfType<Outlook.AppointmentItem>(), a => a.Subject == subject);
-            Assert.Equal(new DateTime(2027, 5, 2, 14, 0, 0), item.Start);
+            Assert.Equal(new DateTime(2027, 5, 2, 20, 0, 0), item.StartUTC);
             var link = Assert.Single(await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>($"ExternalApplicationItemExtensions?$filter=ParentEntityId eq {serverAppointment.Id}"));
             Assert.Equal(item.EntryID, link.ExternalId);
         }

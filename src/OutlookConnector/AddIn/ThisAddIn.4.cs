@@ -156,8 +156,8 @@ namespace Belrodex.OutlookConnector.AddIn
                     appointmentItem.Body = appointment.Body;
                     appointmentItem.BusyStatus = OlBusyStatus.olBusy;
                     appointmentItem.Location = appointment.Location;
-                    appointmentItem.Start = appointment.StartDate.DateTime;
-                    appointmentItem.End = appointment.EndDate.DateTime;
+                    appointmentItem.StartUTC = appointment.StartDate.UtcDateTime;
+                    appointmentItem.EndUTC = appointment.EndDate.UtcDateTime;
                     appointmentItem.AllDayEvent = appointment.IsAllDayEvent;
                     if (appointment.IsAllDayEvent)
                         appointmentItem.End = appointmentItem.End.AddDays(1);
