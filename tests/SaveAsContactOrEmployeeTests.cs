@@ -112,6 +112,29 @@ namespace Belrodex.OutlookConnector.Tests
         }
 
         [Fact]
+        public async Task A_customer_with_no_match_opens_the_department_and_is_saved_as_typed()
+        {
+            var lastName = "Lamarr" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var mail = (Outlook.MailItem)fixture.Application.CreateItem(Outlook.OlItemType.olMailItem);
+            mail.Sender = new Outlook.AddressEntry("Hedy " + lastName, "hedy@film.example.com", "SMTP");
+            bool departmentOpen = false;
+            await SaveAs(mail, form =>
+            {
+                // Initech is inactive, so the active-only search finds no customer.
+                var customer = form.Controls.Find("cmbFKName", true).Single();
+                customer.Text = "Initech";
+                typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(customer, new object[] { new KeyEventArgs(Keys.Return) });
+                departmentOpen = form.Controls.Find("txtDepartmentName", true).Single().Enabled;
+                DialogDriver.Click(form, "btnSave");
+            });
+
+            Assert.True(departmentOpen);
+            Assert.Equal(new[] { "New Contact: New contact was created successfully." }, fixture.Dialogs.TakeMessages());
+            var contact = Assert.Single(await WebApiAgent.GetCollectionFromApi<ContactContract>($"Contacts?$filter=LastName eq '{lastName}'"));
+            Assert.Equal("Initech", contact.RelationEntityName);
+        }
+
+        [Fact]
         public async Task An_employee_with_a_bad_ssn_is_refused()
         {
             var lastName = "Turing" + Guid.NewGuid().ToString("N").Substring(0, 8);

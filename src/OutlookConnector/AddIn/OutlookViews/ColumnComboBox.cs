@@ -80,6 +80,27 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         }
 
         /// <summary>
+        /// The ValueMember value of the picked row; null picks no row and keeps the typed text.
+        /// </summary>
+        [Browsable(false)]
+        [DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden)]
+        public new object SelectedValue
+        {
+            get { return base.SelectedValue; }
+            set
+            {
+                if (value == null)
+                {
+                    SelectedIndex = -1;
+                }
+                else
+                {
+                    base.SelectedValue = value;
+                }
+            }
+        }
+
+        /// <summary>
         /// Shows or hides the named columns in the drop-down; names not in DataTable are skipped.
         /// </summary>
         public void SetColumnDisplay(string[] columnNames, bool display)
