@@ -109,6 +109,30 @@ namespace Belrodex.OutlookConnector.Tests
             Assert.Equal("ada@engine.example.com", method.Value);
             Assert.Equal("12 Elm Street", Address(employee.Id.ToString())["Street1"]);
             Assert.Equal(entryId, await Link(employee.Id.ToString()));
+            // Stored as the masks' designer format gives them: without literals.
+            Assert.Equal("512345678", ServiceCallUtility.GetOutlookAddInServiceReference().GetEmployeeEntity(employee.Id).ssn);
+            Assert.Equal("78701", Address(employee.Id.ToString())["ZipCode"]);
+        }
+
+        [Fact]
+        public async Task An_employee_without_an_ssn_is_created_when_the_ssn_is_not_required()
+        {
+            var lastName = "Hamilton" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var item = (Outlook.ContactItem)fixture.Application.CreateItem(Outlook.OlItemType.olContactItem);
+            item.FirstName = "Margaret";
+            item.LastName = lastName;
+            item.Email1Address = "margaret@apollo.example.com";
+            await SaveAs(item, form =>
+            {
+                ((RadioButton)form.Controls.Find("rdbEmployee", true).Single()).Checked = true;
+                DialogDriver.Click(form, "btnSave");
+                // A refused save leaves the form open.
+                if (form.Visible)
+                    form.Close();
+            });
+
+            Assert.Equal(new[] { "New Employee: New employee was created successfully." }, fixture.Dialogs.TakeMessages());
+            Assert.Single(await WebApiAgent.GetCollectionFromApi<EmployeeContract>($"Employees?$filter=LastName eq '{lastName}'"));
         }
 
         [Fact]
@@ -145,7 +169,7 @@ namespace Belrodex.OutlookConnector.Tests
             await SaveAs(item, form =>
             {
                 ((RadioButton)form.Controls.Find("rdbEmployee", true).Single()).Checked = true;
-                DialogDriver.Type(form, "mskSSN", "666123456");
+                DialogDriver.Type(form, "mskSSN", "111111111");
                 DialogDriver.Click(form, "btnSave");
                 error = Error(form, "mskSSN");
                 form.Close();

@@ -1109,6 +1109,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     lblState.Text = ((DataRowView)cmbCountry.SelectedItem).Row["StateLabel"].ToString();
                     lblZipCode.Text = ((DataRowView)cmbCountry.SelectedItem).Row["ZipCodeLabel"].ToString();
                     mskZipCode.Mask = ((DataRowView)cmbCountry.SelectedItem).Row["ZipCodeMask"].ToString();//zipmask
+                    mskZipCode.TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
                     // The zip text is cleared so characters typed under the old mask are not
                     // carried into the new one. Empty, not null: Mono's MaskedTextBox throws on null.
                     mskZipCode.Text = string.Empty;

@@ -1425,6 +1425,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     lblState.Text = ((DataRowView)(cmbCountry.SelectedItem)).Row["StateLabel"].ToString();
                     lblZipCode.Text = ((DataRowView)(cmbCountry.SelectedItem)).Row["ZipCodeLabel"].ToString();
                     mskZipCode.Mask = ((DataRowView)(cmbCountry.SelectedItem)).Row["ZipCodeMask"].ToString();
+                    mskZipCode.TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
                     // Empty, not null: Mono's MaskedTextBox throws on null.
                     mskZipCode.Text = string.Empty;
                     // For CA the SSN field becomes a SIN grouped 3-3-3, marital status is hidden,
@@ -1435,6 +1436,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         cmbMaritalStatus.Visible = false;
                         lblFederalMaritalStatus.Visible = false;
                         mskSSN.Mask = "###-###-###";
+                        mskSSN.TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
                         lblSSN.Text = "SIN";
                         mskFederalExemptions.Visible = true;
                         mskStateExemptions.Visible = true;
@@ -1466,6 +1468,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         cmbMaritalStatus.Visible = true;
                         lblFederalMaritalStatus.Visible = true;
                         mskSSN.Mask = "###-##-####";
+                        mskSSN.TextMaskFormat = MaskFormat.ExcludePromptAndLiterals;
                         lblSSN.Text = "SSN";
                         mskFederalExemptions.Visible = false;
                         mskStateExemptions.Visible = false;
