@@ -37,21 +37,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
         private int _Id;
     
         /// <summary>
-        /// There are no comments for Property Name in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("Name")]
-        public string Name
-        {
-            get { return this._Name; }
-            set
-            {
-                this._Name = value;
-                this.OnPropertyChanged("Name");
-            }
-        }
-        private string _Name;
-    
-        /// <summary>
         /// There are no comments for Property Description in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("Description")]
@@ -67,36 +52,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
         private string _Description;
     
         /// <summary>
-        /// There are no comments for Property BranchId in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("BranchId")]
-        public global::System.Guid BranchId
-        {
-            get { return this._BranchId; }
-            set
-            {
-                this._BranchId = value;
-                this.OnPropertyChanged("BranchId");
-            }
-        }
-        private global::System.Guid _BranchId;
-    
-        /// <summary>
-        /// There are no comments for Property SystemName in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("SystemName")]
-        public string SystemName
-        {
-            get { return this._SystemName; }
-            set
-            {
-                this._SystemName = value;
-                this.OnPropertyChanged("SystemName");
-            }
-        }
-        private string _SystemName;
-    
-        /// <summary>
         /// There are no comments for Property IsDefault in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("IsDefault")]
@@ -110,36 +65,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
             }
         }
         private string _IsDefault;
-    
-        /// <summary>
-        /// There are no comments for Property SubCategory in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("SubCategory")]
-        public string SubCategory
-        {
-            get { return this._SubCategory; }
-            set
-            {
-                this._SubCategory = value;
-                this.OnPropertyChanged("SubCategory");
-            }
-        }
-        private string _SubCategory;
-    
-        /// <summary>
-        /// There are no comments for Property IsVisible in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("IsVisible")]
-        public bool IsVisible
-        {
-            get { return this._IsVisible; }
-            set
-            {
-                this._IsVisible = value;
-                this.OnPropertyChanged("IsVisible");
-            }
-        }
-        private bool _IsVisible;
     
         #endregion
         #region Property Changed
@@ -266,36 +191,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
             }
         }
         private global::System.DateTimeOffset _EndDate;
-    
-        /// <summary>
-        /// There are no comments for Property ModifiedDate in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("ModifiedDate")]
-        public global::System.DateTimeOffset ModifiedDate
-        {
-            get { return this._ModifiedDate; }
-            set
-            {
-                this._ModifiedDate = value;
-                this.OnPropertyChanged("ModifiedDate");
-            }
-        }
-        private global::System.DateTimeOffset _ModifiedDate;
-    
-        /// <summary>
-        /// There are no comments for Property IsComplete in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("IsComplete")]
-        public bool IsComplete
-        {
-            get { return this._IsComplete; }
-            set
-            {
-                this._IsComplete = value;
-                this.OnPropertyChanged("IsComplete");
-            }
-        }
-        private bool _IsComplete;
     
         /// <summary>
         /// There are no comments for Property ReminderEnabled in the schema.
@@ -446,21 +341,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
         private global::System.Guid _Id;
     
         /// <summary>
-        /// There are no comments for Property AppointmentId in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("AppointmentId")]
-        public global::System.Guid AppointmentId
-        {
-            get { return this._AppointmentId; }
-            set
-            {
-                this._AppointmentId = value;
-                this.OnPropertyChanged("AppointmentId");
-            }
-        }
-        private global::System.Guid _AppointmentId;
-    
-        /// <summary>
         /// There are no comments for Property RelationId in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("RelationId")]
@@ -600,21 +480,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
             }
         }
         private global::System.DateTimeOffset _DueDate;
-    
-        /// <summary>
-        /// There are no comments for Property ModifiedDate in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("ModifiedDate")]
-        public global::System.DateTimeOffset ModifiedDate
-        {
-            get { return this._ModifiedDate; }
-            set
-            {
-                this._ModifiedDate = value;
-                this.OnPropertyChanged("ModifiedDate");
-            }
-        }
-        private global::System.DateTimeOffset _ModifiedDate;
     
         /// <summary>
         /// There are no comments for Property IsComplete in the schema.

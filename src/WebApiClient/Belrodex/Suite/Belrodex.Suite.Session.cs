@@ -52,66 +52,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
         private string _UserName;
     
         /// <summary>
-        /// There are no comments for Property IsActive in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("IsActive")]
-        public bool IsActive
-        {
-            get { return this._IsActive; }
-            set
-            {
-                this._IsActive = value;
-                this.OnPropertyChanged("IsActive");
-            }
-        }
-        private bool _IsActive;
-    
-        /// <summary>
-        /// There are no comments for Property IsLocked in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("IsLocked")]
-        public bool IsLocked
-        {
-            get { return this._IsLocked; }
-            set
-            {
-                this._IsLocked = value;
-                this.OnPropertyChanged("IsLocked");
-            }
-        }
-        private bool _IsLocked;
-    
-        /// <summary>
-        /// There are no comments for Property IsPasswordExpired in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("IsPasswordExpired")]
-        public bool IsPasswordExpired
-        {
-            get { return this._IsPasswordExpired; }
-            set
-            {
-                this._IsPasswordExpired = value;
-                this.OnPropertyChanged("IsPasswordExpired");
-            }
-        }
-        private bool _IsPasswordExpired;
-    
-        /// <summary>
-        /// There are no comments for Property IsSuperUser in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("IsSuperUser")]
-        public bool IsSuperUser
-        {
-            get { return this._IsSuperUser; }
-            set
-            {
-                this._IsSuperUser = value;
-                this.OnPropertyChanged("IsSuperUser");
-            }
-        }
-        private bool _IsSuperUser;
-    
-        /// <summary>
         /// There are no comments for Property BranchId in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("BranchId")]
@@ -155,36 +95,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
             }
         }
         private global::System.Nullable<global::System.Guid> _EmployerUserId;
-    
-        /// <summary>
-        /// There are no comments for Property EmployeeId in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("EmployeeId")]
-        public global::System.Nullable<global::System.Guid> EmployeeId
-        {
-            get { return this._EmployeeId; }
-            set
-            {
-                this._EmployeeId = value;
-                this.OnPropertyChanged("EmployeeId");
-            }
-        }
-        private global::System.Nullable<global::System.Guid> _EmployeeId;
-    
-        /// <summary>
-        /// There are no comments for Property ContactId in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("ContactId")]
-        public global::System.Nullable<global::System.Guid> ContactId
-        {
-            get { return this._ContactId; }
-            set
-            {
-                this._ContactId = value;
-                this.OnPropertyChanged("ContactId");
-            }
-        }
-        private global::System.Nullable<global::System.Guid> _ContactId;
     
         #endregion
         #region Property Changed

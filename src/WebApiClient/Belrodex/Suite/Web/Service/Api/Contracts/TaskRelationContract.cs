@@ -36,21 +36,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite.Web.Service.Api.Contracts
         private global::System.Guid _Id;
     
         /// <summary>
-        /// There are no comments for Property TaskId in the schema.
-        /// </summary>
-        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("TaskId")]
-        public global::System.Guid TaskId
-        {
-            get { return this._TaskId; }
-            set
-            {
-                this._TaskId = value;
-                this.OnPropertyChanged("TaskId");
-            }
-        }
-        private global::System.Guid _TaskId;
-    
-        /// <summary>
         /// There are no comments for Property RelationId in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("RelationId")]
