@@ -152,7 +152,6 @@ namespace BelrodexServer
             {
                 entity["Id"] = rows.Select(e => e["Id"]).Where(t => t != null && t.Type == JTokenType.Integer).Select(t => (long)t).DefaultIfEmpty(0).Max() + 1;
             }
-            StampModified(entity);
             rows.Add(entity);
             return entity;
         }
@@ -167,15 +166,8 @@ namespace BelrodexServer
                 if (stored[name] != null)
                     entity[name] = stored[name];
             }
-            StampModified(entity);
             rows[rows.IndexOf(stored)] = entity;
             return entity;
-        }
-
-        private static void StampModified(JObject entity)
-        {
-            if (entity.Property("ModifiedDate") != null)
-                entity["ModifiedDate"] = DateTimeOffset.Now.ToString("o");
         }
 
         private IEnumerable<string> ServerOnly(string set)

@@ -500,9 +500,6 @@ namespace BelrodexServer
                 ["BranchId"] = new Guid(employee.StaffingSupplierSiteGUID).ToString(),
                 ["OnAssignment"] = false,
                 ["StatusId"] = Number(employee.EmployeeStatusConfigChoiceId),
-                ["RecordTypeId"] = 0, // none given; the Web API serves it as a non-nullable Int32
-                ["CreatedByEmployerUserId"] = user["Id"],
-                ["DateEntered"] = DateTimeOffset.Now.ToString("o"),
                 ["EmployeeID"] = NextNumber("Employees", "EmployeeID"),
                 ["Ssn"] = employee.ssn,
                 ["TaxCreditQualified"] = false,
@@ -527,12 +524,9 @@ namespace BelrodexServer
                 ["Title"] = contact.Title,
                 ["BranchId"] = new Guid(contact.StaffingSupplierSiteGUID).ToString(),
                 ["StatusId"] = Number(contact.ContactStatusConfigChoiceId),
-                ["RecordTypeId"] = 0, // none given; the Web API serves it as a non-nullable Int32
                 ["DepartmentName"] = contact.Department,
                 ["RelationId"] = string.IsNullOrEmpty(contact.FkGUID) ? null : new Guid(contact.FkGUID).ToString(),
                 ["RelationEntityName"] = contact.FkEntityName,
-                ["CreatedByUserId"] = user["Id"],
-                ["DateEntered"] = DateTimeOffset.Now.ToString("o"),
                 ["ContactID"] = NextNumber("Contacts", "ContactID"),
                 ["IsCustomerContact"] = IsTrue(contact.IsCustomerContact),
                 ["SalutationId"] = Number(contact.SalutationConfigSystemChoiceID),
@@ -592,11 +586,6 @@ namespace BelrodexServer
             string maskTypeId = ChoiceProperty(type, "ConfigEditMaskTypeID");
             JToken maskId = maskTypeId != null && !string.IsNullOrEmpty(GetEditMaskType(int.Parse(maskTypeId, CultureInfo.InvariantCulture))) ? (JToken)int.Parse(maskTypeId, CultureInfo.InvariantCulture) : null;
             var row = new JObject { ["Id"] = null, [ofEmployee ? "EmployeeId" : "ContactId"] = parentKey };
-            if (ofEmployee)
-            {
-                row["CellPhoneProviderId"] = null;
-                row["DoNotText"] = false;
-            }
             row["Value"] = contactMethod.ContactMethodValue;
             row["IsActive"] = contactMethod.Active == null || IsTrue(contactMethod.Active);
             row["IsPrimary"] = IsTrue(contactMethod.IsPrimaryContactMethod);

@@ -218,15 +218,9 @@ namespace BelrodexServer
             {
                 ["Id"] = Guid.NewGuid().ToString(),
                 ["UserName"] = user["UserName"],
-                ["IsActive"] = user["IsActive"],
-                ["IsLocked"] = user["IsLocked"],
-                ["IsPasswordExpired"] = user["IsPasswordExpired"],
-                ["IsSuperUser"] = user["IsSuperUser"],
                 ["BranchId"] = user["BranchId"],
                 ["EmployerId"] = user["EmployerId"],
                 ["EmployerUserId"] = user["Id"],
-                ["EmployeeId"] = user["EmployeeId"],
-                ["ContactId"] = user["ContactId"],
             };
 
             var bytes = new byte[32];
