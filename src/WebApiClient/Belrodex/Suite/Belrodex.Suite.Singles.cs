@@ -21,20 +21,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
             : base(context, path)
         {
         }
-        /// <summary>
-        /// Initialize a new BranchContractSingle object.
-        /// </summary>
-        public BranchContractSingle(global::Microsoft.OData.Client.DataServiceContext context, string path, bool isComposable)
-            : base(context, path, isComposable)
-        {
-        }
-        /// <summary>
-        /// Initialize a new BranchContractSingle object.
-        /// </summary>
-        public BranchContractSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.BranchContract> query)
-            : base(query)
-        {
-        }
     }
     /// <summary>
     /// There are no comments for Belrodex.Suite.CustomerContractSingle in the schema.
@@ -47,20 +33,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
         /// </summary>
         public CustomerContractSingle(global::Microsoft.OData.Client.DataServiceContext context, string path)
             : base(context, path)
-        {
-        }
-        /// <summary>
-        /// Initialize a new CustomerContractSingle object.
-        /// </summary>
-        public CustomerContractSingle(global::Microsoft.OData.Client.DataServiceContext context, string path, bool isComposable)
-            : base(context, path, isComposable)
-        {
-        }
-        /// <summary>
-        /// Initialize a new CustomerContractSingle object.
-        /// </summary>
-        public CustomerContractSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.CustomerContract> query)
-            : base(query)
         {
         }
     }
@@ -77,20 +49,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
             : base(context, path)
         {
         }
-        /// <summary>
-        /// Initialize a new EmployeeContractSingle object.
-        /// </summary>
-        public EmployeeContractSingle(global::Microsoft.OData.Client.DataServiceContext context, string path, bool isComposable)
-            : base(context, path, isComposable)
-        {
-        }
-        /// <summary>
-        /// Initialize a new EmployeeContractSingle object.
-        /// </summary>
-        public EmployeeContractSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.EmployeeContract> query)
-            : base(query)
-        {
-        }
     }
     /// <summary>
     /// There are no comments for Belrodex.Suite.EmployerSettingContractSingle in the schema.
@@ -103,20 +61,6 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
         /// </summary>
         public EmployerSettingContractSingle(global::Microsoft.OData.Client.DataServiceContext context, string path)
             : base(context, path)
-        {
-        }
-        /// <summary>
-        /// Initialize a new EmployerSettingContractSingle object.
-        /// </summary>
-        public EmployerSettingContractSingle(global::Microsoft.OData.Client.DataServiceContext context, string path, bool isComposable)
-            : base(context, path, isComposable)
-        {
-        }
-        /// <summary>
-        /// Initialize a new EmployerSettingContractSingle object.
-        /// </summary>
-        public EmployerSettingContractSingle(global::Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.EmployerSettingContract> query)
-            : base(query)
         {
         }
     }
