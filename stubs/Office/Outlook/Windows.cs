@@ -130,12 +130,6 @@ namespace Microsoft.Office.Interop.Outlook
 
     public class NavigationModule
     {
-        public NavigationModule(string name)
-        {
-            Name = name;
-        }
-
-        public string Name { get; }
     }
 
     public class OutlookBarShortcut

@@ -1,6 +1,5 @@
 // Stands in for VSTO: Microsoft.Office.Tools.Outlook (the add-in base class and its lifecycle, the factory, form region collections).
 using System;
-using System.Collections;
 using System.Collections.Generic;
 using System.ComponentModel;
 using Microsoft.Office.Core;
@@ -138,43 +137,10 @@ namespace Microsoft.Office.Tools.Outlook
     {
     }
 
-    public abstract class FormRegionCollectionBase : IList<IFormRegion>
+    public abstract class FormRegionCollectionBase
     {
-        private readonly IList<IFormRegion> list;
-
         protected FormRegionCollectionBase(IList<IFormRegion> list)
         {
-            this.list = list;
         }
-
-        public IFormRegion this[int index]
-        {
-            get { return list[index]; }
-            set { list[index] = value; }
-        }
-
-        public int Count => list.Count;
-
-        public bool IsReadOnly => list.IsReadOnly;
-
-        public void Add(IFormRegion item) => list.Add(item);
-
-        public void Clear() => list.Clear();
-
-        public bool Contains(IFormRegion item) => list.Contains(item);
-
-        public void CopyTo(IFormRegion[] array, int arrayIndex) => list.CopyTo(array, arrayIndex);
-
-        public IEnumerator<IFormRegion> GetEnumerator() => list.GetEnumerator();
-
-        public int IndexOf(IFormRegion item) => list.IndexOf(item);
-
-        public void Insert(int index, IFormRegion item) => list.Insert(index, item);
-
-        public bool Remove(IFormRegion item) => list.Remove(item);
-
-        public void RemoveAt(int index) => list.RemoveAt(index);
-
-        IEnumerator IEnumerable.GetEnumerator() => list.GetEnumerator();
     }
 }
