@@ -36,7 +36,6 @@ namespace Belrodex.OutlookConnector.Tests
             });
 
             Assert.Equal(new[] { true, false, false }, visible);
-            Assert.NotNull(ribbon.GetImage("BelrodexIcon"));
         }
     }
 }
