@@ -155,7 +155,7 @@ namespace Belrodex.OutlookConnector.Tests
             Assert.True(departmentOpen);
             Assert.Equal(new[] { "New Contact: New contact was created successfully." }, fixture.Dialogs.TakeMessages());
             var contact = Assert.Single(await WebApiAgent.GetCollectionFromApi<ContactContract>($"Contacts?$filter=LastName eq '{lastName}'"));
-            Assert.Equal("Initech", contact.RelationEntityName);
+            Assert.Equal("Initech", ServiceCallUtility.GetOutlookAddInServiceReference().GetContactEntity(contact.Id).FkEntityName);
         }
 
         [Fact]
