@@ -24,14 +24,14 @@ namespace Belrodex.OutlookConnector.AddIn
 
         private void Items_ItemAdd(object item)
         {
-            if (item is AppointmentItem)
-                AppointmentAdded?.Invoke(this, new EventArgs<AppointmentItem>((AppointmentItem)item));
+            if (item is AppointmentItem && AppointmentAdded != null)
+                AppointmentAdded(this, new EventArgs<AppointmentItem>((AppointmentItem)item));
         }
 
         private void Items_ItemChange(object item)
         {
-            if (item is AppointmentItem)
-                AppointmentModified?.Invoke(this, new EventArgs<AppointmentItem>((AppointmentItem)item));
+            if (item is AppointmentItem && AppointmentModified != null)
+                AppointmentModified(this, new EventArgs<AppointmentItem>((AppointmentItem)item));
         }
     }
 }

@@ -26,14 +26,16 @@ namespace Belrodex.OutlookConnector.AddIn
         private void Explorer_SelectionChange()
         {
             // The tab is shown only for one sent mail, so every selection change re-asks getVisible.
-            InvalidateControl?.Invoke(this, new InvalidateEventArgs(TabControlId));
+            if (InvalidateControl != null)
+                InvalidateControl(this, new InvalidateEventArgs(TabControlId));
         }
 
         private void Explorer_Close()
         {
             ((ExplorerEvents_10_Event)Window).SelectionChange -= Explorer_SelectionChange;
             ((ExplorerEvents_10_Event)Window).Close -= Explorer_Close;
-            Close?.Invoke(this, EventArgs.Empty);
+            if (Close != null)
+                Close(this, EventArgs.Empty);
         }
 
         public class InvalidateEventArgs : EventArgs

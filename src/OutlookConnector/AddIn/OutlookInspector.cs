@@ -22,14 +22,16 @@ namespace Belrodex.OutlookConnector.AddIn
 
         private void Inspector_Activate()
         {
-            InvalidateControl?.Invoke(this, new InvalidateEventArgs(OutlookExplorer.TabControlId));
+            if (InvalidateControl != null)
+                InvalidateControl(this, new InvalidateEventArgs(OutlookExplorer.TabControlId));
         }
 
         private void Inspector_Close()
         {
             ((InspectorEvents_10_Event)Window).Activate -= Inspector_Activate;
             ((InspectorEvents_10_Event)Window).Close -= Inspector_Close;
-            Close?.Invoke(this, EventArgs.Empty);
+            if (Close != null)
+                Close(this, EventArgs.Empty);
         }
 
         public class InvalidateEventArgs : EventArgs

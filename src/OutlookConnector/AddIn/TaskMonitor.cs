@@ -23,14 +23,14 @@ namespace Belrodex.OutlookConnector.AddIn
 
         private void Items_ItemAdd(object item)
         {
-            if (item is TaskItem)
-                taskAdded?.Invoke(this, new EventArgs<TaskItem>((TaskItem)item));
+            if (item is TaskItem && taskAdded != null)
+                taskAdded(this, new EventArgs<TaskItem>((TaskItem)item));
         }
 
         private void Items_ItemChange(object item)
         {
-            if (item is TaskItem)
-                taskModified?.Invoke(this, new EventArgs<TaskItem>((TaskItem)item));
+            if (item is TaskItem && taskModified != null)
+                taskModified(this, new EventArgs<TaskItem>((TaskItem)item));
         }
     }
 }

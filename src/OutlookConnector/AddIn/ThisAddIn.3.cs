@@ -29,7 +29,10 @@ namespace Belrodex.OutlookConnector.AddIn
         internal static Outlook.Application applicationObj;
         internal static Microsoft.Office.Core.IRibbonUI ribbon;
         internal static SessionContract currentSession;
-        internal static Guid CurrentEmployerUserId => currentSession?.EmployerUserId ?? Guid.Empty;
+        internal static Guid CurrentEmployerUserId
+        {
+            get { return currentSession == null ? Guid.Empty : currentSession.EmployerUserId ?? Guid.Empty; }
+        }
         internal const string EmployeeEntityType = "Employee";
         internal const string ContactEntityType = "Contact";
 
@@ -131,14 +134,15 @@ namespace Belrodex.OutlookConnector.AddIn
             if (!alwaysPrompt && IsUserLoggedIn())
                 return true;
 
-            using (var loginForm = new frmLogin(WebApiAgent.environmentWebApiUrl, currentSession?.UserName))
+            using (var loginForm = new frmLogin(WebApiAgent.environmentWebApiUrl, currentSession == null ? null : currentSession.UserName))
             {
                 while (loginForm.ShowDialog() == DialogResult.OK)
                 {
                     try
                     {
                         await CreateSession(loginForm.WebApiUrl, loginForm.UserName, loginForm.Password);
-                        ribbon?.Invalidate();
+                        if (ribbon != null)
+                            ribbon.Invalidate();
                         return true;
                     }
                     catch (Exception ex)

@@ -140,8 +140,8 @@ namespace Belrodex.OutlookConnector.AddIn
         {
             if (mailItem.SenderEmailType == "EX")
             {
-                var exchangeUser = mailItem.Sender?.GetExchangeUser();
-                return exchangeUser?.PrimarySmtpAddress ?? string.Empty;
+                var exchangeUser = mailItem.Sender == null ? null : mailItem.Sender.GetExchangeUser();
+                return exchangeUser == null ? string.Empty : exchangeUser.PrimarySmtpAddress ?? string.Empty;
             }
             return mailItem.SenderEmailAddress ?? string.Empty;
         }

@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Belrodex.OutlookConnector.AddIn.OutlookViews
@@ -51,10 +49,10 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
         #region Windows Form Designer generated code
 
-        private IContainer components = null;
-        private RadioButton rdbContact;
-        private RadioButton rdbEmployee;
-        private Panel pnlAdd;
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.RadioButton rdbContact;
+        private System.Windows.Forms.RadioButton rdbEmployee;
+        private System.Windows.Forms.Panel pnlAdd;
 
         protected override void Dispose(bool disposing)
         {
@@ -67,53 +65,53 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
         private void InitializeComponent()
         {
-            rdbContact = new RadioButton();
-            rdbEmployee = new RadioButton();
-            pnlAdd = new Panel();
+            this.rdbContact = new System.Windows.Forms.RadioButton();
+            this.rdbEmployee = new System.Windows.Forms.RadioButton();
+            this.pnlAdd = new System.Windows.Forms.Panel();
             this.SuspendLayout();
             // 
             // rdbContact
             // 
-            rdbContact.AutoSize = true;
-            rdbContact.Checked = true;
-            rdbContact.Location = new Point(12, 9);
-            rdbContact.Name = "rdbContact";
-            rdbContact.TabIndex = 0;
-            rdbContact.TabStop = true;
-            rdbContact.Text = "Contact";
-            rdbContact.CheckedChanged += rdbContactEmployee_CheckedChanged;
+            this.rdbContact.AutoSize = true;
+            this.rdbContact.Checked = true;
+            this.rdbContact.Location = new System.Drawing.Point(12, 9);
+            this.rdbContact.Name = "rdbContact";
+            this.rdbContact.TabIndex = 0;
+            this.rdbContact.TabStop = true;
+            this.rdbContact.Text = "Contact";
+            this.rdbContact.CheckedChanged += new System.EventHandler(this.rdbContactEmployee_CheckedChanged);
             // 
             // rdbEmployee
             // 
-            rdbEmployee.AutoSize = true;
-            rdbEmployee.Location = new Point(100, 9);
-            rdbEmployee.Name = "rdbEmployee";
-            rdbEmployee.TabIndex = 1;
-            rdbEmployee.Text = "Employee";
-            rdbEmployee.CheckedChanged += rdbContactEmployee_CheckedChanged;
+            this.rdbEmployee.AutoSize = true;
+            this.rdbEmployee.Location = new System.Drawing.Point(100, 9);
+            this.rdbEmployee.Name = "rdbEmployee";
+            this.rdbEmployee.TabIndex = 1;
+            this.rdbEmployee.Text = "Employee";
+            this.rdbEmployee.CheckedChanged += new System.EventHandler(this.rdbContactEmployee_CheckedChanged);
             // 
             // pnlAdd
             // 
-            pnlAdd.Anchor = AnchorStyles.Top | AnchorStyles.Bottom | AnchorStyles.Left | AnchorStyles.Right;
-            pnlAdd.Location = new Point(0, 34);
-            pnlAdd.Name = "pnlAdd";
-            pnlAdd.Size = new Size(657, 385);
-            pnlAdd.TabIndex = 2;
+            this.pnlAdd.Anchor = ((System.Windows.Forms.AnchorStyles)((((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Bottom) | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
+            this.pnlAdd.Location = new System.Drawing.Point(0, 34);
+            this.pnlAdd.Name = "pnlAdd";
+            this.pnlAdd.Size = new System.Drawing.Size(657, 385);
+            this.pnlAdd.TabIndex = 2;
             // 
             // frmAddContactEmployee
             // 
-            this.AutoScaleDimensions = new SizeF(6f, 13f);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.ClientSize = new Size(657, 419);
-            this.Controls.Add(rdbContact);
-            this.Controls.Add(rdbEmployee);
-            this.Controls.Add(pnlAdd);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.Icon = Properties.Resources.BelrodexIcon;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.ClientSize = new System.Drawing.Size(657, 419);
+            this.Controls.Add(this.rdbContact);
+            this.Controls.Add(this.rdbEmployee);
+            this.Controls.Add(this.pnlAdd);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Icon = global::Belrodex.OutlookConnector.AddIn.Properties.Resources.BelrodexIcon;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "frmAddContactEmployee";
-            this.StartPosition = FormStartPosition.CenterScreen;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Save As Contact Or Employee";
             this.ResumeLayout(false);
             this.PerformLayout();

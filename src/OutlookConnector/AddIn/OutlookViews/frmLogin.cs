@@ -1,6 +1,4 @@
 using System;
-using System.ComponentModel;
-using System.Drawing;
 using System.Windows.Forms;
 
 namespace Belrodex.OutlookConnector.AddIn.OutlookViews
@@ -46,15 +44,15 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
         #region Windows Form Designer generated code
 
-        private IContainer components = null;
-        private Label lblWebApiUrl;
-        private Label lblUserName;
-        private Label lblPassword;
-        private TextBox txtWebApiUrl;
-        private TextBox txtUserName;
-        private TextBox txtPassword;
-        private Button btnLogin;
-        private Button btnCancel;
+        private System.ComponentModel.IContainer components = null;
+        private System.Windows.Forms.Label lblWebApiUrl;
+        private System.Windows.Forms.Label lblUserName;
+        private System.Windows.Forms.Label lblPassword;
+        private System.Windows.Forms.TextBox txtWebApiUrl;
+        private System.Windows.Forms.TextBox txtUserName;
+        private System.Windows.Forms.TextBox txtPassword;
+        private System.Windows.Forms.Button btnLogin;
+        private System.Windows.Forms.Button btnCancel;
 
         protected override void Dispose(bool disposing)
         {
@@ -67,100 +65,100 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
         private void InitializeComponent()
         {
-            lblWebApiUrl = new Label();
-            lblUserName = new Label();
-            lblPassword = new Label();
-            txtWebApiUrl = new TextBox();
-            txtUserName = new TextBox();
-            txtPassword = new TextBox();
-            btnLogin = new Button();
-            btnCancel = new Button();
+            this.lblWebApiUrl = new System.Windows.Forms.Label();
+            this.lblUserName = new System.Windows.Forms.Label();
+            this.lblPassword = new System.Windows.Forms.Label();
+            this.txtWebApiUrl = new System.Windows.Forms.TextBox();
+            this.txtUserName = new System.Windows.Forms.TextBox();
+            this.txtPassword = new System.Windows.Forms.TextBox();
+            this.btnLogin = new System.Windows.Forms.Button();
+            this.btnCancel = new System.Windows.Forms.Button();
             this.SuspendLayout();
             // 
             // lblWebApiUrl
             // 
-            lblWebApiUrl.AutoSize = true;
-            lblWebApiUrl.Location = new Point(12, 15);
-            lblWebApiUrl.Name = "lblWebApiUrl";
-            lblWebApiUrl.Text = "Server:";
+            this.lblWebApiUrl.AutoSize = true;
+            this.lblWebApiUrl.Location = new System.Drawing.Point(12, 15);
+            this.lblWebApiUrl.Name = "lblWebApiUrl";
+            this.lblWebApiUrl.Text = "Server:";
             // 
             // txtWebApiUrl
             // 
-            txtWebApiUrl.Location = new Point(90, 12);
-            txtWebApiUrl.Name = "txtWebApiUrl";
-            txtWebApiUrl.Size = new Size(262, 20);
-            txtWebApiUrl.TabIndex = 0;
+            this.txtWebApiUrl.Location = new System.Drawing.Point(90, 12);
+            this.txtWebApiUrl.Name = "txtWebApiUrl";
+            this.txtWebApiUrl.Size = new System.Drawing.Size(262, 20);
+            this.txtWebApiUrl.TabIndex = 0;
             // 
             // lblUserName
             // 
-            lblUserName.AutoSize = true;
-            lblUserName.Location = new Point(12, 41);
-            lblUserName.Name = "lblUserName";
-            lblUserName.Text = "User name:";
+            this.lblUserName.AutoSize = true;
+            this.lblUserName.Location = new System.Drawing.Point(12, 41);
+            this.lblUserName.Name = "lblUserName";
+            this.lblUserName.Text = "User name:";
             // 
             // txtUserName
             // 
-            txtUserName.Location = new Point(90, 38);
-            txtUserName.Name = "txtUserName";
-            txtUserName.Size = new Size(262, 20);
-            txtUserName.TabIndex = 1;
+            this.txtUserName.Location = new System.Drawing.Point(90, 38);
+            this.txtUserName.Name = "txtUserName";
+            this.txtUserName.Size = new System.Drawing.Size(262, 20);
+            this.txtUserName.TabIndex = 1;
             // 
             // lblPassword
             // 
-            lblPassword.AutoSize = true;
-            lblPassword.Location = new Point(12, 67);
-            lblPassword.Name = "lblPassword";
-            lblPassword.Text = "Password:";
+            this.lblPassword.AutoSize = true;
+            this.lblPassword.Location = new System.Drawing.Point(12, 67);
+            this.lblPassword.Name = "lblPassword";
+            this.lblPassword.Text = "Password:";
             // 
             // txtPassword
             // 
-            txtPassword.Location = new Point(90, 64);
-            txtPassword.Name = "txtPassword";
-            txtPassword.Size = new Size(262, 20);
-            txtPassword.TabIndex = 2;
-            txtPassword.UseSystemPasswordChar = true;
+            this.txtPassword.Location = new System.Drawing.Point(90, 64);
+            this.txtPassword.Name = "txtPassword";
+            this.txtPassword.Size = new System.Drawing.Size(262, 20);
+            this.txtPassword.TabIndex = 2;
+            this.txtPassword.UseSystemPasswordChar = true;
             // 
             // btnLogin
             // 
-            btnLogin.Location = new Point(196, 96);
-            btnLogin.Name = "btnLogin";
-            btnLogin.Size = new Size(75, 23);
-            btnLogin.TabIndex = 3;
-            btnLogin.Text = "Log in";
-            btnLogin.UseVisualStyleBackColor = true;
-            btnLogin.Click += btnLogin_Click;
+            this.btnLogin.Location = new System.Drawing.Point(196, 96);
+            this.btnLogin.Name = "btnLogin";
+            this.btnLogin.Size = new System.Drawing.Size(75, 23);
+            this.btnLogin.TabIndex = 3;
+            this.btnLogin.Text = "Log in";
+            this.btnLogin.UseVisualStyleBackColor = true;
+            this.btnLogin.Click += new System.EventHandler(this.btnLogin_Click);
             // 
             // btnCancel
             // 
-            btnCancel.DialogResult = DialogResult.Cancel;
-            btnCancel.Location = new Point(277, 96);
-            btnCancel.Name = "btnCancel";
-            btnCancel.Size = new Size(75, 23);
-            btnCancel.TabIndex = 4;
-            btnCancel.Text = "Cancel";
-            btnCancel.UseVisualStyleBackColor = true;
+            this.btnCancel.DialogResult = System.Windows.Forms.DialogResult.Cancel;
+            this.btnCancel.Location = new System.Drawing.Point(277, 96);
+            this.btnCancel.Name = "btnCancel";
+            this.btnCancel.Size = new System.Drawing.Size(75, 23);
+            this.btnCancel.TabIndex = 4;
+            this.btnCancel.Text = "Cancel";
+            this.btnCancel.UseVisualStyleBackColor = true;
             // 
             // frmLogin
             // 
-            this.AcceptButton = btnLogin;
-            this.AutoScaleDimensions = new SizeF(6f, 13f);
-            this.AutoScaleMode = AutoScaleMode.Font;
-            this.CancelButton = btnCancel;
-            this.ClientSize = new Size(364, 131);
-            this.Controls.Add(lblWebApiUrl);
-            this.Controls.Add(txtWebApiUrl);
-            this.Controls.Add(lblUserName);
-            this.Controls.Add(txtUserName);
-            this.Controls.Add(lblPassword);
-            this.Controls.Add(txtPassword);
-            this.Controls.Add(btnLogin);
-            this.Controls.Add(btnCancel);
-            this.FormBorderStyle = FormBorderStyle.FixedDialog;
-            this.Icon = Properties.Resources.BelrodexIcon;
+            this.AcceptButton = this.btnLogin;
+            this.AutoScaleDimensions = new System.Drawing.SizeF(6F, 13F);
+            this.AutoScaleMode = System.Windows.Forms.AutoScaleMode.Font;
+            this.CancelButton = this.btnCancel;
+            this.ClientSize = new System.Drawing.Size(364, 131);
+            this.Controls.Add(this.lblWebApiUrl);
+            this.Controls.Add(this.txtWebApiUrl);
+            this.Controls.Add(this.lblUserName);
+            this.Controls.Add(this.txtUserName);
+            this.Controls.Add(this.lblPassword);
+            this.Controls.Add(this.txtPassword);
+            this.Controls.Add(this.btnLogin);
+            this.Controls.Add(this.btnCancel);
+            this.FormBorderStyle = System.Windows.Forms.FormBorderStyle.FixedDialog;
+            this.Icon = global::Belrodex.OutlookConnector.AddIn.Properties.Resources.BelrodexIcon;
             this.MaximizeBox = false;
             this.MinimizeBox = false;
             this.Name = "frmLogin";
-            this.StartPosition = FormStartPosition.CenterScreen;
+            this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "Belrodex Login";
             this.ResumeLayout(false);
             this.PerformLayout();
