@@ -127,5 +127,33 @@ namespace Belrodex.OutlookConnector.Tests
                 await CheckForAutoSync();
             }
         }
+
+        [Fact]
+        public async Task With_automatic_tasks_on_a_new_task_saved_twice_reaches_the_server_once()
+        {
+            var subject = "Task added in Outlook " + Guid.NewGuid();
+            await SetOption("OutlookAutoSyncTasks", "TRUE");
+            await CheckForAutoSync();
+            try
+            {
+                await fixture.Ui.Run(() =>
+                {
+                    var item = (Outlook.TaskItem)fixture.Application.CreateItem(Outlook.OlItemType.olTaskItem);
+                    item.Subject = subject;
+                    item.DueDate = new DateTime(2027, 4, 2);
+                    item.Save();
+                    item.Body = "Edited right away";
+                    item.Save();
+                });
+                DialogDriver.WaitFor(() => ThisAddIn.Tasks.Count == 0 && !ThisAddIn.TaskWorker.IsBusy);
+                Thread.Sleep(1000);
+                Assert.Single(await WebApiAgent.GetCollectionFromApi<TaskContract>($"EmployerUsers({ThisAddIn.CurrentEmployerUserId})/Tasks?$filter=Subject eq '{subject}'"));
+            }
+            finally
+            {
+                await SetOption("OutlookAutoSyncTasks", "FALSE");
+                await CheckForAutoSync();
+            }
+        }
     }
 }

@@ -147,14 +147,14 @@ namespace Belrodex.OutlookConnector.AddIn
                 TaskWorker.RunWorkerAsync();
         }
 
-        private async void TaskWorker_DoWork(object sender, DoWorkEventArgs e)
+        private void TaskWorker_DoWork(object sender, DoWorkEventArgs e)
         {
             try
             {
                 var id = Tasks[0];
                 Tasks.Remove(id);
 
-                await SyncTaskByEntryId(id);
+                Task.WaitAll(new Task[] {SyncTaskByEntryId(id)});
             }
             catch
             {
