@@ -87,12 +87,14 @@ namespace Belrodex.OutlookConnector.Tests
             Assert.Equal(item.EntryID, link.ExternalId);
         }
 
-        [Fact]
-        public async Task Startup_auto_sync_pushes_Outlook_appointments_when_the_settings_ask_for_it()
+        [Theory]
+        [InlineData("SYNCFROMOUTLOOKTOBELRODEX")]
+        [InlineData("SyncWithBoth")]
+        public async Task Startup_auto_sync_pushes_Outlook_appointments_when_the_settings_ask_for_it(string syncOption)
         {
             var subject = "Startup push " + Guid.NewGuid();
             await AddOutlookAppointment(subject);
-            await SetOption("OutlookSyncOptions", "SYNCFROMOUTLOOKTOBELRODEX");
+            await SetOption("OutlookSyncOptions", syncOption);
             await SetOption("AutoSyncOutlook", "TRUE");
             try
             {

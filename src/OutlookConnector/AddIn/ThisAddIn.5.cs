@@ -546,8 +546,8 @@ namespace Belrodex.OutlookConnector.AddIn
                     if (userSetting.SyncOutlook.Equals("true",StringComparison.OrdinalIgnoreCase) && userSetting.AutoSyncOutlook.Equals("true", StringComparison.OrdinalIgnoreCase))
                     {
                         // Any unrecognised OutlookSyncOptions text falls back to
-                        // Belrodex-to-Outlook, so the two-way option is never chosen from this
-                        // setting.
+                        // Belrodex-to-Outlook; "SyncWithBoth" is what frmSyncOutlook stores for
+                        // the two-way option.
                         var outlookSyncOption = OutlookSyncOptions.SyncFromBelrodexToOutlook;
                         if (userSetting.OutlookSyncOptions.Equals("SyncFromBelrodexToOutlook", StringComparison.OrdinalIgnoreCase))
                         {
@@ -556,6 +556,10 @@ namespace Belrodex.OutlookConnector.AddIn
                         else if (userSetting.OutlookSyncOptions.Equals("SyncFromOutlookToBelrodex", StringComparison.OrdinalIgnoreCase))
                         {
                             outlookSyncOption = OutlookSyncOptions.SyncFromOutlookToBelrodex;
+                        }
+                        else if (userSetting.OutlookSyncOptions.Equals("SyncWithBoth", StringComparison.OrdinalIgnoreCase))
+                        {
+                            outlookSyncOption = OutlookSyncOptions.SyncBothBelrodexAndOutlook;
                         }
 
                         // This worker gets a one-element argument array, while the manual sync
