@@ -109,6 +109,40 @@ namespace Belrodex.OutlookConnector.Tests
         }
 
         [Fact]
+        public async Task Belrodex_to_Outlook_clears_a_reminder_and_a_completion_cleared_on_the_server()
+        {
+            var subject = "Cleared on the server " + Guid.NewGuid();
+            Outlook.AppointmentItem appointmentItem = null;
+            Outlook.TaskItem taskItem = null;
+            await fixture.Ui.Run(async () =>
+            {
+                appointmentItem = (Outlook.AppointmentItem)fixture.Application.CreateItem(Outlook.OlItemType.olAppointmentItem);
+                appointmentItem.Subject = subject;
+                appointmentItem.ReminderSet = true;
+                appointmentItem.ReminderMinutesBeforeStart = 15;
+                appointmentItem.Save();
+                await ThisAddIn.SyncAppointmentItem(appointmentItem, false);
+                taskItem = (Outlook.TaskItem)fixture.Application.CreateItem(Outlook.OlItemType.olTaskItem);
+                taskItem.Subject = subject;
+                taskItem.DueDate = new DateTime(2027, 4, 3);
+                taskItem.Complete = true;
+                taskItem.Save();
+                await ThisAddIn.SyncTaskItem(taskItem, false);
+            });
+            var appointment = (await WaitForServerAppointments(subject)).Single();
+            appointment.ReminderEnabled = false;
+            await WebApiAgent.PutToApi($"{AppointmentsUrl}({appointment.Id})", appointment);
+            var task = (await WebApiAgent.GetCollectionFromApi<TaskContract>($"EmployerUsers({ThisAddIn.CurrentEmployerUserId})/Tasks?$filter=Subject eq '{subject}'")).Single();
+            task.IsComplete = false;
+            await WebApiAgent.PutToApi($"EmployerUsers({ThisAddIn.CurrentEmployerUserId})/Tasks({task.Id})", task);
+
+            await fixture.Ui.Run(() => ThisAddIn.SyncFromBelrodexToOutlook());
+
+            Assert.False(appointmentItem.ReminderSet);
+            Assert.False(taskItem.Complete);
+        }
+
+        [Fact]
         public async Task With_automatic_appointments_on_a_new_Outlook_appointment_reaches_the_server_once()
         {
             var subject = "Added in Outlook " + Guid.NewGuid();

@@ -60,8 +60,7 @@ namespace Belrodex.OutlookConnector.AddIn
                             appointmentItem.BusyStatus = OlBusyStatus.olBusy;
                             appointmentItem.Location = appointment.Location;
                             appointmentItem.ReminderMinutesBeforeStart = reminderTime;
-                            if (appointment.ReminderEnabled)
-                                appointmentItem.ReminderSet = appointment.ReminderEnabled;
+                            appointmentItem.ReminderSet = appointment.ReminderEnabled;
                             appointmentItem.Start = appointment.StartDate.DateTime;
                             appointmentItem.StartUTC = appointment.StartDate.UtcDateTime;
                             appointmentItem.End = appointment.EndDate.DateTime;
@@ -109,13 +108,13 @@ namespace Belrodex.OutlookConnector.AddIn
                             taskItem.Body = task.Body;
                             taskItem.StartDate = task.StartDate.DateTime;
                             taskItem.DueDate = task.DueDate.DateTime;
+                            taskItem.ReminderSet = task.ReminderEnabled;
                             if (task.ReminderEnabled)
                             {
-                                taskItem.ReminderSet = task.ReminderEnabled;
                                 taskItem.ReminderTime = task.DueDate.DateTime.AddMinutes(task.ReminderInterval);
                             }
 
-                            if (task.IsComplete) taskItem.Complete = task.IsComplete;
+                            taskItem.Complete = task.IsComplete;
                             taskItem.Save();
                             if (Marshal.IsComObject(taskItem)) Marshal.ReleaseComObject(taskItem);
                         }
