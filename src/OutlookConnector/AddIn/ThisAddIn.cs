@@ -325,7 +325,7 @@ namespace Belrodex.OutlookConnector.AddIn
         // Application Events
         private void applicationObj_ItemSend(object Item, ref bool Cancel)
         {
-            if (((MailItem)Item).Sent)
+            if (Item is MailItem && ((MailItem)Item).Sent)
             {
                 syncInProcess = false;
             }
