@@ -54,7 +54,7 @@ namespace Belrodex.OutlookConnector.AddIn
                         if (appointmentItem != null)
                         {
                             appointmentItem.Duration =
-                                (appointment.EndDate.DateTime - appointment.StartDate.DateTime).Minutes;
+                                (int)(appointment.EndDate.DateTime - appointment.StartDate.DateTime).TotalMinutes;
                             appointmentItem.Subject = appointment.Subject;
                             appointmentItem.Body = appointment.Body;
                             appointmentItem.BusyStatus = OlBusyStatus.olBusy;
