@@ -80,8 +80,8 @@ namespace Belrodex.OutlookConnector.AddIn
                     var entityName = "ExternalApplicationItems";
                     var response = await WebApiAgent.PostToApi(entityName, externalItem);
 
-                    // The COM reference is released only on success. If anything above throws, the
-                    // catch below logs the error and leaves the item unreleased.
+                    // The COM reference is released here on success. If anything above throws, the
+                    // catch below logs the error and the finally releases the item.
                     if (Marshal.IsComObject(taskItem)) Marshal.ReleaseComObject(taskItem);
                     taskItem = null;
                 }
@@ -89,6 +89,10 @@ namespace Belrodex.OutlookConnector.AddIn
             catch (System.Exception ex)
             {
                 logger.ErrorFormat("Add task to Outlook failed: {0} {1}", ex.Message, ex.StackTrace);
+            }
+            finally
+            {
+                if (taskItem != null && Marshal.IsComObject(taskItem)) Marshal.ReleaseComObject(taskItem);
             }
         }
         /// <summary>
@@ -186,6 +190,10 @@ namespace Belrodex.OutlookConnector.AddIn
             {
                 logger.ErrorFormat("Add appointment to Outlook failed: {0} {1}", ex.Message, ex.StackTrace);
             }
+            finally
+            {
+                if (appointmentItem != null && Marshal.IsComObject(appointmentItem)) Marshal.ReleaseComObject(appointmentItem);
+            }
         }
 
         /// <summary>
@@ -229,19 +237,21 @@ namespace Belrodex.OutlookConnector.AddIn
             // has been added. It is reset only on the normal path.
             Cursor.Current = Cursors.WaitCursor;
             // Display the frmNewMessage dialog box
-            frmNewMessage myfrmNewMessage = new frmNewMessage(item, dtContactEmployee);
-            myfrmNewMessage.StartPosition = FormStartPosition.CenterScreen;
-            myfrmNewMessage.ShowDialog();
-
-            if (myfrmNewMessage.addToOutlook)
+            using (frmNewMessage myfrmNewMessage = new frmNewMessage(item, dtContactEmployee))
             {
-                if (myfrmNewMessage.appointment != null)
+                myfrmNewMessage.StartPosition = FormStartPosition.CenterScreen;
+                myfrmNewMessage.ShowDialog();
+
+                if (myfrmNewMessage.addToOutlook)
                 {
-                    await ThisAddIn.AddAppointmentItem(myfrmNewMessage.appointment);
-                }
-                else if (myfrmNewMessage.task != null)
-                {
-                    await AddTaskItem(myfrmNewMessage.task);
+                    if (myfrmNewMessage.appointment != null)
+                    {
+                        await ThisAddIn.AddAppointmentItem(myfrmNewMessage.appointment);
+                    }
+                    else if (myfrmNewMessage.task != null)
+                    {
+                        await AddTaskItem(myfrmNewMessage.task);
+                    }
                 }
             }
             Cursor.Current = Cursors.Default;
@@ -292,7 +302,10 @@ namespace Belrodex.OutlookConnector.AddIn
                 }
 
             }
-            catch { }
+            catch (System.Exception ex)
+            {
+                logger.ErrorFormat("Task Queue (Add) failed: {0} {1}", ex.Message, ex.StackTrace);
+            }
         }
         public static async void ThisApplication_ItemChange_Task(object item)
         {
@@ -315,7 +328,10 @@ namespace Belrodex.OutlookConnector.AddIn
                 }
 
             }
-            catch { }
+            catch (System.Exception ex)
+            {
+                logger.ErrorFormat("Task Queue (Update) failed: {0} {1}", ex.Message, ex.StackTrace);
+            }
         }
     }
 }
