@@ -76,18 +76,20 @@ namespace Belrodex.OutlookConnector.AddIn
             // separator the url expects. Initialize must run before any of these calls, or
             // httpClient and logger are null.
             string completeUrl = string.Format("{0}{1}", environmentWebApiUrl, url);
-            HttpResponseMessage response = await httpClient.GetAsync(completeUrl).ConfigureAwait(false);
-            if (response.IsSuccessStatusCode)
+            using (HttpResponseMessage response = await httpClient.GetAsync(completeUrl).ConfigureAwait(false))
             {
-                // The response has already fully arrived here, so blocking on Result reads the
-                // buffered body.
-                return response.Content.ReadAsAsync<T>().Result;
+                if (response.IsSuccessStatusCode)
+                {
+                    // The response has already fully arrived here, so blocking on Result reads the
+                    // buffered body.
+                    return response.Content.ReadAsAsync<T>().Result;
+                }
+                string error = response.Content.ReadAsStringAsync().Result;
+                logger.ErrorFormat("An error occurred getting an entity from the web api. Url: {2}  Error: {0} {1}", response.ReasonPhrase, error, url);
+                // A failure is logged and returns default(T), which is null for reference types.
+                // Callers cannot tell a failure apart from an empty body.
+                return default(T);
             }
-            string error = response.Content.ReadAsStringAsync().Result;
-            logger.ErrorFormat("An error occurred getting an entity from the web api. Url: {2}  Error: {0} {1}", response.ReasonPhrase, error, url);
-            // A failure is logged and returns default(T), which is null for reference types.
-            // Callers cannot tell a failure apart from an empty body.
-            return default(T);
         }
 
         public static async Task<List<T>> GetCollectionFromApi<T>(string url)
@@ -95,48 +97,54 @@ namespace Belrodex.OutlookConnector.AddIn
 
             var results = new List<T>();
             string completeUrl = string.Format("{0}{1}", environmentWebApiUrl, url);
-            HttpResponseMessage response = await httpClient.GetAsync(completeUrl).ConfigureAwait(false);
-            if (response.IsSuccessStatusCode)
+            using (HttpResponseMessage response = await httpClient.GetAsync(completeUrl).ConfigureAwait(false))
             {
-                // The jsonlight web api service returns object graph in odata format which .net http client does not support directly.
-                var wrapper = response.Content.ReadAsAsync<WebApiResponse<T>>().Result;
-                // For a collection, the entities sit inside the wrapper's Value. A failure leaves
-                // the empty list in place, never null, unless Value itself is null.
-                results = wrapper.Value;
+                if (response.IsSuccessStatusCode)
+                {
+                    // The jsonlight web api service returns object graph in odata format which .net http client does not support directly.
+                    var wrapper = response.Content.ReadAsAsync<WebApiResponse<T>>().Result;
+                    // For a collection, the entities sit inside the wrapper's Value. A failure leaves
+                    // the empty list in place, never null, unless Value itself is null.
+                    results = wrapper.Value;
+                }
+                else
+                {
+                    string error = response.Content.ReadAsStringAsync().Result;
+                    logger.ErrorFormat("An error occurred getting a collection of entities from the web api. Url: {2}  Error: {0} {1}", response.ReasonPhrase, error, url);
+                }
+                return results;
             }
-            else
-            {
-                string error = response.Content.ReadAsStringAsync().Result;
-                logger.ErrorFormat("An error occurred getting a collection of entities from the web api. Url: {2}  Error: {0} {1}", response.ReasonPhrase, error, url);
-            }
-            return results;
         }
         public static async Task<T> PostToApi<T>(string url, T contract)
         {
             string completeUrl = string.Format("{0}{1}", environmentWebApiUrl, url);
-            HttpResponseMessage response = await httpClient.PostAsJsonAsync(completeUrl, contract).ConfigureAwait(false);
-            if (response.IsSuccessStatusCode)
+            using (HttpResponseMessage response = await httpClient.PostAsJsonAsync(completeUrl, contract).ConfigureAwait(false))
             {
-                // This deserialises the response as the same type that was sent.
-                return response.Content.ReadAsAsync<T>().Result;
+                if (response.IsSuccessStatusCode)
+                {
+                    // This deserialises the response as the same type that was sent.
+                    return response.Content.ReadAsAsync<T>().Result;
+                }
+                string error = response.Content.ReadAsStringAsync().Result;
+                logger.ErrorFormat("An error occurred posting to web api. Url: {2}  Error: {0} {1}", response.ReasonPhrase, error, url);
+                return default(T);
             }
-            string error = response.Content.ReadAsStringAsync().Result;
-            logger.ErrorFormat("An error occurred posting to web api. Url: {2}  Error: {0} {1}", response.ReasonPhrase, error, url);
-            return default(T);
         }
 
         public static async Task<T> PutToApi<T>(string url, T contract)
         {
             string completeUrl = string.Format("{0}{1}", environmentWebApiUrl, url);
-            HttpResponseMessage response = await httpClient.PutAsJsonAsync(completeUrl, contract).ConfigureAwait(false);
-            if (response.IsSuccessStatusCode)
+            using (HttpResponseMessage response = await httpClient.PutAsJsonAsync(completeUrl, contract).ConfigureAwait(false))
             {
-                var returnedEntity = response.Content.ReadAsAsync<T>().Result;
-                return returnedEntity;
+                if (response.IsSuccessStatusCode)
+                {
+                    var returnedEntity = response.Content.ReadAsAsync<T>().Result;
+                    return returnedEntity;
+                }
+                string error = response.Content.ReadAsStringAsync().Result;
+                logger.ErrorFormat("An error occurred during PUT to web api. Url: {2}  Error: {0} {1}", response.ReasonPhrase, error, url);
+                return default(T);
             }
-            string error = response.Content.ReadAsStringAsync().Result;
-            logger.ErrorFormat("An error occurred during PUT to web api. Url: {2}  Error: {0} {1}", response.ReasonPhrase, error, url);
-            return default(T);
         }
     }
 }
