@@ -109,7 +109,7 @@ namespace Belrodex.OutlookConnector.Tests
         }
 
         [Fact]
-        public async Task Belrodex_to_Outlook_clears_a_reminder_and_a_completion_cleared_on_the_server()
+        public async Task Belrodex_to_Outlook_takes_the_reminders_and_completion_changed_on_the_server()
         {
             var subject = "Cleared on the server " + Guid.NewGuid();
             Outlook.AppointmentItem appointmentItem = null;
@@ -134,12 +134,16 @@ namespace Belrodex.OutlookConnector.Tests
             await WebApiAgent.PutToApi($"{AppointmentsUrl}({appointment.Id})", appointment);
             var task = (await WebApiAgent.GetCollectionFromApi<TaskContract>($"EmployerUsers({ThisAddIn.CurrentEmployerUserId})/Tasks?$filter=Subject eq '{subject}'")).Single();
             task.IsComplete = false;
+            task.ReminderEnabled = true;
+            task.ReminderInterval = 1;
+            task.ReminderUnits = 1;
             await WebApiAgent.PutToApi($"EmployerUsers({ThisAddIn.CurrentEmployerUserId})/Tasks({task.Id})", task);
 
             await fixture.Ui.Run(() => ThisAddIn.SyncFromBelrodexToOutlook());
 
             Assert.False(appointmentItem.ReminderSet);
             Assert.False(taskItem.Complete);
+            Assert.Equal(new DateTime(2027, 4, 2, 23, 0, 0), taskItem.ReminderTime);
         }
 
         [Fact]

@@ -68,7 +68,7 @@ namespace Belrodex.OutlookConnector.Tests
                 item.StartDate = new DateTime(2027, 2, 1);
                 item.DueDate = new DateTime(2027, 2, 3);
                 item.ReminderSet = true;
-                item.ReminderTime = new DateTime(2027, 2, 3).AddMinutes(30);
+                item.ReminderTime = new DateTime(2027, 2, 3).AddHours(-2);
                 item.Save();
                 await ThisAddIn.SyncTaskItem(item, true);
             });
@@ -77,7 +77,7 @@ namespace Belrodex.OutlookConnector.Tests
             Assert.Equal("About the offer", task.Body);
             Assert.Equal(new DateTime(2027, 2, 3), task.DueDate.DateTime);
             Assert.True(task.ReminderEnabled);
-            Assert.Equal(30, task.ReminderInterval);
+            Assert.Equal(120, Utility.ReturnNoOfMinutes(task.ReminderInterval, task.ReminderUnits));
             var link = Assert.Single(await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>($"ExternalApplicationItemExtensions?$filter=ParentEntityId eq {task.Id}"));
             Assert.Equal(item.EntryID, link.ExternalId);
             Assert.Contains(fixture.Dialogs.TakeMessages(), m => m.Contains("Task sync complete."));

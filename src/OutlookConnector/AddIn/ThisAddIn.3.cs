@@ -296,10 +296,11 @@ namespace Belrodex.OutlookConnector.AddIn
             task.ReminderEnabled = item.ReminderSet;
             if (item.ReminderSet)
             {
-                // The inverse of AddTaskItem: the interval is the reminder's distance from the due
-                // time in minutes.
-                task.ReminderInterval = (int)(item.ReminderTime - item.DueDate).TotalMinutes;
-                task.ReminderUnits = 0;
+                // The inverse of AddTaskItem: the reminder's distance before the due time, as an
+                // interval and unit pair.
+                int reminderUnit;
+                task.ReminderInterval = Reminder.GetReminderInterval((int)(item.DueDate - item.ReminderTime).TotalMinutes, out reminderUnit);
+                task.ReminderUnits = reminderUnit;
             }
 
             var url = $"Branches({currentSession.BranchId})/ActionTypes?$filter=contains(SubCategory, 'Employee') and tolower(IsDefault) eq 'true'";

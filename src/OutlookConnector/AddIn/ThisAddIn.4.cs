@@ -47,10 +47,9 @@ namespace Belrodex.OutlookConnector.AddIn
                     taskItem.ReminderSet = task.ReminderEnabled;
                     if (task.ReminderEnabled)
                     {
-                        // The reminder fires ReminderInterval minutes after the due time, not
-                        // before it. For example, a due time of 09:00 with an interval of 30 gives
-                        // 09:30, and a negative interval moves it earlier.
-                        taskItem.ReminderTime = task.DueDate.DateTime.AddMinutes(task.ReminderInterval);
+                        // The reminder fires the interval, in its units, before the due time. For
+                        // example, a due time of 09:00 with 30 minutes gives 08:30.
+                        taskItem.ReminderTime = task.DueDate.DateTime.AddMinutes(-Utility.ReturnNoOfMinutes(task.ReminderInterval, task.ReminderUnits));
                     }
                     if (task.IsComplete)
                     {

@@ -111,7 +111,7 @@ namespace Belrodex.OutlookConnector.AddIn
                             taskItem.ReminderSet = task.ReminderEnabled;
                             if (task.ReminderEnabled)
                             {
-                                taskItem.ReminderTime = task.DueDate.DateTime.AddMinutes(task.ReminderInterval);
+                                taskItem.ReminderTime = task.DueDate.DateTime.AddMinutes(-reminderTime);
                             }
 
                             taskItem.Complete = task.IsComplete;
