@@ -441,6 +441,7 @@ namespace Belrodex.OutlookConnector.AddIn
                 if (appointmentItem != null)
                 {
                     await SyncAppointmentItem(appointmentItem, alertOnComplete);
+                    if (Marshal.IsComObject(appointmentItem)) Marshal.ReleaseComObject(appointmentItem);
                 }
             }
             catch (Exception exception)
