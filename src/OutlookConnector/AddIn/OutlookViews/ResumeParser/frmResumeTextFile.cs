@@ -57,7 +57,9 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews.ResumeParser
                 bool isWebTempDirectory = Directory.Exists(webTempFolder);
                 if (isWebTempDirectory)
                 {
-                    var files = Directory.GetFiles(webTempFolder);
+                    // Only the add-in's own file is removed; the folder is shared with other
+                    // programs.
+                    var files = Directory.GetFiles(webTempFolder, "tmp.txt");
                     foreach (var file in files)
                     {
                         // Each file has its own catch, so one locked file is logged and skipped
