@@ -87,6 +87,49 @@ namespace Belrodex.OutlookConnector.Tests
         }
 
         [Fact]
+        public async Task Added_rows_selected_together_are_all_deleted()
+        {
+            var lastName = "Zed" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            await fixture.Ui.Run(() =>
+            {
+                foreach (var firstName in new[] { "Ann", "Ben" })
+                    ServiceCallUtility.GetOutlookAddInServiceReference().SaveEmployee(new AddIn.OutlookAddInService.Employee { firstName = firstName, lastName = lastName, StaffingSupplierSiteGUID = "22222222-0000-0000-0000-000000000001" });
+            });
+            await SelectMail(fixture, "Ann Zed", $"ann.{Guid.NewGuid():N}@example.net");
+            int left = -1;
+            fixture.Dialogs.Answer<frmLinkEmail>(form =>
+            {
+                var typeId = form.GetType().GetField("employeeContactTypeConfigChoiceId", BindingFlags.Instance | BindingFlags.NonPublic);
+                PumpUntil(() => (int)typeId.GetValue(form) != 0);
+                var searchText = form.Controls.Find("txtSearchText", true).Single();
+                var results = (ColumnComboBox)form.Controls.Find("cmbSearchResult", true).Single();
+                var grid = (DataGridView)form.Controls.Find("grdSelection", true).Single();
+                for (int pick = 0; pick < 2; pick++)
+                {
+                    searchText.Text = lastName;
+                    typeof(Control).GetMethod("OnKeyDown", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(searchText, new object[] { new KeyEventArgs(Keys.Enter) });
+                    results.SelectedIndex = pick;
+                    results.DroppedDown = false;
+                    PumpUntil(() => grid.Rows.Count > pick);
+                }
+                grid.ClearSelection();
+                grid.Rows[1].Selected = true;
+                grid.Rows[0].Selected = true;
+                grid.ContextMenuStrip.Items[0].PerformClick();
+                left = grid.Rows.Count;
+                form.Close();
+            });
+
+            fixture.Dialogs.TakeMessages();
+            var ribbon = (AddIn.Ribbon.Ribbon)fixture.AddIn.GetRibbonExtensibility();
+            await fixture.Ui.Run(() => ribbon.OnMyButtonClick(new RibbonControl("LinkEmailButton", fixture.Application.ActiveExplorer())));
+            DialogDriver.WaitFor(() => left != -1);
+
+            Assert.Equal(0, left);
+            Assert.DoesNotContain(fixture.Dialogs.TakeMessages(), m => m.StartsWith("Link Email Error"));
+        }
+
+        [Fact]
         public async Task A_mail_without_a_sender_address_is_not_linked()
         {
             await SelectMail(fixture, null, null);

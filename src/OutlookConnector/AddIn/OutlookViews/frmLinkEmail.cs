@@ -91,7 +91,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
         private void PopulategrdSelection(DataTable SearchResult)
         {
-            this.grdSelection.DataSource = SearchResult.DefaultView;
+            this.grdSelection.DataSource = SearchResult;
         }
 
         private void PopulateSearchTypeDropDown(string Category)
@@ -107,8 +107,14 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 OutlookAddInService.OutlookAddInService outlookAddInService = ServiceCallUtility.GetOutlookAddInServiceReference();
                 if (outlookAddInService != null)
                 {
-                    cmbSearchType.DataSource = outlookAddInService.GetConfigUserSearchType(0, Category);
-                    outlookAddInService.Dispose();
+                    try
+                    {
+                        cmbSearchType.DataSource = outlookAddInService.GetConfigUserSearchType(0, Category);
+                    }
+                    finally
+                    {
+                        outlookAddInService.Dispose();
+                    }
                 }
 
                 // Selecting the first entry leaves the Search Type text non-empty, which the
@@ -539,11 +545,12 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             {
                 if (grdSelection.SelectedRows.Count > 0)
                 {
-                    var removeIndexList = new ArrayList();
+                    var removeRowList = new ArrayList();
 
-                    // A grid row index is used directly as an index into selectListDT. This relies
-                    // on the grid being bound to that table in its own row order. Indexes past the
-                    // end of the table are skipped.
+                    // Each selected grid row is mapped to its own table row: a sorted grid lists
+                    // the rows in another order, and Delete takes a newly added row out of the
+                    // table at once, which moves the rows after it. Indexes past the end of the
+                    // table are skipped.
                     for (int x = 0; x < grdSelection.SelectedRows.Count; x++)
                     {
                         var index = 0;
@@ -552,16 +559,16 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
                         if (this.selectListDT.Rows.Count > index)
                         {
-                            removeIndexList.Add(index);
+                            removeRowList.Add(((DataRowView)grdSelection.Rows[index].DataBoundItem).Row);
                         }
                     }
 
-                    foreach (var index in removeIndexList)
+                    foreach (DataRow row in removeRowList)
                     {
-                        this.selectListDT.Rows[(int)index].Delete();
+                        row.Delete();
                     }
 
-                    if (removeIndexList.Count > 0)
+                    if (removeRowList.Count > 0)
                     {
                         // Commits the deletions so the removed rows leave the table and the grid.
                         this.selectListDT.AcceptChanges();
