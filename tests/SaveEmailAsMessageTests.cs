@@ -1,5 +1,7 @@
 using System;
+using System.ComponentModel;
 using System.Linq;
+using System.Reflection;
 using System.Threading.Tasks;
 using System.Windows.Forms;
 using Belrodex.OutlookConnector.AddIn;
@@ -81,6 +83,30 @@ namespace Belrodex.OutlookConnector.Tests
             var link = Assert.Single(await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>($"ExternalApplicationItemExtensions?$filter=ParentEntityId eq {appointment.Id}"));
             Assert.Equal(item.EntryID, link.ExternalId);
             Assert.Contains("Save Success: The email has been successfully saved as a message.", fixture.Dialogs.TakeMessages());
+        }
+
+        [Fact]
+        public async Task Remove_Link_on_a_sorted_grid_removes_the_selected_link()
+        {
+            var address = $"shared.{Guid.NewGuid():N}@example.com";
+            foreach (var employee in new[] { "44444444-0000-0000-0000-000000000002", "44444444-0000-0000-0000-000000000003" })
+                await WebApiAgent.PostToApi($"Employees({employee})/ContactMethods", new EmployeeContactMethodContract { EmployeeId = new Guid(employee), TypeId = 1, Value = address, IsActive = true });
+            string left = null;
+            Answer(form =>
+            {
+                var grid = Find<DataGridView>(form, "grdAttachedTo");
+                DialogDriver.WaitFor(() => grid.Rows.Count == 2, true);
+                // Bob K Jones, then Carla Diaz; sorted by name the other way round.
+                grid.Sort(grid.Columns["StaffingActionOriginValue"], ListSortDirection.Descending);
+                grid.ClearSelection();
+                grid.Rows[0].Selected = true;
+                typeof(Control).GetMethod("OnClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid.ContextMenuStrip, new object[] { EventArgs.Empty });
+                left = string.Join(", ", grid.Rows.Cast<DataGridViewRow>().Select(r => r.Cells["FKGUID"].Value));
+                form.Close();
+            });
+            await SaveMail("Shared Inbox", address, "Both of us.");
+
+            Assert.Equal("44444444-0000-0000-0000-000000000002", left);
         }
 
         [Fact]

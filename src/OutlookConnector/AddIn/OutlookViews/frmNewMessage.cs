@@ -198,7 +198,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             cmbStartTime.DataSource = arrStartTimes;
             cmbEndTime.DataSource = arrEndTimes;
 
-            cmbEndTime.SelectedIndex = startTimeIndex;
+            cmbStartTime.SelectedIndex = startTimeIndex;
             cmbEndTime.SelectedIndex = endTimeIndex;
         }
 
@@ -312,6 +312,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         }
                         ShowgrdAttachedTo();
                     }
+
+                    client.Dispose();
                 }
             }
         }
@@ -710,6 +712,10 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             }
             catch (Exception exc)
             {
+                // A failed search call skips the resubscribe above, so the handler is put back
+                // here (taken off first, in case it was never removed).
+                cmbSearchResult.SelectedIndexChanged -= cmbSearchResult_SelectedIndexChanged;
+                cmbSearchResult.SelectedIndexChanged += cmbSearchResult_SelectedIndexChanged;
                 ThisAddIn.logger.ErrorFormat("New Message Entity Search Error: {0} {1}", exc.Message, exc.StackTrace);
                 MessageBox.Show(exc.Message, "New Message Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
@@ -1089,7 +1095,9 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
         /// <summary>
         /// Handles a click anywhere on the strip, which holds one item. Only indices that still
-        /// exist in the table are collected, and all are gathered before any row is deleted.
+        /// exist in the table are collected, each as the table row its grid row shows (the grid
+        /// may be sorted), and all are gathered before any row is deleted: Delete takes a newly
+        /// added row out of the table at once.
         /// </summary>
         private void cmsDeleteAttachedTo_Click(object sender, EventArgs e)
         {
@@ -1103,13 +1111,13 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         int row = grdAttachedTo.SelectedRows[i].Index;
                         if (grdAttachedToDT.Rows.Count > row)
                         {
-                            rowsToDelete.Add(row);
+                            rowsToDelete.Add(((DataRowView)grdAttachedTo.Rows[row].DataBoundItem).Row);
                         }
                     }
 
-                    foreach (int index in rowsToDelete)
+                    foreach (DataRow dataRow in rowsToDelete)
                     {
-                        grdAttachedToDT.Rows[index].Delete();
+                        dataRow.Delete();
                     }
 
                     if (rowsToDelete.Count > 0)
