@@ -88,6 +88,32 @@ namespace Belrodex.OutlookConnector.Tests
         }
 
         [Fact]
+        public async Task Sync_after_a_load_that_found_a_setting_missing_saves_and_syncs_without_failing()
+        {
+            var shown = new List<string>();
+            fixture.Dialogs.Answer<frmSyncOutlook>(form =>
+            {
+                DialogDriver.WaitFor(() => { shown.AddRange(fixture.Dialogs.TakeMessages()); return shown.Count > 0; }, true);
+                DialogDriver.Click(form, "btnSync");
+            });
+            await SetOption("OutlookAutoSyncTasks", null);
+            try
+            {
+                fixture.Dialogs.TakeMessages();
+                await fixture.Ui.Run(() => ThisAddIn.SyncOutlook());
+                shown.AddRange(fixture.Dialogs.WaitForMessage("Sync Complete"));
+            }
+            finally
+            {
+                await SetOption("OutlookAutoSyncTasks", "FALSE");
+            }
+
+            // The load's own failure is shown once; Sync itself does not fail.
+            Assert.Single(shown, m => m.StartsWith("Sync Fail"));
+            Assert.Contains(shown, m => m.StartsWith("Sync Complete"));
+        }
+
+        [Fact]
         public async Task Startup_auto_sync_pushes_Outlook_appointments_when_the_settings_ask_for_it()
         {
             var subject = "Startup push " + Guid.NewGuid();

@@ -248,8 +248,12 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     outlookAddInService.Dispose();
                 }
 
-                // Commits the grid edits so the caller sees the chosen rows.
-                addToOutlookDT.AcceptChanges();
+                // Commits the grid edits so the caller sees the chosen rows. A load that failed
+                // before the table was made leaves none, and the caller then syncs without rows.
+                if (addToOutlookDT != null)
+                {
+                    addToOutlookDT.AcceptChanges();
+                }
             }
 
             catch (Exception ex)
@@ -366,8 +370,14 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             OutlookAddInService.OutlookAddInService outlookAddInService = ServiceCallUtility.GetOutlookAddInServiceReference();
             if (outlookAddInService != null)
             {
-                outlookAddInService.UpdateConfigOptionEntityValue("User_UserSetting", syncOption, value);
-                outlookAddInService.Dispose();
+                try
+                {
+                    outlookAddInService.UpdateConfigOptionEntityValue("User_UserSetting", syncOption, value);
+                }
+                finally
+                {
+                    outlookAddInService.Dispose();
+                }
             }
         }
 
