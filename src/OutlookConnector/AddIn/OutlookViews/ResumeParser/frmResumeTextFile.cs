@@ -112,14 +112,20 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews.ResumeParser
                                 tempFolderExists = Directory.Exists(tempFolder);
                             }
                         }
-                        if (tempFolderExists)
+                        try
                         {
-                            // Reached only when the service reference exists and the local parser
-                            // folder exists or was created; otherwise ResumeImportGUID stays
-                            // Guid.Empty and ResumeParseBatchID stays 0.
-                            ResumeImportGUID = outlookAddInServiceReference.ParseResume(data, info.Name, out ResumeParseBatchID);
+                            if (tempFolderExists)
+                            {
+                                // Reached only when the service reference exists and the local parser
+                                // folder exists or was created; otherwise ResumeImportGUID stays
+                                // Guid.Empty and ResumeParseBatchID stays 0.
+                                ResumeImportGUID = outlookAddInServiceReference.ParseResume(data, info.Name, out ResumeParseBatchID);
+                            }
                         }
-                        outlookAddInServiceReference.Dispose();
+                        finally
+                        {
+                            outlookAddInServiceReference.Dispose();
+                        }
                     }
                     
                     // Closes whether or not ParseResume ran, so callers should check
