@@ -57,7 +57,9 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews.ResumeParser
                 bool isWebTempDirectory = Directory.Exists(webTempFolder);
                 if (isWebTempDirectory)
                 {
-                    var files = Directory.GetFiles(webTempFolder);
+                    // Only the add-in's own file is removed; the folder is shared with other
+                    // programs.
+                    var files = Directory.GetFiles(webTempFolder, "tmp.txt");
                     foreach (var file in files)
                     {
                         // Each file has its own catch, so one locked file is logged and skipped
@@ -110,14 +112,20 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews.ResumeParser
                                 tempFolderExists = Directory.Exists(tempFolder);
                             }
                         }
-                        if (tempFolderExists)
+                        try
                         {
-                            // Reached only when the service reference exists and the local parser
-                            // folder exists or was created; otherwise ResumeImportGUID stays
-                            // Guid.Empty and ResumeParseBatchID stays 0.
-                            ResumeImportGUID = outlookAddInServiceReference.ParseResume(data, info.Name, out ResumeParseBatchID);
+                            if (tempFolderExists)
+                            {
+                                // Reached only when the service reference exists and the local parser
+                                // folder exists or was created; otherwise ResumeImportGUID stays
+                                // Guid.Empty and ResumeParseBatchID stays 0.
+                                ResumeImportGUID = outlookAddInServiceReference.ParseResume(data, info.Name, out ResumeParseBatchID);
+                            }
                         }
-                        outlookAddInServiceReference.Dispose();
+                        finally
+                        {
+                            outlookAddInServiceReference.Dispose();
+                        }
                     }
                     
                     // Closes whether or not ParseResume ran, so callers should check
