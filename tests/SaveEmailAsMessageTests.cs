@@ -52,8 +52,10 @@ namespace Belrodex.OutlookConnector.Tests
         public async Task A_mail_saved_as_an_appointment_reaches_the_server_with_its_sender_and_is_added_to_the_calendar_linked()
         {
             var subject = "Interview " + Guid.NewGuid();
+            string actionType = null;
             Answer(form =>
             {
+                actionType = Find<ComboBox>(form, "cmbActionType").Text;
                 Find<ComboBox>(form, "cmbMessageType").SelectedValue = 63;
                 DialogDriver.Type(form, "txtSubject", subject);
                 Find<DateTimePicker>(form, "dtpStartDate").Value = new DateTime(2027, 4, 6);
@@ -72,6 +74,7 @@ namespace Belrodex.OutlookConnector.Tests
             Assert.Equal(new DateTime(2027, 4, 6, 11, 30, 0), appointment.EndDate.DateTime);
             Assert.True(appointment.ReminderEnabled);
             Assert.Equal(60, Utility.ReturnNoOfMinutes(appointment.ReminderInterval, appointment.ReminderUnits));
+            Assert.Equal("General", actionType);
             Assert.Equal(1, appointment.ActionTypeId);
             Assert.Equal(new Guid("44444444-0000-0000-0000-000000000001"), Assert.Single(appointment.Relations).RelationId);
 

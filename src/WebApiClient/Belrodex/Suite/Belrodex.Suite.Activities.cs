@@ -37,6 +37,21 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
         private int _Id;
     
         /// <summary>
+        /// There are no comments for Property Name in the schema.
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("Name")]
+        public string Name
+        {
+            get { return this._Name; }
+            set
+            {
+                this._Name = value;
+                this.OnPropertyChanged("Name");
+            }
+        }
+        private string _Name;
+    
+        /// <summary>
         /// There are no comments for Property Description in the schema.
         /// </summary>
         [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0"), global::Microsoft.OData.Client.OriginalNameAttribute("Description")]
