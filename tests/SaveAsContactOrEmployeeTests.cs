@@ -47,9 +47,26 @@ namespace Belrodex.OutlookConnector.Tests
         /// <summary>The error the add control shows beside one of its fields.</summary>
         private static string Error(Form form, string controlName)
         {
-            var addControl = form.Controls.Find("pnlAdd", true).Single().Controls[0];
+            var addControl = AddControl(form);
             var errors = (ErrorProvider)addControl.GetType().GetField("errorProvider", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(addControl);
             return errors.GetError(addControl.Controls.Find(controlName, true).Single());
+        }
+
+        /// <summary>The add control (ucContactAdd or ucEmployeeAdd) the form shows.</summary>
+        private static Control AddControl(Form form)
+        {
+            return form.Controls.Find("pnlAdd", true).Single().Controls[0];
+        }
+
+        private static async Task<string[]> ContactMethods(string lastName, bool ofEmployee)
+        {
+            if (ofEmployee)
+            {
+                var employee = Assert.Single(await WebApiAgent.GetCollectionFromApi<EmployeeContract>($"Employees?$filter=LastName eq '{lastName}'"));
+                return (await WebApiAgent.GetCollectionFromApi<EmployeeContactMethodContract>($"Employees({employee.Id})/ContactMethods")).Select(m => m.Value).ToArray();
+            }
+            var contact = Assert.Single(await WebApiAgent.GetCollectionFromApi<ContactContract>($"Contacts?$filter=LastName eq '{lastName}'"));
+            return (await WebApiAgent.GetCollectionFromApi<ContactContactMethodContract>($"Contacts({contact.Id})/ContactMethods")).Select(m => m.Value).ToArray();
         }
 
         private static DataRow Address(string id)
@@ -205,6 +222,124 @@ namespace Belrodex.OutlookConnector.Tests
 
             Assert.Equal("Please enter a valid zip code (required)", error);
             Assert.Empty(await WebApiAgent.GetCollectionFromApi<ContactContract>($"Contacts?$filter=LastName eq '{lastName}'"));
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public async Task Two_contact_methods_added_in_the_form_are_deleted_together(bool asEmployee)
+        {
+            var lastName = "Hollerith" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var item = (Outlook.ContactItem)fixture.Application.CreateItem(Outlook.OlItemType.olContactItem);
+            item.FirstName = "Herman";
+            item.LastName = lastName;
+            item.Email1Address = "herman@tabulator.example.com";
+            await SaveAs(item, form =>
+            {
+                ((RadioButton)form.Controls.Find("rdbEmployee", true).Single()).Checked = asEmployee;
+                DialogDriver.Type(form, "mskContactMethod", "5125550123");
+                DialogDriver.Click(form, "btnAdd");
+                // The e-mail row and the phone row, both added since the form opened, picked from
+                // the bottom up.
+                var grid = (DataGridView)form.Controls.Find("grdContactMethod", true).Single();
+                foreach (DataGridViewRow row in grid.Rows.Cast<DataGridViewRow>().Reverse())
+                    row.Selected = true;
+                var delete = (ToolStripMenuItem)AddControl(form).GetType().GetField("deleteContactMethodToolStripMenuItem", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(AddControl(form));
+                delete.PerformClick();
+                DialogDriver.Click(form, "btnSave");
+                if (form.Visible)
+                    form.Close();
+            });
+
+            Assert.Equal(new[] { asEmployee ? "New Employee: New employee was created successfully." : "New Contact: New contact was created successfully." }, fixture.Dialogs.TakeMessages());
+            Assert.Empty(await ContactMethods(lastName, asEmployee));
+        }
+
+        [Theory]
+        [InlineData(false)]
+        [InlineData(true)]
+        public async Task A_contact_method_of_a_type_without_an_edit_mask_is_entered_and_stored(bool asEmployee)
+        {
+            var lastName = "Berners" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            var item = (Outlook.ContactItem)fixture.Application.CreateItem(Outlook.OlItemType.olContactItem);
+            item.FirstName = "Tim";
+            item.LastName = lastName;
+            item.Email1Address = "tim@web.example.com";
+            await SaveAs(item, form =>
+            {
+                ((RadioButton)form.Controls.Find("rdbEmployee", true).Single()).Checked = asEmployee;
+                // Web Site has no edit mask; leaving the type box readies the value box for it.
+                var type = (ComboBox)form.Controls.Find("cmbContactMethodType", true).Single();
+                type.SelectedValue = asEmployee ? 4 : 14;
+                typeof(Control).GetMethod("OnLeave", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(type, new object[] { EventArgs.Empty });
+                DialogDriver.Type(form, "mskContactMethod", "www.web.example.com");
+                DialogDriver.Click(form, "btnAdd");
+                DialogDriver.Click(form, "btnSave");
+                if (form.Visible)
+                    form.Close();
+            });
+
+            Assert.Equal(new[] { asEmployee ? "New Employee: New employee was created successfully." : "New Contact: New contact was created successfully." }, fixture.Dialogs.TakeMessages());
+            Assert.Equal(new[] { "tim@web.example.com", "www.web.example.com" }, (await ContactMethods(lastName, asEmployee)).OrderBy(v => v));
+        }
+
+        /// <summary>Saves an Outlook contact as an employee while the employee's address is required.</summary>
+        private async Task SaveAsEmployeeWithAddressRequired(string lastName, Action<frmAddContactEmployee> fill)
+        {
+            var item = (Outlook.ContactItem)fixture.Application.CreateItem(Outlook.OlItemType.olContactItem);
+            item.FirstName = "Katherine";
+            item.LastName = lastName;
+            item.Email1Address = "katherine@orbit.example.com";
+            var service = ServiceCallUtility.GetOutlookAddInServiceReference();
+            service.UpdateConfigOptionEntityValue("EmployerSetting", "OutlookEmployeeIsAddressRequired", "True");
+            service.UpdateConfigOptionEntityValue("EmployeePermission", "IsAddressRequired", "True");
+            try
+            {
+                await SaveAs(item, form =>
+                {
+                    ((RadioButton)form.Controls.Find("rdbEmployee", true).Single()).Checked = true;
+                    FillAddress(form, "78701");
+                    fill(form);
+                });
+            }
+            finally
+            {
+                service.UpdateConfigOptionEntityValue("EmployerSetting", "OutlookEmployeeIsAddressRequired", "False");
+                service.UpdateConfigOptionEntityValue("EmployeePermission", "IsAddressRequired", "False");
+            }
+        }
+
+        [Fact]
+        public async Task An_employee_address_without_a_geo_code_is_saved_when_the_geo_code_is_not_required()
+        {
+            var lastName = "Johnson" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            await SaveAsEmployeeWithAddressRequired(lastName, form =>
+            {
+                DialogDriver.Click(form, "btnSave");
+                if (form.Visible)
+                    form.Close();
+            });
+
+            Assert.Equal(new[] { "New Employee: New employee was created successfully." }, fixture.Dialogs.TakeMessages());
+            var employee = Assert.Single(await WebApiAgent.GetCollectionFromApi<EmployeeContract>($"Employees?$filter=LastName eq '{lastName}'"));
+            Assert.Equal("78701", Address(employee.Id.ToString())["ZipCode"]);
+        }
+
+        [Fact]
+        public async Task An_employee_address_whose_state_does_not_match_the_zip_code_is_refused()
+        {
+            var lastName = "Goble" + Guid.NewGuid().ToString("N").Substring(0, 8);
+            string error = null;
+            await SaveAsEmployeeWithAddressRequired(lastName, form =>
+            {
+                ((ComboBox)form.Controls.Find("cmbState", true).Single()).SelectedValue = "NY";
+                DialogDriver.Click(form, "btnSave");
+                error = Error(form, "cmbState");
+                form.Close();
+            });
+
+            Assert.Equal("The State does not match the zip code. (required)", error);
+            Assert.Empty(await WebApiAgent.GetCollectionFromApi<EmployeeContract>($"Employees?$filter=LastName eq '{lastName}'"));
         }
     }
 }

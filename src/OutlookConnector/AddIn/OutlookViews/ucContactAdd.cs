@@ -1473,16 +1473,15 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         // DataRow behind it, so it is left out.
                         if(dt.Rows.Count > rowIndex)
                         {
-                            ind.Add(rowIndex);
+                            ind.Add(dt.Rows[rowIndex]);
                         }
                     }
-                    // Rows are only marked Deleted here and stay in dt.Rows until AcceptChanges
-                    // below. This keeps the indexes collected above pointing at the same rows for
-                    // the whole loop. Removing rows outright in this loop would shift every later
-                    // index.
-                    foreach (int index in ind)
+                    // The rows themselves are collected, not their indexes: Delete removes a row
+                    // added since the last AcceptChanges from dt.Rows at once, which shifts every
+                    // later index; other rows are only marked Deleted until AcceptChanges below.
+                    foreach (DataRow row in ind)
                     {
-                        dt.Rows[index].Delete();
+                        row.Delete();
                     }
                     if (ind.Count > 0)
                     {
@@ -1542,7 +1541,10 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 if (ws != null)
                 {
                     string configEditMaskTypeGuid = ws.GetConfigChoicePropertyEntityValue(currentUserNodeId, int.Parse(cmbContactMethodType.SelectedValue.ToString()), null, "ConfigEditMaskTypeID", null);
-                    string editMaskType = ws.GetEditMaskType(int.Parse(configEditMaskTypeGuid));
+                    // A type with no edit mask clears the mask of the type picked before.
+                    string editMaskType = string.Empty;
+                    if (!string.IsNullOrEmpty(configEditMaskTypeGuid))
+                        editMaskType = ws.GetEditMaskType(int.Parse(configEditMaskTypeGuid));
                     if (editMaskType != null)
                     {
                         // Each 'n' in the service's mask becomes '0', a required digit, so the
@@ -1572,7 +1574,9 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 if (ws != null)
                 {
                     string ConfigEditMaskTypeId = ws.GetConfigChoicePropertyEntityValue(currentUserNodeId, contactMethodTypeConfigchoiceId, null, "ConfigEditMaskTypeID", null);
-                    string editMask = ws.GetEditMaskType(int.Parse(ConfigEditMaskTypeId));
+                    string editMask = "";
+                    if (!string.IsNullOrEmpty(ConfigEditMaskTypeId))
+                        editMask = ws.GetEditMaskType(int.Parse(ConfigEditMaskTypeId));
                     if (!string.IsNullOrEmpty(editMask))
                     {
                         // The value is run through the hidden masked box to get it back with the

@@ -914,7 +914,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         private void ValidateZipCodewithGeoCode(ref bool valid, ref string error)
         {
             string formattedZip = null;
-            if ((Utility.IsValidZip(mskZipCode.Text.Trim(), true, cmbCountry.Text.ToString(), out formattedZip)) &&
+            if ((Utility.IsValidZip(mskZipCode.Text.Trim(), true, cmbCountry.SelectedValue.ToString(), out formattedZip)) &&
                 cmbGeoCode.Text != null)
             {
                 DataTable zipCodeDT = new DataTable();
@@ -931,15 +931,15 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     string geoCodeZip = null;
                     geoCodeZip = zipCodeDT.Rows[0]["GeoCode"].ToString();
-                    // The zip code's geo code and the entered geo code must agree in their first
-                    // two characters.
-                    if (geoCodeZip.Length > 0 && geoCodeZip.Substring(0, 2) != cmbGeoCode.Text.Trim().Substring(0, 2))
+                    // A geo code, once entered, must agree with the zip code's geo code in their
+                    // first two characters.
+                    if (geoCodeZip.Length > 0 && cmbGeoCode.Text.Trim().Length > 1 && geoCodeZip.Substring(0, 2) != cmbGeoCode.Text.Trim().Substring(0, 2))
                     {
                         error = "The zip code does not match the GEO Code. (required)";
                         errorProvider.SetError(mskZipCode, error);
                         valid = false;
                     }
-                    if (cmbCountry.Text.ToString().ToUpper() == "US")
+                    if (cmbCountry.SelectedValue.ToString().ToUpper() == "US")
                     {
                         string s1 = null, state = null;
                         s1 = zipCodeDT.Rows[0]["State"].ToString();
@@ -1644,15 +1644,15 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         // table's row count. This check keeps it out of the delete list.
                         if (dt.Rows.Count > index)
                         {
-                            al.Add(index);
+                            al.Add(dt.Rows[index]);
                         }
                     }
-                    // Indexes are collected before any row is deleted. Delete only marks a row,
-                    // and it stays in Rows until AcceptChanges, so the later indexes stay valid
-                    // while this loop runs.
-                    foreach (int index in al)
+                    // The rows are collected before any is deleted, and the rows themselves, not
+                    // their indexes: Delete removes a row added since the last AcceptChanges from
+                    // Rows at once, which shifts every later index; other rows are only marked.
+                    foreach (DataRow row in al)
                     {
-                        dt.Rows[index].Delete();
+                        row.Delete();
                     }
                     if (al.Count > 0)
                     {
@@ -1765,7 +1765,12 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     string configEditMaskTypeID = outlookAddInService.GetConfigChoicePropertyEntityValue(currentUserNodeId,
                                                int.Parse(cmbContactMethodType.SelectedValue.ToString()), null, "ConfigEditMaskTypeID", null);
 
-                    String mask = outlookAddInService.GetEditMaskType(int.Parse(configEditMaskTypeID));
+                    // A type with no edit mask clears the mask of the type picked before.
+                    String mask = String.Empty;
+                    if (!string.IsNullOrEmpty(configEditMaskTypeID))
+                    {
+                        mask = outlookAddInService.GetEditMaskType(int.Parse(configEditMaskTypeID));
+                    }
                     if (mask != null)
                     {
                         // 'n' becomes '0', a required digit. Example: "(nnn) nnn-nnnn" becomes
@@ -1974,7 +1979,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     string configEditMaskTypeID = outlookAddInService.GetConfigChoicePropertyEntityValue(currentUserNodeId,
                                                configChoiceId, null, "ConfigEditMaskTypeID", null);
-                    String mask = outlookAddInService.GetEditMaskType(int.Parse(configEditMaskTypeID));
+                    String mask = String.Empty;
+                    if (!string.IsNullOrEmpty(configEditMaskTypeID))
+                    {
+                        mask = outlookAddInService.GetEditMaskType(int.Parse(configEditMaskTypeID));
+                    }
                     if (!string.IsNullOrEmpty(mask))
                     {
                         mask = mask.Replace('n', '#');
