@@ -29,7 +29,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         public StringList AddRange(StringList sl)
         {
             arrayListMain.AddRange(sl.arrayListMain);
-            return null; ;
+            return this;
         }
 
         public int AddNoDuplicate(string s)

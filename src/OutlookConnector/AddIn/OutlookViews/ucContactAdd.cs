@@ -550,12 +550,13 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             if (ws != null)
             {
 
-                // This service check runs even when the checks above failed. A rejected value
-                // returns false at once.
-                if (!ws.ValidateContactMethodValue(currentUserNodeId, (int)cmbContactMethodType.SelectedValue, mskContactMethod.Text.ToString()))
+                // This service check runs even when the checks above failed, but only once a type
+                // is selected. A rejected value returns false at once.
+                if (cmbContactMethodType.SelectedValue != null && !ws.ValidateContactMethodValue(currentUserNodeId, (int)cmbContactMethodType.SelectedValue, mskContactMethod.Text.ToString()))
                 {
                     error = "Invalid " + cmbContactMethodType.Text.ToLower() + ". Please enter valid " + cmbContactMethodType.Text.ToLower() + ".";
                     errorProvider.SetError(mskContactMethod, error);
+                    ws.Dispose();
                     return false;
                 }
                 ws.Dispose();

@@ -544,8 +544,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                             //addnamespace for soaperror.
                             xmlnsManager.AddNamespace("errorNS", "http://belrodex.com/OutlookAddInWebService/");
                             XmlNode errorNode = doc.DocumentElement.SelectSingleNode("errorNS:Error", xmlnsManager);
-                            string errorMessage =
-                                errorNode.SelectSingleNode("errorNS:ErrorMessage", xmlnsManager).InnerText;
+                            string errorMessage = string.Empty;
+                            if (errorNode != null)
+                            {
+                                errorMessage = errorNode.SelectSingleNode("errorNS:ErrorMessage", xmlnsManager).InnerText;
+                            }
                             ThisAddIn.logger.ErrorFormat("Add Employee user control save Soap Error: {0}", errorMessage);
                             MessageBox.Show(errorMessage, "Save Employee Fail", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
@@ -675,7 +678,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             employee.EmployeeStatusConfigChoiceId = cmbStatus.SelectedValue.ToString();
             employee.StaffingSupplierSiteGUID = cmbBranchName.SelectedValue.ToString();
             employee.MaritalStatus = cmbMaritalStatus.SelectedValue.ToString();
-            employee.CheckDeliveryConfigChoiceID = cmbCheckDelivery.SelectedValue.ToString();
+            employee.CheckDeliveryConfigChoiceID = cmbCheckDelivery.SelectedValue == null ? null : cmbCheckDelivery.SelectedValue.ToString();
             employee.FederalExemptions = numFederalExemptions.Text;
             employee.StateExemptions = numStateExemptions.Text;
 
@@ -1444,8 +1447,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         numStateExemptions.Visible = false;
                         try
                         {
-                            decimal stateExemptions = 1;
-                            decimal.TryParse(outlookAddInService.GetConfigOptionEntityValue("BranchSetting", 0, "DefaultStateExemptions"), out stateExemptions);
+                            decimal stateExemptions;
+                            if (!decimal.TryParse(outlookAddInService.GetConfigOptionEntityValue("BranchSetting", 0, "DefaultStateExemptions"), out stateExemptions))
+                            {
+                                stateExemptions = 1;
+                            }
                             mskStateExemptions.Text = stateExemptions.ToString();
                         }
                         catch (Exception)
@@ -1454,8 +1460,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         }
                         try
                         {
-                            decimal fedExemptions = 1;
-                            decimal.TryParse(outlookAddInService.GetConfigOptionEntityValue("EmployerSetting", 0, "DefaultFederalExemptions"), out fedExemptions);
+                            decimal fedExemptions;
+                            if (!decimal.TryParse(outlookAddInService.GetConfigOptionEntityValue("EmployerSetting", 0, "DefaultFederalExemptions"), out fedExemptions))
+                            {
+                                fedExemptions = 1;
+                            }
                             mskFederalExemptions.Text = fedExemptions.ToString();
                         }
                         catch (Exception)
