@@ -544,8 +544,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                             //addnamespace for soaperror.
                             xmlnsManager.AddNamespace("errorNS", "http://belrodex.com/OutlookAddInWebService/");
                             XmlNode errorNode = doc.DocumentElement.SelectSingleNode("errorNS:Error", xmlnsManager);
-                            string errorMessage =
-                                errorNode.SelectSingleNode("errorNS:ErrorMessage", xmlnsManager).InnerText;
+                            string errorMessage = string.Empty;
+                            if (errorNode != null)
+                            {
+                                errorMessage = errorNode.SelectSingleNode("errorNS:ErrorMessage", xmlnsManager).InnerText;
+                            }
                             ThisAddIn.logger.ErrorFormat("Add Employee user control save Soap Error: {0}", errorMessage);
                             MessageBox.Show(errorMessage, "Save Employee Fail", MessageBoxButtons.OK, MessageBoxIcon.Error);
                         }
@@ -675,7 +678,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             employee.EmployeeStatusConfigChoiceId = cmbStatus.SelectedValue.ToString();
             employee.StaffingSupplierSiteGUID = cmbBranchName.SelectedValue.ToString();
             employee.MaritalStatus = cmbMaritalStatus.SelectedValue.ToString();
-            employee.CheckDeliveryConfigChoiceID = cmbCheckDelivery.SelectedValue.ToString();
+            employee.CheckDeliveryConfigChoiceID = cmbCheckDelivery.SelectedValue == null ? null : cmbCheckDelivery.SelectedValue.ToString();
             employee.FederalExemptions = numFederalExemptions.Text;
             employee.StateExemptions = numStateExemptions.Text;
 
@@ -914,7 +917,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         private void ValidateZipCodewithGeoCode(ref bool valid, ref string error)
         {
             string formattedZip = null;
-            if ((Utility.IsValidZip(mskZipCode.Text.Trim(), true, cmbCountry.Text.ToString(), out formattedZip)) &&
+            if ((Utility.IsValidZip(mskZipCode.Text.Trim(), true, cmbCountry.SelectedValue.ToString(), out formattedZip)) &&
                 cmbGeoCode.Text != null)
             {
                 DataTable zipCodeDT = new DataTable();
@@ -931,15 +934,15 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     string geoCodeZip = null;
                     geoCodeZip = zipCodeDT.Rows[0]["GeoCode"].ToString();
-                    // The zip code's geo code and the entered geo code must agree in their first
-                    // two characters.
-                    if (geoCodeZip.Length > 0 && geoCodeZip.Substring(0, 2) != cmbGeoCode.Text.Trim().Substring(0, 2))
+                    // A geo code, once entered, must agree with the zip code's geo code in their
+                    // first two characters.
+                    if (geoCodeZip.Length > 0 && cmbGeoCode.Text.Trim().Length > 1 && geoCodeZip.Substring(0, 2) != cmbGeoCode.Text.Trim().Substring(0, 2))
                     {
                         error = "The zip code does not match the GEO Code. (required)";
                         errorProvider.SetError(mskZipCode, error);
                         valid = false;
                     }
-                    if (cmbCountry.Text.ToString().ToUpper() == "US")
+                    if (cmbCountry.SelectedValue.ToString().ToUpper() == "US")
                     {
                         string s1 = null, state = null;
                         s1 = zipCodeDT.Rows[0]["State"].ToString();
@@ -1444,8 +1447,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         numStateExemptions.Visible = false;
                         try
                         {
-                            decimal stateExemptions = 1;
-                            decimal.TryParse(outlookAddInService.GetConfigOptionEntityValue("BranchSetting", 0, "DefaultStateExemptions"), out stateExemptions);
+                            decimal stateExemptions;
+                            if (!decimal.TryParse(outlookAddInService.GetConfigOptionEntityValue("BranchSetting", 0, "DefaultStateExemptions"), out stateExemptions))
+                            {
+                                stateExemptions = 1;
+                            }
                             mskStateExemptions.Text = stateExemptions.ToString();
                         }
                         catch (Exception)
@@ -1454,8 +1460,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         }
                         try
                         {
-                            decimal fedExemptions = 1;
-                            decimal.TryParse(outlookAddInService.GetConfigOptionEntityValue("EmployerSetting", 0, "DefaultFederalExemptions"), out fedExemptions);
+                            decimal fedExemptions;
+                            if (!decimal.TryParse(outlookAddInService.GetConfigOptionEntityValue("EmployerSetting", 0, "DefaultFederalExemptions"), out fedExemptions))
+                            {
+                                fedExemptions = 1;
+                            }
                             mskFederalExemptions.Text = fedExemptions.ToString();
                         }
                         catch (Exception)
@@ -1644,15 +1653,15 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         // table's row count. This check keeps it out of the delete list.
                         if (dt.Rows.Count > index)
                         {
-                            al.Add(index);
+                            al.Add(dt.Rows[index]);
                         }
                     }
-                    // Indexes are collected before any row is deleted. Delete only marks a row,
-                    // and it stays in Rows until AcceptChanges, so the later indexes stay valid
-                    // while this loop runs.
-                    foreach (int index in al)
+                    // The rows are collected before any is deleted, and the rows themselves, not
+                    // their indexes: Delete removes a row added since the last AcceptChanges from
+                    // Rows at once, which shifts every later index; other rows are only marked.
+                    foreach (DataRow row in al)
                     {
-                        dt.Rows[index].Delete();
+                        row.Delete();
                     }
                     if (al.Count > 0)
                     {
@@ -1765,7 +1774,12 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     string configEditMaskTypeID = outlookAddInService.GetConfigChoicePropertyEntityValue(currentUserNodeId,
                                                int.Parse(cmbContactMethodType.SelectedValue.ToString()), null, "ConfigEditMaskTypeID", null);
 
-                    String mask = outlookAddInService.GetEditMaskType(int.Parse(configEditMaskTypeID));
+                    // A type with no edit mask clears the mask of the type picked before.
+                    String mask = String.Empty;
+                    if (!string.IsNullOrEmpty(configEditMaskTypeID))
+                    {
+                        mask = outlookAddInService.GetEditMaskType(int.Parse(configEditMaskTypeID));
+                    }
                     if (mask != null)
                     {
                         // 'n' becomes '0', a required digit. Example: "(nnn) nnn-nnnn" becomes
@@ -1974,7 +1988,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     string configEditMaskTypeID = outlookAddInService.GetConfigChoicePropertyEntityValue(currentUserNodeId,
                                                configChoiceId, null, "ConfigEditMaskTypeID", null);
-                    String mask = outlookAddInService.GetEditMaskType(int.Parse(configEditMaskTypeID));
+                    String mask = String.Empty;
+                    if (!string.IsNullOrEmpty(configEditMaskTypeID))
+                    {
+                        mask = outlookAddInService.GetEditMaskType(int.Parse(configEditMaskTypeID));
+                    }
                     if (!string.IsNullOrEmpty(mask))
                     {
                         mask = mask.Replace('n', '#');
