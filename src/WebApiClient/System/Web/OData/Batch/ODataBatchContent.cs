@@ -67,84 +67,34 @@ namespace Belrodex.WebApiClient.System.Web.OData.Batch
         private global::System.Collections.ObjectModel.ObservableCollection<global::Belrodex.WebApiClient.Belrodex.Suite.HttpResponseMessage> _Responses = new global::System.Collections.ObjectModel.ObservableCollection<global::Belrodex.WebApiClient.Belrodex.Suite.HttpResponseMessage>();
     }
 }
-namespace Belrodex.WebApiClient.System.Net.Http
+namespace Belrodex.WebApiClient.System.Web.OData.Batch
 {
     /// <summary>
-    /// Derived content types add no members here; they exist so payloads naming these types map to
-    /// a matching client class.
+    /// There are no comments for ODataBatchResponseItem in the schema.
     /// </summary>
-    [global::Microsoft.OData.Client.OriginalNameAttribute("ByteArrayContent")]
-    public class ByteArrayContent : HttpContent
+    [global::Microsoft.OData.Client.OriginalNameAttribute("ODataBatchResponseItem")]
+    public abstract partial class ODataBatchResponseItem : global::System.ComponentModel.INotifyPropertyChanged
     {
-    }
-}
-namespace Belrodex.WebApiClient.System.Net.Http
-{
-    [global::Microsoft.OData.Client.OriginalNameAttribute("FormUrlEncodedContent")]
-    public class FormUrlEncodedContent : ByteArrayContent
-    {
-    }
-}
-namespace Belrodex.WebApiClient.System.Net.Http
-{
-    [global::Microsoft.OData.Client.OriginalNameAttribute("StringContent")]
-    public class StringContent : ByteArrayContent
-    {
-    }
-}
-namespace Belrodex.WebApiClient.System.Net.Http
-{
-    [global::Microsoft.OData.Client.OriginalNameAttribute("MultipartContent")]
-    public class MultipartContent : HttpContent
-    {
-    }
-}
-namespace Belrodex.WebApiClient.System.Net.Http
-{
-    [global::Microsoft.OData.Client.OriginalNameAttribute("MultipartFormDataContent")]
-    public class MultipartFormDataContent : MultipartContent
-    {
-    }
-}
-namespace Belrodex.WebApiClient.System.Net.Http
-{
-    [global::Microsoft.OData.Client.OriginalNameAttribute("StreamContent")]
-    public class StreamContent : HttpContent
-    {
-    }
-}
-namespace Belrodex.WebApiClient.System.Net.Http
-{
-    [global::Microsoft.OData.Client.OriginalNameAttribute("ByteRangeStreamContent")]
-    public class ByteRangeStreamContent : HttpContent
-    {
-    }
-}
-namespace Belrodex.WebApiClient.System.Net.Http
-{
-    [global::Microsoft.OData.Client.OriginalNameAttribute("ObjectContent")]
-    public class ObjectContent : HttpContent
-    {
-    }
-}
-namespace Belrodex.WebApiClient.System.Net.Http
-{
-    [global::Microsoft.OData.Client.OriginalNameAttribute("ObjectContent_1OfT")]
-    public class ObjectContent_1OfT : ObjectContent
-    {
-    }
-}
-namespace Belrodex.WebApiClient.System.Net.Http
-{
-    [global::Microsoft.OData.Client.OriginalNameAttribute("PushStreamContent")]
-    public class PushStreamContent : HttpContent
-    {
-    }
-}
-namespace Belrodex.WebApiClient.System.Net.Http
-{
-    [global::Microsoft.OData.Client.OriginalNameAttribute("HttpMessageContent")]
-    public class HttpMessageContent : HttpContent
-    {
+        #region Property Changed
+    
+        /// <summary>
+        /// This event is raised when the value of the property is changed
+        /// </summary>
+        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
+        public event global::System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        /// <summary>
+        /// The value of the property is changed
+        /// </summary>
+        /// <param name="property">property name</param>
+        [global::System.CodeDom.Compiler.GeneratedCode("Microsoft.OData.Client.Design.T4", "2.4.0")]
+        protected virtual void OnPropertyChanged(string property)
+        {
+            if ((this.PropertyChanged != null))
+            {
+                this.PropertyChanged(this, new global::System.ComponentModel.PropertyChangedEventArgs(property));
+            }
+        }
+        #endregion
     }
 }
