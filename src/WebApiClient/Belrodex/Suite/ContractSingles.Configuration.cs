@@ -11,21 +11,21 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     public class ContactMethodTypeContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<ContactMethodTypeContract>
     {
         /// <summary>
-        /// Initialize a new ContactMethodTypeSingle object.
+        /// Initialize a new ContactMethodTypeContractSingle object.
         /// </summary>
         public ContactMethodTypeContractSingle(Microsoft.OData.Client.DataServiceContext context, string path) : 
                 base(context, path)
         {
         }
         /// <summary>
-        /// Initialize a new ContactMethodTypeSingle object.
+        /// Initialize a new ContactMethodTypeContractSingle object.
         /// </summary>
         public ContactMethodTypeContractSingle(Microsoft.OData.Client.DataServiceContext context, string path, bool isComposable) : 
                 base(context, path, isComposable)
         {
         }
         /// <summary>
-        /// Initialize a new ContactMethodTypeSingle object.
+        /// Initialize a new ContactMethodTypeContractSingle object.
         /// </summary>
         public ContactMethodTypeContractSingle(Microsoft.OData.Client.DataServiceQuerySingle<ContactMethodTypeContract> query) : 
                 base(query)
@@ -43,21 +43,21 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     public class MaskTypeContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<MaskTypeContract>
     {
         /// <summary>
-        /// Initialize a new MaskTypeSingle object.
+        /// Initialize a new MaskTypeContractSingle object.
         /// </summary>
         public MaskTypeContractSingle(Microsoft.OData.Client.DataServiceContext context, string path) : 
                 base(context, path)
         {
         }
         /// <summary>
-        /// Initialize a new MaskTypeSingle object.
+        /// Initialize a new MaskTypeContractSingle object.
         /// </summary>
         public MaskTypeContractSingle(Microsoft.OData.Client.DataServiceContext context, string path, bool isComposable) : 
                 base(context, path, isComposable)
         {
         }
         /// <summary>
-        /// Initialize a new MaskTypeSingle object.
+        /// Initialize a new MaskTypeContractSingle object.
         /// </summary>
         public MaskTypeContractSingle(Microsoft.OData.Client.DataServiceQuerySingle<MaskTypeContract> query) : 
                 base(query)
@@ -75,21 +75,21 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     public class AdpConfigContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<AdpConfigContract>
     {
         /// <summary>
-        /// Initialize a new AdpConfigSingle object.
+        /// Initialize a new AdpConfigContractSingle object.
         /// </summary>
         public AdpConfigContractSingle(Microsoft.OData.Client.DataServiceContext context, string path) : 
                 base(context, path)
         {
         }
         /// <summary>
-        /// Initialize a new AdpConfigSingle object.
+        /// Initialize a new AdpConfigContractSingle object.
         /// </summary>
         public AdpConfigContractSingle(Microsoft.OData.Client.DataServiceContext context, string path, bool isComposable) : 
                 base(context, path, isComposable)
         {
         }
         /// <summary>
-        /// Initialize a new AdpConfigSingle object.
+        /// Initialize a new AdpConfigContractSingle object.
         /// </summary>
         public AdpConfigContractSingle(Microsoft.OData.Client.DataServiceQuerySingle<AdpConfigContract> query) : 
                 base(query)
