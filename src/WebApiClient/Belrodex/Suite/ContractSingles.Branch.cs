@@ -4,7 +4,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     /// There are no comments for Belrodex.WebApiClient.Belrodex.Suite.EducationDegreeTypeContractSingle in the schema.
     /// </summary>
     /// <KeyProperties>
-    /// EducationDegreeTypeContractId
+    /// Id
     /// </KeyProperties>
     [Microsoft.OData.Client.OriginalNameAttribute("EducationDegreeTypeContractSingle")]
     public partial class EducationDegreeTypeContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.EducationDegreeTypeContract>
@@ -42,7 +42,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     /// There are no comments for Belrodex.WebApiClient.Belrodex.Suite.EmployeeStatusTypeContractSingle in the schema.
     /// </summary>
     /// <KeyProperties>
-    /// EmployeeStatusTypeContractId
+    /// StatusId
     /// </KeyProperties>
     [Microsoft.OData.Client.OriginalNameAttribute("EmployeeStatusTypeContractSingle")]
     public partial class EmployeeStatusTypeContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.EmployeeStatusTypeContract>
@@ -80,7 +80,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     /// There are no comments for Belrodex.WebApiClient.Belrodex.Suite.BranchSettingContractSingle in the schema.
     /// </summary>
     /// <KeyProperties>
-    /// BranchSettingId
+    /// Id
     /// </KeyProperties>
     [Microsoft.OData.Client.OriginalNameAttribute("BranchSettingContractSingle")]
     public partial class BranchSettingContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.BranchSettingContract>
@@ -118,7 +118,7 @@ namespace Belrodex.WebApiClient.Belrodex.Suite
     /// There are no comments for Belrodex.WebApiClient.Belrodex.Suite.BranchContactMethodContractSingle in the schema.
     /// </summary>
     /// <KeyProperties>
-    /// BranchContactMethodId
+    /// Id
     /// </KeyProperties>
     [Microsoft.OData.Client.OriginalNameAttribute("BranchContactMethodContractSingle")]
     public partial class BranchContactMethodContractSingle : Microsoft.OData.Client.DataServiceQuerySingle<global::Belrodex.WebApiClient.Belrodex.Suite.BranchContactMethodContract>
