@@ -154,7 +154,6 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 // combo may still be unbound at this point, and then this block is skipped.
                 if (cmbActionType.SelectedItem != null)
                 {
-                    var drv = cmbActionType.SelectedItem as DataRowView;
                     txtDescription.Text = ((ActionTypeContract) cmbActionType.SelectedItem).Description;
                 }
 
@@ -399,7 +398,6 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
                     if (cmbActionType.SelectedItem != null)
                     {
-                        var drv = cmbActionType.SelectedItem as DataRowView;
                         txtDescription.Text = ((ActionTypeContract)cmbActionType.SelectedItem).Description;
                     }
                 }
@@ -687,9 +685,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                 break;
                             case "WcClaim":
                                 cmbSearchResult.DisplayMember = @"Name";
-                                var dt = client.GetWcClaimSearchResult(txtSearchText.Text,
+                                cmbSearchResult.DataTable = client.GetWcClaimSearchResult(txtSearchText.Text,
                                        cmbSearchType.Text);
-                                cmbSearchResult.DataTable = dt;
                                 cmbSearchResult.ViewColumn = 4;
                                 cmbSearchResult.SetColumnDisplay(new string[] {
                                     "WcClaimGUID"
@@ -867,8 +864,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         {
                             var curReminder = (Reminder) cmbReminder.SelectedValue;
                             appointment.ReminderInterval = curReminder.DisplayInterval;
-                            var reminderIntVal = curReminder.getReminderIntVal(curReminder.IntervalUnits);
-                            appointment.ReminderUnits = reminderIntVal;
+                            appointment.ReminderUnits = curReminder.getReminderIntVal(curReminder.IntervalUnits);
                         }
 
                         foreach (DataRow drAttachTo in grdAttachedToDT.Rows)
@@ -952,29 +948,20 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// </summary>
         private async Task<MessageContract> SaveMessage(MessageContract message)
         {
-            MessageContract result = null;
             var url = $"EmployerUsers({ThisAddIn.CurrentEmployerUserId})/Messages";
-            var messageResult = await WebApiAgent.PostToApi<MessageContract>(url, message);
-            result = messageResult;
-            return result;
+            return await WebApiAgent.PostToApi<MessageContract>(url, message);
         }
 
         private async Task<AppointmentContract> SaveAppointment(AppointmentContract appointment)
         {
-            AppointmentContract result = null;
             var url = $"EmployerUsers({ThisAddIn.CurrentEmployerUserId})/Appointments";
-            var appointmentResult = await WebApiAgent.PostToApi<AppointmentContract>(url, appointment);
-            result = appointmentResult;
-            return result;
+            return await WebApiAgent.PostToApi<AppointmentContract>(url, appointment);
         }
 
         private async Task<TaskContract> SaveTask(TaskContract task)
         {
-            TaskContract result = null;
             var url = $"EmployerUsers({ThisAddIn.CurrentEmployerUserId})/Tasks";
-            var taskResult = await WebApiAgent.PostToApi<TaskContract>(url, task);
-            result = taskResult;
-            return result;
+            return await WebApiAgent.PostToApi<TaskContract>(url, task);
         }
 
         private async Task SaveOutlookEntryItem(Guid parentId)
@@ -989,15 +976,15 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
             var url = "ExternalApplicationItems";
 
-            var collectionResult = await WebApiAgent.PostToApi<ExternalApplicationItemContract>(url, result);
+            await WebApiAgent.PostToApi<ExternalApplicationItemContract>(url, result);
         }
 
         private void cmbActionType_SelectionChangeCommitted(object sender, EventArgs e)
         {
             if (cmbActionType.SelectedItem != null)
             {
-                var drv = cmbActionType.SelectedItem as ActionTypeContract;
-                txtDescription.Text = drv.Description;
+                var actionType = cmbActionType.SelectedItem as ActionTypeContract;
+                txtDescription.Text = actionType.Description;
             }
         }
 
@@ -1161,8 +1148,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                 var employeeName= $"{employeeEntity.firstName} {employeeEntity.middleName} {employeeEntity.lastName}";
                                 if (MessageBox.Show($"Are you sure you want to attach this employee {employeeName} to this message?", "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    var newEmployeeRow = row["EmployeeGUID"].ToString();
-                                    AttachToFKEntity(new Guid(newEmployeeRow), "Employee", employeeName);
+                                    var employeeGuid = row["EmployeeGUID"].ToString();
+                                    AttachToFKEntity(new Guid(employeeGuid), "Employee", employeeName);
                                 }
                                 break;
                             case "Customer":
@@ -1178,8 +1165,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                 var contactName= $"{contactEntity.firstName} {contactEntity.middleName} {contactEntity.lastName}";
                                 if (MessageBox.Show($"Are you sure you want to attach this contact {contactName} to this message?", "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    var newContactRow = row["ContactGUID"].ToString();
-                                    AttachToFKEntity(new Guid(newContactRow), "Contact", contactName);
+                                    var contactGuid = row["ContactGUID"].ToString();
+                                    AttachToFKEntity(new Guid(contactGuid), "Contact", contactName);
                                 }
                                 break;
                             case "Order_Temp":
