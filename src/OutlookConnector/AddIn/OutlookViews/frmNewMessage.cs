@@ -1157,7 +1157,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                 var customerName = customerEntity.CustomerName;
                                 if (MessageBox.Show($"Are you sure you want to attach this customer {customerName} to this message?", "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(customerEntity.CustomerGUID.ToString()), "Customer", customerName, int.Parse(customerEntity.CustomerID.ToString()));
+                                    AttachToFKEntity(customerEntity.CustomerGUID, "Customer", customerName, customerEntity.CustomerID);
                                 }
                                 break;
                             case "Contact":
@@ -1177,7 +1177,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                     DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(tempOrderEntity.StaffingOrderGUID.ToString()), "Order_Temp", tempOrderEntity.StaffingOrderId.ToString(), int.Parse(tempOrderEntity.StaffingOrderId.ToString()));
+                                    AttachToFKEntity(tempOrderEntity.StaffingOrderGUID, "Order_Temp", tempOrderEntity.StaffingOrderId.ToString(), tempOrderEntity.StaffingOrderId);
                                 }
                                 break;
                             case "Order_DH":
@@ -1189,7 +1189,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                     DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(dhOrderEntity.StaffingOrderGUID.ToString()), "Order_DH", dhOrderEntity.StaffingOrderId.ToString(), int.Parse(dhOrderEntity.StaffingOrderId.ToString()));
+                                    AttachToFKEntity(dhOrderEntity.StaffingOrderGUID, "Order_DH", dhOrderEntity.StaffingOrderId.ToString(), dhOrderEntity.StaffingOrderId);
                                 }
                                 break;
                             case "Assignment":
@@ -1201,7 +1201,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                     DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(assignmentEntity.AssignmentGUID.ToString()), "Assignment", assignmentEntity.AssignmentId.ToString(), int.Parse(assignmentEntity.AssignmentId.ToString()));
+                                    AttachToFKEntity(assignmentEntity.AssignmentGUID, "Assignment", assignmentEntity.AssignmentId.ToString(), assignmentEntity.AssignmentId);
                                 }
                                 break;
                             case "Invoice":
@@ -1218,7 +1218,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                     // text column keeps the raw value.
                                     int.TryParse(row["InvoiceNumber"].ToString(), out invoiceNumber);
 
-                                    AttachToFKEntity(new Guid(invoiceEntity.InvoiceGUID.ToString()), "Invoice", row["InvoiceNumber"].ToString(), invoiceNumber);
+                                    AttachToFKEntity(invoiceEntity.InvoiceGUID, "Invoice", row["InvoiceNumber"].ToString(), invoiceNumber);
                                 }
                                 else
                                     cmbSearchResult.Text = string.Empty;
@@ -1233,7 +1233,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                     DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(paycheckEntity.PaymentCheckGUID.ToString()), "Paycheck", paycheckNumber);
+                                    AttachToFKEntity(paycheckEntity.PaymentCheckGUID, "Paycheck", paycheckNumber);
                                 }
                                 break;
                             case "AR":
@@ -1245,7 +1245,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                     DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(arEntity.ArbatchGUID.ToString()), "AR", batchId);
+                                    AttachToFKEntity(arEntity.ArbatchGUID, "AR", batchId);
                                 }
                                 break;
                             case "Agency":
@@ -1255,7 +1255,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                     DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(agencyEntity.AgencyGUID.ToString()), "Agency", agencyEntity.FullName, agencyEntity.AgencyID);
+                                    AttachToFKEntity(agencyEntity.AgencyGUID, "Agency", agencyEntity.FullName, agencyEntity.AgencyID);
                                 }
                                 break;
                             case "Unemployment":
@@ -1266,7 +1266,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo,
                                         MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(unEntity.UnemploymentGUID.ToString()), "Unemployment", unEntity.ClaimNumber.ToString());
+                                    AttachToFKEntity(unEntity.UnemploymentGUID, "Unemployment", unEntity.ClaimNumber.ToString());
                                 }
                                 break;
                             case "WcClaim":
