@@ -376,8 +376,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         switch (entityType)
                         {
                             case "Employee":
-                                this.cmbSearchResult.DataTable = outlookAddInService.GetEmployeeSearchResult(txtSearchText.Text.ToString(),
-                                    cmbSearchType.Text.ToString());
+                                this.cmbSearchResult.DataTable = outlookAddInService.GetEmployeeSearchResult(txtSearchText.Text,
+                                    cmbSearchType.Text);
                                 this.cmbSearchResult.DisplayMember = "Name";
                                 // Column 2 is shown in the closed box. The key and flag columns
                                 // listed next stay hidden in the drop-down but remain in the bound
@@ -386,8 +386,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                 this.cmbSearchResult.SetColumnDisplay(new string[] { "EmployeeGUID", "SSN", "OnAssignment", "Record Type", "TCQ", "Tax Credit Qualified" }, false);
                                 break;
                             case "Contact":
-                                this.cmbSearchResult.DataTable = outlookAddInService.GetContactSearchResult(txtSearchText.Text.ToString(),
-                                    cmbSearchType.Text.ToString());
+                                this.cmbSearchResult.DataTable = outlookAddInService.GetContactSearchResult(txtSearchText.Text,
+                                    cmbSearchType.Text);
                                 this.cmbSearchResult.DisplayMember = "FullName";
                                 this.cmbSearchResult.ViewColumn = 2;
                                 this.cmbSearchResult.SetColumnDisplay(new string[] { "ContactGUID", "FKEntityName", "IsCustomerContact" }, false);
@@ -423,21 +423,21 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     var selectedSearchResult = this.cmbSearchResult.Items[this.cmbSearchResult.SelectedIndex].Row;
                     bool existsInDataTable = false;
-                    int employeeContactTypeConfigId = 0;
+                    int contactTypeConfigId = 0;
 
                     if (entityType == "Employee")
                     {
                         this.FKGUIDName = "EmployeeGUID";
                         this.FKIDName = "EmployeeID";
                         this.columnName = "Name";
-                        employeeContactTypeConfigId = this.employeeContactTypeConfigChoiceId;
+                        contactTypeConfigId = this.employeeContactTypeConfigChoiceId;
                     }
                     else if (entityType == "Contact")
                     {
                         this.FKGUIDName = "ContactGUID";
                         this.FKIDName = "ContactID";
                         this.columnName = "FullName";
-                        employeeContactTypeConfigId = this.contactContactTypeConfigChoiceId;
+                        contactTypeConfigId = this.contactContactTypeConfigChoiceId;
                     }
 
                     // Duplicates are found by FKGUID alone, so the same record cannot be added
@@ -455,11 +455,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         // The same record GUID and type id are checked against both contacts and
                         // employees. A contact match is reported first, and any match in either
                         // one keeps the row out of the grid.
-                        var url = $"Contacts/GetAggregatedContactMethods?$filter=ContactId eq {selectedSearchResult[this.FKGUIDName]} and TypeId eq {employeeContactTypeConfigId}";
+                        var url = $"Contacts/GetAggregatedContactMethods?$filter=ContactId eq {selectedSearchResult[this.FKGUIDName]} and TypeId eq {contactTypeConfigId}";
 
                         var contacts = await WebApiAgent.GetCollectionFromApi<ContactContactMethodContract>(url);
 
-                        url = $"Employees/GetAggregatedContactMethods?$filter=EmployeeId eq {selectedSearchResult[this.FKGUIDName]} and TypeId eq {employeeContactTypeConfigId}";
+                        url = $"Employees/GetAggregatedContactMethods?$filter=EmployeeId eq {selectedSearchResult[this.FKGUIDName]} and TypeId eq {contactTypeConfigId}";
 
                         var employees = await WebApiAgent.GetCollectionFromApi<EmployeeContactMethodContract>(url);
 
@@ -515,7 +515,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                             row["Name"] = selectedSearchResult[this.columnName].ToString();
                             row["Branch"] = selectedSearchResult["Branch"].ToString();
                             row["Type"] = entityType;
-                            row["ContactTypeConfigChoiceID"] = employeeContactTypeConfigId;
+                            row["ContactTypeConfigChoiceID"] = contactTypeConfigId;
 
                             this.selectListDT.Rows.Add(row);
                             this.PopulategrdSelection(this.selectListDT);
@@ -553,9 +553,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     // table are skipped.
                     for (int x = 0; x < grdSelection.SelectedRows.Count; x++)
                     {
-                        var index = 0;
-                        index = grdSelection.SelectedRows[x].Index;
-                        var type = grdSelection.Rows[index].Cells["Name"].Value.ToString();
+                        var index = grdSelection.SelectedRows[x].Index;
+                        var name = grdSelection.Rows[index].Cells["Name"].Value.ToString();
 
                         if (this.selectListDT.Rows.Count > index)
                         {
@@ -617,20 +616,16 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// </summary>
         private async Task<ContactContract> GetContact(Guid id)
         {
-            var url = $"Contacts({id.ToString()})";
+            var url = $"Contacts({id})";
 
-            var foundContact = await WebApiAgent.GetSingletonFromApi<ContactContract>(url);
-
-            return foundContact;
+            return await WebApiAgent.GetSingletonFromApi<ContactContract>(url);
         }
 
         private async Task<EmployeeContract> GetEmployee(Guid id)
         {
-            var url = $"Employees({id.ToString()})";
+            var url = $"Employees({id})";
 
-            var foundEmployee = await WebApiAgent.GetSingletonFromApi<EmployeeContract>(url);
-
-            return foundEmployee;
+            return await WebApiAgent.GetSingletonFromApi<EmployeeContract>(url);
         }
     }
 }
