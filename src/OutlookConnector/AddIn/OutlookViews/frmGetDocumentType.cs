@@ -207,18 +207,14 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         {
             var endpoint = string.Format("Contacts({0})", this.entityGuid.ToString());
 
-            var apiResult = await WebApiAgent.GetSingletonFromApi<ContactContract>(endpoint);
-
-            return apiResult;
+            return await WebApiAgent.GetSingletonFromApi<ContactContract>(endpoint);
         }
 
         private async Task<EmployeeContract> GetEmployee()
         {
             var endpoint = string.Format("Employees({0})", this.entityGuid.ToString());
 
-            var apiResult = await WebApiAgent.GetSingletonFromApi<EmployeeContract>(endpoint);
-
-            return apiResult;
+            return await WebApiAgent.GetSingletonFromApi<EmployeeContract>(endpoint);
         }
 
         /// <summary>
@@ -232,17 +228,13 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             {
                 var endpoint = string.Format("Branches({0})/ContactDocumentTypes", ThisAddIn.currentSession.BranchId);
 
-                var apiResult = await WebApiAgent.GetCollectionFromApi<DocumentTypeContract>(endpoint);
-
-                return apiResult;
+                return await WebApiAgent.GetCollectionFromApi<DocumentTypeContract>(endpoint);
             }
             else
             {
                 var endpoint = string.Format("Branches({0})/EmployeeDocumentTypes", ThisAddIn.currentSession.BranchId);
 
-                var apiResult = await WebApiAgent.GetCollectionFromApi<DocumentTypeContract>(endpoint);
-
-                return apiResult;
+                return await WebApiAgent.GetCollectionFromApi<DocumentTypeContract>(endpoint);
             }
         }
 
