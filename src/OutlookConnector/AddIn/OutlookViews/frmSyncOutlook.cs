@@ -274,10 +274,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
         private async System.Threading.Tasks.Task<UserSettingContract> GetUserSettings()
         {
-            UserSettingContract userSettingContract = null;
             string url = string.Format("EmployerUsers({0})/Setting", ThisAddIn.CurrentEmployerUserId);
-            userSettingContract = await WebApiAgent.GetSingletonFromApi<UserSettingContract>(url);
-            return userSettingContract;
+            return await WebApiAgent.GetSingletonFromApi<UserSettingContract>(url);
         }
 
 
@@ -291,16 +289,16 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             List<AppointmentContract> result = new List<AppointmentContract>();
             string url = string.Format("EmployerUsers({0})/Appointments", ThisAddIn.CurrentEmployerUserId);
 
-            List<AppointmentContract> hostActionData = await WebApiAgent.GetCollectionFromApi<AppointmentContract>(url);
-            if (hostActionData != null && hostActionData.Count > 0)
+            List<AppointmentContract> appointments = await WebApiAgent.GetCollectionFromApi<AppointmentContract>(url);
+            if (appointments != null && appointments.Count > 0)
             {
-                foreach (AppointmentContract item in hostActionData)
+                foreach (AppointmentContract item in appointments)
                 {
                     //If there is not corresponding Outlook item then add new Outlook item
                     string filter = "ExternalApplicationItemExtensions?$filter=ParentEntityId eq {0}";
                     string customFilterUrl = string.Format(filter, item.Id.ToString());
-                    List<ExternalApplicationItemExtensionContract> oes = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(customFilterUrl);
-                    if (oes == null || oes.Count == 0)
+                    List<ExternalApplicationItemExtensionContract> linkedItems = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(customFilterUrl);
+                    if (linkedItems == null || linkedItems.Count == 0)
                     {
                         result.Add(item);
                     }
@@ -327,8 +325,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     //If there is not corresponding Outlook item then add new Outlook item
                     string filter = "ExternalApplicationItemExtensions?$filter=ParentEntityId eq {0}";
                     string customFilterUrl = string.Format(filter, item.Id.ToString());
-                    List<ExternalApplicationItemExtensionContract> oes = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(customFilterUrl);
-                    if (oes == null || oes.Count == 0)
+                    List<ExternalApplicationItemExtensionContract> linkedItems = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(customFilterUrl);
+                    if (linkedItems == null || linkedItems.Count == 0)
                     {
                         result.Add(item);
                     }
