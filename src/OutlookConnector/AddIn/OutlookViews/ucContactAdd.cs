@@ -528,13 +528,13 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         {
             string error = null;
             this.errorProvider.Clear();
-            bool flag = true;
+            bool valid = true;
 
             if (cmbContactMethodType.SelectedValue == null)
             {
                 error = "Please select a contact method type (required)";
                 errorProvider.SetError(cmbContactMethodType, error);
-                flag = false;
+                valid = false;
             }
 
             // The entry box uses ExcludePromptAndLiterals, so Text is empty when nothing was typed
@@ -543,7 +543,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             {
                 error = "Please enter contact method value (required)";
                 errorProvider.SetError(mskContactMethod, error);
-                flag = false;
+                valid = false;
             }
             //Method to validate based on the formatted
             OutlookAddInService.OutlookAddInService ws = ServiceCallUtility.GetOutlookAddInServiceReference();
@@ -561,7 +561,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 }
                 ws.Dispose();
             }
-            return flag;
+            return valid;
         }
 
         /// <summary>
@@ -687,7 +687,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// <returns>A boolean value reflecting if the data is valid or not</returns>
         private bool ValidateContactMethodGrid()
         {
-            bool flag = true;
+            bool valid = true;
             string error = null;
 
             // Errors from the last pass are cleared first, since this runs after every validated
@@ -707,7 +707,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     error = "You can only have one primary contact method.";
                     dr.SetColumnError("IsPrimary", error);
-                    flag = false;
+                    valid = false;
                 }
             }
             foreach (DataRow dr in contactMethodDT.Rows)
@@ -720,14 +720,14 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     error = "Please select the contact method type (required)";
                     dr.SetColumnError("ContactTypeConfigChoiceId", error);
-                    flag = false;
+                    valid = false;
                 }
 
                 if (string.IsNullOrEmpty(dr["ContactMethodValue"].ToString()) && id > 0)
                 {
                     error = "Please enter the contact method value (required)";
                     dr.SetColumnError("ContactMethodValue", error);
-                    flag = false;
+                    valid = false;
                 }
 
                 // Only the first of the rows sharing a type gets the error, because of the break
@@ -739,7 +739,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     {
                         error = "Cannot enter duplicate Contact Method Type.";
                         ss.SetColumnError("ContactTypeConfigChoiceID", error);
-                        flag = false;
+                        valid = false;
                         break;
                     }
                 }
@@ -764,7 +764,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         {
                             error = "Please enter valid data.";
                             dr.SetColumnError("ContactMethodValue", error);
-                            flag = false;
+                            valid = false;
 
                         }
                     }
@@ -772,7 +772,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 }
 
             }
-            return flag;
+            return valid;
         }
 
         /// <summary>
@@ -898,7 +898,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         private bool ValidateData()
         {
             Cursor.Current = Cursors.WaitCursor;
-            bool flag = true;
+            bool valid = true;
             try
             {
                 // ValidateContactControl clears the error provider before setting its own errors,
@@ -907,26 +907,26 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 // at once.
                 if (!ValidateContactControl())
                 {
-                    flag = false;
+                    valid = false;
                 }
                 if (!ValidateAddress())
                 {
-                    flag = false;
+                    valid = false;
                 }
                 if (!ValidateContactMethodGrid())
                 {
-                    flag = false;
+                    valid = false;
                 }
             }
             catch (Exception exception)
             {
-                flag = false;
+                valid = false;
                 ThisAddIn.logger.ErrorFormat("Add Contact user control save Error: {0} {1}", exception.Message, exception.StackTrace);
                 MessageBox.Show(exception.Message, "Add Contact Error",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             Cursor.Current = Cursors.Default;
-            return flag;
+            return valid;
         }
 
         /// <summary>
@@ -935,7 +935,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// <returns>A boolean value reflecting if the controls are valid or not</returns>
         private bool ValidateContactControl()
         {
-            bool flag = true;
+            bool valid = true;
             string error = null;
             this.errorProvider.Clear();
 
@@ -943,7 +943,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             {
                 error = "Please enter the first name of the contact (required)";
                 errorProvider.SetError(txtFirstName, error);
-                flag = false;
+                valid = false;
             }
             string LNAMEREQUIRED = "False";
             string TITLEREQUIRED = "False";
@@ -965,7 +965,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     error = "Please enter a last name (required)";
                     errorProvider.SetError(txtLastName, error);
-                    flag = false;
+                    valid = false;
                 }
 
             }
@@ -977,7 +977,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     error = "Please enter a Title (required)";
                     errorProvider.SetError(txtTitle, error);
-                    flag = false;
+                    valid = false;
                 }
 
             }
@@ -986,7 +986,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             {
                 error = "Please select a branch (required)";
                 errorProvider.SetError(cmbBranch, error);
-                flag = false;
+                valid = false;
             }
 
             string status = cmbStatus.Text.Trim();
@@ -994,11 +994,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             {
                 error = "Please select a status (required)";
                 errorProvider.SetError(cmbStatus, error);
-                flag = false;
+                valid = false;
             }
 
 
-            return flag;
+            return valid;
         }
 
         /// <summary>
@@ -1007,7 +1007,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// <returns>a boolean value reflecting if the address user controls are valid or not</returns>
         private bool ValidateAddress()
         {
-            bool flag = true;
+            bool valid = true;
             string error = null;
             string ADDRREQUIRED = "False";
             OutlookAddInService.OutlookAddInService ws = ServiceCallUtility.GetOutlookAddInServiceReference();
@@ -1025,25 +1025,25 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     error = "Please select a country for the contact (required)";
                     errorProvider.SetError(cmbCountry, error);
-                    flag = false;
+                    valid = false;
                 }
                 if (string.IsNullOrEmpty(txtAddress1.Text.Trim()))
                 {
                     error = "Please enter the address of the contact (required)";
                     errorProvider.SetError(txtAddress1, error);
-                    flag = false;
+                    valid = false;
                 }
                 if (string.IsNullOrEmpty(txtCity.Text.Trim()))
                 {
                     error = "Please enter the city name (required)";
                     errorProvider.SetError(txtCity, error);
-                    flag = false;
+                    valid = false;
                 }
                 if (string.IsNullOrEmpty(cmbState.Text.Trim()))
                 {
                     error = "Please select a state (required)";
                     errorProvider.SetError(cmbState, error);
-                    flag = false;
+                    valid = false;
                 }
                 string zipCodeErrorMessage;
                 string countryCode = string.Empty;
@@ -1053,15 +1053,15 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     countryCode = ((DataRowView)cmbState.SelectedItem).Row["CountryCode"].ToString();
                 }
-                bool retFlag = Utility.IsValidZip(this.mskZipCode.Text, true, countryCode, out zipCodeErrorMessage);
-                if (!retFlag)
+                bool isValidZip = Utility.IsValidZip(this.mskZipCode.Text, true, countryCode, out zipCodeErrorMessage);
+                if (!isValidZip)
                 {
                     error = "Please enter a valid zip code (required)";
                     errorProvider.SetError(this.mskZipCode, error);
-                    flag = false;
+                    valid = false;
                 }
             }
-            return flag;
+            return valid;
         }
 
         /// <summary>
