@@ -642,14 +642,14 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                     // service's namespace. When that element is missing, the
                                     // message shown is empty.
                                     xmlDocument.LoadXml(soapEx.Detail.OuterXml);
-                                    XmlNamespaceManager xnm = new XmlNamespaceManager(xmlDocument.NameTable);
-                                    xnm.AddNamespace("errorNS", "http://belrodex.com/OutlookAddInWebService/");
-                                    XmlNode xmlNod = xmlDocument.DocumentElement.SelectSingleNode("errorNS:Error", xnm);
-                                    string ss = string.Empty;
-                                    if (xmlNod != null)
-                                        ss = xmlNod.SelectSingleNode("errorNS:ErrorMessage", xnm).InnerText;
-                                    ThisAddIn.logger.ErrorFormat("Add Contact - save contact method Error: {0}", ss);
-                                    MessageBox.Show(ss, "Save Contact Method Error",
+                                    XmlNamespaceManager xmlnsManager = new XmlNamespaceManager(xmlDocument.NameTable);
+                                    xmlnsManager.AddNamespace("errorNS", "http://belrodex.com/OutlookAddInWebService/");
+                                    XmlNode errorNode = xmlDocument.DocumentElement.SelectSingleNode("errorNS:Error", xmlnsManager);
+                                    string errorMessage = string.Empty;
+                                    if (errorNode != null)
+                                        errorMessage = errorNode.SelectSingleNode("errorNS:ErrorMessage", xmlnsManager).InnerText;
+                                    ThisAddIn.logger.ErrorFormat("Add Contact - save contact method Error: {0}", errorMessage);
+                                    MessageBox.Show(errorMessage, "Save Contact Method Error",
                                             MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                                 }
@@ -699,11 +699,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             }
             // When more than one row is flagged primary, all of them are marked. Rows with an
             // empty IsPrimary never match.
-            DataRow[] ra = contactMethodDT.Select("IsPrimary=1");
+            DataRow[] isPrimaryRows = contactMethodDT.Select("IsPrimary=1");
 
-            if (ra.Length > 1)
+            if (isPrimaryRows.Length > 1)
             {
-                foreach (DataRow dr in ra)
+                foreach (DataRow dr in isPrimaryRows)
                 {
                     error = "You can only have one primary contact method.";
                     dr.SetColumnError("IsPrimary", error);
@@ -732,13 +732,13 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
                 // Only the first of the rows sharing a type gets the error, because of the break
                 // below.
-                DataRow[] ro = (grdContactMethod.DataSource as DataTable).Select("ContactTypeConfigChoiceID=" + id.ToString());
-                if (ro.Length > 1)
+                DataRow[] foundRows = (grdContactMethod.DataSource as DataTable).Select("ContactTypeConfigChoiceID=" + id.ToString());
+                if (foundRows.Length > 1)
                 {
-                    foreach (DataRow ss in ro)
+                    foreach (DataRow duplicateRow in foundRows)
                     {
                         error = "Cannot enter duplicate Contact Method Type.";
-                        ss.SetColumnError("ContactTypeConfigChoiceID", error);
+                        duplicateRow.SetColumnError("ContactTypeConfigChoiceID", error);
                         valid = false;
                         break;
                     }
@@ -1190,7 +1190,6 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     {
                         if (rdbCustomer.Checked == true)
                         {
-                            string dropDownText = cmbFKName.Text;
                             cmbFKName.SelectedValue = null;
                         }
                         else
@@ -1465,7 +1464,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 if (grdContactMethod.SelectedRows.Count > 0)
                 {
                     DataTable dt = grdContactMethod.DataSource as DataTable;
-                    ArrayList ind = new ArrayList();
+                    ArrayList rowsToDelete = new ArrayList();
                     for (int i = 0; i < grdContactMethod.SelectedRows.Count; i++)
                     {
                         int rowIndex = 0;
@@ -1474,17 +1473,17 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         // DataRow behind it, so it is left out.
                         if(dt.Rows.Count > rowIndex)
                         {
-                            ind.Add(dt.Rows[rowIndex]);
+                            rowsToDelete.Add(dt.Rows[rowIndex]);
                         }
                     }
                     // The rows themselves are collected, not their indexes: Delete removes a row
                     // added since the last AcceptChanges from dt.Rows at once, which shifts every
                     // later index; other rows are only marked Deleted until AcceptChanges below.
-                    foreach (DataRow row in ind)
+                    foreach (DataRow row in rowsToDelete)
                     {
                         row.Delete();
                     }
-                    if (ind.Count > 0)
+                    if (rowsToDelete.Count > 0)
                     {
                         // AcceptChanges removes the rows marked Deleted. Later loops over
                         // contactMethodDT.Rows, such as the save loop, then never meet a deleted
@@ -1541,11 +1540,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 OutlookAddInService.OutlookAddInService ws = ServiceCallUtility.GetOutlookAddInServiceReference();
                 if (ws != null)
                 {
-                    string configEditMaskTypeGuid = ws.GetConfigChoicePropertyEntityValue(currentUserNodeId, int.Parse(cmbContactMethodType.SelectedValue.ToString()), null, "ConfigEditMaskTypeID", null);
+                    string configEditMaskTypeId = ws.GetConfigChoicePropertyEntityValue(currentUserNodeId, int.Parse(cmbContactMethodType.SelectedValue.ToString()), null, "ConfigEditMaskTypeID", null);
                     // A type with no edit mask clears the mask of the type picked before.
                     string editMaskType = string.Empty;
-                    if (!string.IsNullOrEmpty(configEditMaskTypeGuid))
-                        editMaskType = ws.GetEditMaskType(int.Parse(configEditMaskTypeGuid));
+                    if (!string.IsNullOrEmpty(configEditMaskTypeId))
+                        editMaskType = ws.GetEditMaskType(int.Parse(configEditMaskTypeId));
                     if (editMaskType != null)
                     {
                         // Each 'n' in the service's mask becomes '0', a required digit, so the
