@@ -944,8 +944,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     }
                     if (cmbCountry.SelectedValue.ToString().ToUpper() == "US")
                     {
-                        string s1 = null, state = null;
-                        s1 = zipCodeDT.Rows[0]["State"].ToString();
+                        string zipCodeState = null, state = null;
+                        zipCodeState = zipCodeDT.Rows[0]["State"].ToString();
 
                         DataTable dtPostedData = new DataTable();
 
@@ -954,12 +954,12 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                             dtPostedData = stateCodeDT.Clone();
 
                             string filterExpression = string.Empty;
-                            if (s1 != null)
+                            if (zipCodeState != null)
                             {
                                 // The state description returned for the zip code is mapped to a
                                 // StateCode through stateCodeDT. Single quotes are doubled because
                                 // this is DataTable filter syntax.
-                                filterExpression = String.Format("StateDescription='{0}'", s1.Trim().Replace("'", "''"));
+                                filterExpression = String.Format("StateDescription='{0}'", zipCodeState.Trim().Replace("'", "''"));
                             }
 
                             DataRow[] rows = stateCodeDT.Select(filterExpression);
@@ -1282,10 +1282,10 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 foundRows = (grdContactMethod.DataSource as DataTable).Select("ContactTypeConfigChoiceID=" + configChoiceId.ToString());
                 if (foundRows.Length > 1)
                 {
-                    foreach (DataRow dRow1 in foundRows)
+                    foreach (DataRow duplicateRow in foundRows)
                     {
                         error = "Cannot enter a duplicate Contact Method Type.";
-                        dRow1.SetColumnError("ContactTypeConfigChoiceID", error);
+                        duplicateRow.SetColumnError("ContactTypeConfigChoiceID", error);
                         valid = false;
                         break;
                     }
@@ -1644,7 +1644,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 if (grdContactMethod.SelectedRows.Count > 0)
                 {
                     DataTable dt = grdContactMethod.DataSource as DataTable;
-                    ArrayList al = new ArrayList();
+                    ArrayList rowsToDelete = new ArrayList();
                     for (int i = 0; i < grdContactMethod.SelectedRows.Count; i++)
                     {
                         int index = 0;
@@ -1653,17 +1653,17 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         // table's row count. This check keeps it out of the delete list.
                         if (dt.Rows.Count > index)
                         {
-                            al.Add(dt.Rows[index]);
+                            rowsToDelete.Add(dt.Rows[index]);
                         }
                     }
                     // The rows are collected before any is deleted, and the rows themselves, not
                     // their indexes: Delete removes a row added since the last AcceptChanges from
                     // Rows at once, which shifts every later index; other rows are only marked.
-                    foreach (DataRow row in al)
+                    foreach (DataRow row in rowsToDelete)
                     {
                         row.Delete();
                     }
-                    if (al.Count > 0)
+                    if (rowsToDelete.Count > 0)
                     {
                         // AcceptChanges is what removes the marked rows from the table. Without it
                         // they would stay in Rows as Deleted and still be counted by the save
