@@ -284,7 +284,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             if (newMessageDT != null) //If a message is passed in it will pass in a new message datatable
             {
                 string entityType = string.Empty;
-                Guid functionalKey = Guid.Empty;
+                Guid fkGuid = Guid.Empty;
 
                 OutlookAddInService.OutlookAddInService client =
                     ServiceCallUtility.GetOutlookAddInServiceReference();
@@ -293,20 +293,20 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     foreach (DataRow row in newMessageDT.Rows)
                     {
-                        functionalKey = new Guid(row["FKGUID"].ToString());
+                        fkGuid = new Guid(row["FKGUID"].ToString());
                         entityType = row["EntityType"].ToString();
                         switch (entityType)
                         {
                             case "Employee":
-                                Employee employeeEntity = client.GetEmployeeEntity(functionalKey);
+                                Employee employeeEntity = client.GetEmployeeEntity(fkGuid);
                                 // An empty middle name leaves a double space, as in "Ann  Lee".
                                 var employeeName = $"{employeeEntity.firstName} {employeeEntity.middleName} {employeeEntity.lastName}";
-                                AttachToFKEntity(functionalKey, entityType, employeeName);
+                                AttachToFKEntity(fkGuid, entityType, employeeName);
                                 break;
                             case "Contact":
-                                Contact contactEntity = client.GetContactEntity(functionalKey);
+                                Contact contactEntity = client.GetContactEntity(fkGuid);
                                 var contactName = $"{contactEntity.firstName} {contactEntity.middleName} {contactEntity.lastName}";
-                                AttachToFKEntity(functionalKey, entityType, contactName);
+                                AttachToFKEntity(fkGuid, entityType, contactName);
                                 break;
                         }
                         ShowgrdAttachedTo();
@@ -967,7 +967,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         private async Task SaveOutlookEntryItem(Guid parentId)
         {
             // ExternalId, UserId, IsRead, EntityId(Action id), ParentEntityId(Relation id), ParentEntityTypeId(Relation type id), ExternalApplication (Outlook)
-            var result = new ExternalApplicationItemContract()
+            var externalItem = new ExternalApplicationItemContract()
             {
                 ExternalId = item.EntryID,
                 ParentEntityId = parentId,
@@ -976,7 +976,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
             var url = "ExternalApplicationItems";
 
-            await WebApiAgent.PostToApi<ExternalApplicationItemContract>(url, result);
+            await WebApiAgent.PostToApi<ExternalApplicationItemContract>(url, externalItem);
         }
 
         private void cmbActionType_SelectionChangeCommitted(object sender, EventArgs e)
@@ -1074,10 +1074,10 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// Checked always equals Visible, so a hidden box is never checked. Switching type resets
         /// any choice the user made back to the setting's default.
         /// </summary>
-        private void ShowHideAddToOutLookCheckBox(bool trueFalse)
+        private void ShowHideAddToOutLookCheckBox(bool visible)
         {
-            chkAddToOutlook.Checked = trueFalse;
-            chkAddToOutlook.Visible = trueFalse;
+            chkAddToOutlook.Checked = visible;
+            chkAddToOutlook.Visible = visible;
         }
 
         /// <summary>
