@@ -190,8 +190,6 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
             try
             {
-                var cMethodGuid = Guid.NewGuid();
-
                 if (selectListDT.Rows.Count > 0)
                 {
                     // Each row is posted on its own. A failure on one row shows a message and the
