@@ -290,8 +290,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 cmbContactMethodType.DisplayMember = "ChoiceCode";
                 cmbContactMethodType.ValueMember = "ConfigChoiceID";
                 // The same type query fills the grid's type column in PopulateContactMethodGrid.
-                DataTable dt = ws.GetConfigChoicePropertyCollection2(currentUserNodeId, 0, "CustomerContactContactMethod", "SubCategory", "Contact", true, true, true, false);
-                cmbContactMethodType.DataSource = dt;
+                cmbContactMethodType.DataSource = ws.GetConfigChoicePropertyCollection2(currentUserNodeId, 0, "CustomerContactContactMethod", "SubCategory", "Contact", true, true, true, false);
 
                 cmbContactMethodType.SelectedValue = ws.GetConfigChoicePropertyEntityConfigChoiceID(currentUserNodeId, 0, "CustomerContactContactMethod", "IsPrimaryPhone", "True");
                 ws.Dispose();
@@ -434,13 +433,13 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 cmbContactRole.DisplayMember = "ChoiceCode";
                 cmbContactRole.SelectedIndex = -1;
 
-                int val = 0;
+                int defaultRoleId = 0;
                 // A default role is applied only when the service returns an id above zero;
                 // otherwise the box stays blank.
-                val = ws.GetConfigChoicePropertyEntityConfigChoiceID(currentUserNodeId, 0, "ContactRole", "IsDefault", "True");
-                if (val > 0)
+                defaultRoleId = ws.GetConfigChoicePropertyEntityConfigChoiceID(currentUserNodeId, 0, "ContactRole", "IsDefault", "True");
+                if (defaultRoleId > 0)
                 {
-                    cmbContactRole.SelectedValue = val;
+                    cmbContactRole.SelectedValue = defaultRoleId;
                 }
 
                 ws.Dispose();

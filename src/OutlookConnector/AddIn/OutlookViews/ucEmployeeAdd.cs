@@ -302,8 +302,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 cmbContactMethodType.DisplayMember = "ChoiceCode";
                 cmbContactMethodType.ValueMember = "ConfigChoiceID";
 
-                DataTable dt = outlookAddInService.GetConfigChoiceNodeCollection(currentUserNodeId, 0, "EmployeeContactMethod");
-                cmbContactMethodType.DataSource = dt;
+                cmbContactMethodType.DataSource = outlookAddInService.GetConfigChoiceNodeCollection(currentUserNodeId, 0, "EmployeeContactMethod");
                 cmbContactMethodType.SelectedValue =
                    outlookAddInService.GetConfigChoicePropertyEntityConfigChoiceID(currentUserNodeId, 0,
                                                                                        "EmployeeContactMethod",
