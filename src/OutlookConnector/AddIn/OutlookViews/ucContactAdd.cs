@@ -551,7 +551,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
                 // This service check runs even when the checks above failed, but only once a type
                 // is selected. A rejected value returns false at once.
-                if (cmbContactMethodType.SelectedValue != null && !ws.ValidateContactMethodValue(currentUserNodeId, (int)cmbContactMethodType.SelectedValue, mskContactMethod.Text.ToString()))
+                if (cmbContactMethodType.SelectedValue != null && !ws.ValidateContactMethodValue(currentUserNodeId, (int)cmbContactMethodType.SelectedValue, mskContactMethod.Text))
                 {
                     error = "Invalid " + cmbContactMethodType.Text.ToLower() + ". Please enter valid " + cmbContactMethodType.Text.ToLower() + ".";
                     errorProvider.SetError(mskContactMethod, error);
@@ -836,7 +836,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             // name with no linked record.
             if (cmbFKName.Text != "")
             {
-                contact.FkEntityName = (cmbFKName.Text).ToString();
+                contact.FkEntityName = cmbFKName.Text;
             }
             return contact;
         }
@@ -884,7 +884,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             address.street2 = txtAddress2.Text;
             address.city = txtCity.Text;
             // The state is sent as its display text, and only when an item is selected.
-            address.state = cmbState.SelectedValue == null ? null : cmbState.Text.ToString();
+            address.state = cmbState.SelectedValue == null ? null : cmbState.Text;
             address.zipCode = mskZipCode.Text;
             address.CountryCode = cmbCountry.SelectedValue.ToString();
             return address;
@@ -1148,7 +1148,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         {
                             if (this.cmbFKName.Text.Length != 0)
                             {
-                                dt = ws.GetCustomerSearchResult(this.cmbFKName.Text.ToString(), "Name Search",
+                                dt = ws.GetCustomerSearchResult(this.cmbFKName.Text, "Name Search",
                                                            true);
 
 
@@ -1164,7 +1164,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         }
                         else if (this.cmbFKName.Text.Length != 0)
                         {
-                            agencyDT = ws.GetAgencySearchResult(this.cmbFKName.Text.ToString(), "Full Name Search",
+                            agencyDT = ws.GetAgencySearchResult(this.cmbFKName.Text, "Full Name Search",
                                       true);
                             cmbFKName.DisplayMember = "FullName";
                             cmbFKName.ValueMember = "AgencyGUID";
@@ -1274,7 +1274,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                             txtDepartmentName.Text = customer.DepartmentName;
                             // The branch follows the record only when it is one of the user's
                             // branches.
-                            CheckIfBranchExists(new Guid(customer.StaffingSupplierSiteGUID.ToString()));
+                            CheckIfBranchExists(customer.StaffingSupplierSiteGUID);
                             // The department comes from the record, so it is locked.
                             txtDepartmentName.Enabled = false;
                             lblContactRole.Visible = true;
@@ -1311,7 +1311,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         {
                             this.cmbFKName.SelectedValue = agency.AgencyGUID;
                             txtDepartmentName.Text = agency.DepartmentName;
-                            CheckIfBranchExists(new Guid(agency.StaffingSupplierSiteGUID.ToString()));
+                            CheckIfBranchExists(agency.StaffingSupplierSiteGUID);
                             txtDepartmentName.Enabled = false;
                             lblContactRole.Visible = true;
                             cmbContactRole.Visible = true;

@@ -424,7 +424,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 if (cmbContactMethodType.SelectedValue != null &&
                     !outlookAddInService.ValidateContactMethodValue(currentUserNodeId,
                                                                     (int)cmbContactMethodType.SelectedValue,
-                                                                    mskContactMethod.Text.ToString()))
+                                                                    mskContactMethod.Text))
                 {
                     error = "Invalid " + cmbContactMethodType.Text.ToLower() + ". Please enter a valid " + cmbContactMethodType.Text.ToLower() + ".";
                     errorProvider.SetError(mskContactMethod, error);
@@ -700,9 +700,9 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             address.city = txtCity.Text;
             // The state is sent as the displayed text. Display and value members are both
             // StateCode, so this is the state code.
-            address.state = cmbState.SelectedValue == null ? null : cmbState.Text.ToString();
+            address.state = cmbState.SelectedValue == null ? null : cmbState.Text;
             address.zipCode = mskZipCode.Text;
-            address.GeoCode = cmbGeoCode.Text == null ? null : cmbGeoCode.Text.ToString();
+            address.GeoCode = cmbGeoCode.Text;
             // The school district is sent as the selected TaxCodeID, or null when none is chosen.
             address.SchoolDistrictCode = cmbSchoolDistrict.SelectedValue == null ? null : cmbSchoolDistrict.SelectedValue.ToString();
             address.CountryCode = cmbCountry.SelectedValue.ToString();
@@ -1083,7 +1083,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 }
                 else
                 {
-                    if (!Utility.IsNumeric(mskStateExemptions.Text.ToString()))
+                    if (!Utility.IsNumeric(mskStateExemptions.Text))
                     {
                         error = "Please enter a number between 0-100001";
                         errorProvider.SetError(mskStateExemptions, error);
@@ -1091,7 +1091,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     }
                     else
                     {
-                        int stateExemptions = int.Parse(mskStateExemptions.Text.ToString());
+                        int stateExemptions = int.Parse(mskStateExemptions.Text);
                         // The "$###,###" mask allows at most six digits, so int.Parse cannot
                         // overflow here.
                         if (stateExemptions < 0 || stateExemptions > 100001)
@@ -1148,7 +1148,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 }
                 else
                 {
-                    if (!Utility.IsNumeric(mskFederalExemptions.Text.ToString()))
+                    if (!Utility.IsNumeric(mskFederalExemptions.Text))
                     {
 
                         error = "Please enter a number between 0-100001";
@@ -1157,7 +1157,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     }
                     else
                     {
-                        int federalExemptions = int.Parse(mskFederalExemptions.Text.ToString());
+                        int federalExemptions = int.Parse(mskFederalExemptions.Text);
 
                         if (federalExemptions < 0 || federalExemptions > 100001)
                         {
@@ -1608,7 +1608,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                            ServiceCallUtility.GetOutlookAddInServiceReference();
                     if (outlookAddInService != null && !string.IsNullOrEmpty(cmbGeoCode.Text))
                     {
-                        cmbSchoolDistrict.DataSource = outlookAddInService.GetSchoolDistrictCode(cmbGeoCode.Text.ToString());
+                        cmbSchoolDistrict.DataSource = outlookAddInService.GetSchoolDistrictCode(cmbGeoCode.Text);
                         outlookAddInService.Dispose();
                     }
 
