@@ -946,11 +946,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         string zipCodeState = null, state = null;
                         zipCodeState = zipCodeDT.Rows[0]["State"].ToString();
 
-                        DataTable dtPostedData = new DataTable();
+                        DataTable matchingStateDT = new DataTable();
 
                         if (stateCodeDT != null)
                         {
-                            dtPostedData = stateCodeDT.Clone();
+                            matchingStateDT = stateCodeDT.Clone();
 
                             string filterExpression = string.Empty;
                             if (zipCodeState != null)
@@ -967,13 +967,13 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                             {
                                 foreach (DataRow dr in rows)
                                 {
-                                    dtPostedData.Rows.Add(dr.ItemArray);
+                                    matchingStateDT.Rows.Add(dr.ItemArray);
                                 }
                             }
 
-                            if (dtPostedData.Rows.Count > 0)
+                            if (matchingStateDT.Rows.Count > 0)
                             {
-                                state = dtPostedData.Rows[0]["StateCode"].ToString().Trim();
+                                state = matchingStateDT.Rows[0]["StateCode"].ToString().Trim();
                             }
 
                             // The comparison ignores case and surrounding spaces.
@@ -996,26 +996,26 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// </summary>
         public string GetVertexGeoCode(string stateCode)
         {
-            DataTable dtPostedData = new DataTable();
+            DataTable matchingStateDT = new DataTable();
             string vertexGeoCode = string.Empty;
             string filterExpression = string.Format("StateCode='{0}'", (stateCode ?? string.Empty).Replace("'", "''"));
 
             if (stateCodeDT != null && stateCodeDT.Rows.Count > 0)
             {
-                dtPostedData = stateCodeDT.Clone();
+                matchingStateDT = stateCodeDT.Clone();
                 DataRow[] rows = stateCodeDT.Select(filterExpression);
 
                 if (rows.Length != 0)
                 {
                     foreach (DataRow dr in rows)
                     {
-                        dtPostedData.Rows.Add(dr.ItemArray);
+                        matchingStateDT.Rows.Add(dr.ItemArray);
                     }
                 }
 
-                if (dtPostedData.Rows.Count > 0)
+                if (matchingStateDT.Rows.Count > 0)
                 {
-                    vertexGeoCode = dtPostedData.Rows[0]["VertexGeoCode"].ToString();
+                    vertexGeoCode = matchingStateDT.Rows[0]["VertexGeoCode"].ToString();
                 }
             }
 
