@@ -154,7 +154,6 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 // combo may still be unbound at this point, and then this block is skipped.
                 if (cmbActionType.SelectedItem != null)
                 {
-                    var drv = cmbActionType.SelectedItem as DataRowView;
                     txtDescription.Text = ((ActionTypeContract) cmbActionType.SelectedItem).Description;
                 }
 
@@ -285,7 +284,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             if (newMessageDT != null) //If a message is passed in it will pass in a new message datatable
             {
                 string entityType = string.Empty;
-                Guid functionalKey = Guid.Empty;
+                Guid fkGuid = Guid.Empty;
 
                 OutlookAddInService.OutlookAddInService client =
                     ServiceCallUtility.GetOutlookAddInServiceReference();
@@ -294,20 +293,20 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     foreach (DataRow row in newMessageDT.Rows)
                     {
-                        functionalKey = new Guid(row["FKGUID"].ToString());
+                        fkGuid = new Guid(row["FKGUID"].ToString());
                         entityType = row["EntityType"].ToString();
                         switch (entityType)
                         {
                             case "Employee":
-                                Employee employeeEntity = client.GetEmployeeEntity(functionalKey);
+                                Employee employeeEntity = client.GetEmployeeEntity(fkGuid);
                                 // An empty middle name leaves a double space, as in "Ann  Lee".
                                 var employeeName = $"{employeeEntity.firstName} {employeeEntity.middleName} {employeeEntity.lastName}";
-                                AttachToFKEntity(functionalKey, entityType, employeeName);
+                                AttachToFKEntity(fkGuid, entityType, employeeName);
                                 break;
                             case "Contact":
-                                Contact contactEntity = client.GetContactEntity(functionalKey);
+                                Contact contactEntity = client.GetContactEntity(fkGuid);
                                 var contactName = $"{contactEntity.firstName} {contactEntity.middleName} {contactEntity.lastName}";
-                                AttachToFKEntity(functionalKey, entityType, contactName);
+                                AttachToFKEntity(fkGuid, entityType, contactName);
                                 break;
                         }
                         ShowgrdAttachedTo();
@@ -399,7 +398,6 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
                     if (cmbActionType.SelectedItem != null)
                     {
-                        var drv = cmbActionType.SelectedItem as DataRowView;
                         txtDescription.Text = ((ActionTypeContract)cmbActionType.SelectedItem).Description;
                     }
                 }
@@ -687,9 +685,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                 break;
                             case "WcClaim":
                                 cmbSearchResult.DisplayMember = @"Name";
-                                var dt = client.GetWcClaimSearchResult(txtSearchText.Text,
+                                cmbSearchResult.DataTable = client.GetWcClaimSearchResult(txtSearchText.Text,
                                        cmbSearchType.Text);
-                                cmbSearchResult.DataTable = dt;
                                 cmbSearchResult.ViewColumn = 4;
                                 cmbSearchResult.SetColumnDisplay(new string[] {
                                     "WcClaimGUID"
@@ -867,8 +864,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         {
                             var curReminder = (Reminder) cmbReminder.SelectedValue;
                             appointment.ReminderInterval = curReminder.DisplayInterval;
-                            var reminderIntVal = curReminder.getReminderIntVal(curReminder.IntervalUnits);
-                            appointment.ReminderUnits = reminderIntVal;
+                            appointment.ReminderUnits = curReminder.getReminderIntVal(curReminder.IntervalUnits);
                         }
 
                         foreach (DataRow drAttachTo in grdAttachedToDT.Rows)
@@ -952,35 +948,26 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// </summary>
         private async Task<MessageContract> SaveMessage(MessageContract message)
         {
-            MessageContract result = null;
             var url = $"EmployerUsers({ThisAddIn.CurrentEmployerUserId})/Messages";
-            var messageResult = await WebApiAgent.PostToApi<MessageContract>(url, message);
-            result = messageResult;
-            return result;
+            return await WebApiAgent.PostToApi<MessageContract>(url, message);
         }
 
         private async Task<AppointmentContract> SaveAppointment(AppointmentContract appointment)
         {
-            AppointmentContract result = null;
             var url = $"EmployerUsers({ThisAddIn.CurrentEmployerUserId})/Appointments";
-            var appointmentResult = await WebApiAgent.PostToApi<AppointmentContract>(url, appointment);
-            result = appointmentResult;
-            return result;
+            return await WebApiAgent.PostToApi<AppointmentContract>(url, appointment);
         }
 
         private async Task<TaskContract> SaveTask(TaskContract task)
         {
-            TaskContract result = null;
             var url = $"EmployerUsers({ThisAddIn.CurrentEmployerUserId})/Tasks";
-            var taskResult = await WebApiAgent.PostToApi<TaskContract>(url, task);
-            result = taskResult;
-            return result;
+            return await WebApiAgent.PostToApi<TaskContract>(url, task);
         }
 
         private async Task SaveOutlookEntryItem(Guid parentId)
         {
             // ExternalId, UserId, IsRead, EntityId(Action id), ParentEntityId(Relation id), ParentEntityTypeId(Relation type id), ExternalApplication (Outlook)
-            var result = new ExternalApplicationItemContract()
+            var externalItem = new ExternalApplicationItemContract()
             {
                 ExternalId = item.EntryID,
                 ParentEntityId = parentId,
@@ -989,15 +976,15 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
             var url = "ExternalApplicationItems";
 
-            var collectionResult = await WebApiAgent.PostToApi<ExternalApplicationItemContract>(url, result);
+            await WebApiAgent.PostToApi<ExternalApplicationItemContract>(url, externalItem);
         }
 
         private void cmbActionType_SelectionChangeCommitted(object sender, EventArgs e)
         {
             if (cmbActionType.SelectedItem != null)
             {
-                var drv = cmbActionType.SelectedItem as ActionTypeContract;
-                txtDescription.Text = drv.Description;
+                var actionType = cmbActionType.SelectedItem as ActionTypeContract;
+                txtDescription.Text = actionType.Description;
             }
         }
 
@@ -1087,10 +1074,10 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// Checked always equals Visible, so a hidden box is never checked. Switching type resets
         /// any choice the user made back to the setting's default.
         /// </summary>
-        private void ShowHideAddToOutLookCheckBox(bool trueFalse)
+        private void ShowHideAddToOutLookCheckBox(bool visible)
         {
-            chkAddToOutlook.Checked = trueFalse;
-            chkAddToOutlook.Visible = trueFalse;
+            chkAddToOutlook.Checked = visible;
+            chkAddToOutlook.Visible = visible;
         }
 
         /// <summary>
@@ -1161,8 +1148,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                 var employeeName= $"{employeeEntity.firstName} {employeeEntity.middleName} {employeeEntity.lastName}";
                                 if (MessageBox.Show($"Are you sure you want to attach this employee {employeeName} to this message?", "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    var newEmployeeRow = row["EmployeeGUID"].ToString();
-                                    AttachToFKEntity(new Guid(newEmployeeRow), "Employee", employeeName);
+                                    var employeeGuid = row["EmployeeGUID"].ToString();
+                                    AttachToFKEntity(new Guid(employeeGuid), "Employee", employeeName);
                                 }
                                 break;
                             case "Customer":
@@ -1170,7 +1157,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                 var customerName = customerEntity.CustomerName;
                                 if (MessageBox.Show($"Are you sure you want to attach this customer {customerName} to this message?", "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(customerEntity.CustomerGUID.ToString()), "Customer", customerName, int.Parse(customerEntity.CustomerID.ToString()));
+                                    AttachToFKEntity(customerEntity.CustomerGUID, "Customer", customerName, customerEntity.CustomerID);
                                 }
                                 break;
                             case "Contact":
@@ -1178,8 +1165,8 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                 var contactName= $"{contactEntity.firstName} {contactEntity.middleName} {contactEntity.lastName}";
                                 if (MessageBox.Show($"Are you sure you want to attach this contact {contactName} to this message?", "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    var newContactRow = row["ContactGUID"].ToString();
-                                    AttachToFKEntity(new Guid(newContactRow), "Contact", contactName);
+                                    var contactGuid = row["ContactGUID"].ToString();
+                                    AttachToFKEntity(new Guid(contactGuid), "Contact", contactName);
                                 }
                                 break;
                             case "Order_Temp":
@@ -1190,7 +1177,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                     DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(tempOrderEntity.StaffingOrderGUID.ToString()), "Order_Temp", tempOrderEntity.StaffingOrderId.ToString(), int.Parse(tempOrderEntity.StaffingOrderId.ToString()));
+                                    AttachToFKEntity(tempOrderEntity.StaffingOrderGUID, "Order_Temp", tempOrderEntity.StaffingOrderId.ToString(), tempOrderEntity.StaffingOrderId);
                                 }
                                 break;
                             case "Order_DH":
@@ -1202,7 +1189,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                     DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(dhOrderEntity.StaffingOrderGUID.ToString()), "Order_DH", dhOrderEntity.StaffingOrderId.ToString(), int.Parse(dhOrderEntity.StaffingOrderId.ToString()));
+                                    AttachToFKEntity(dhOrderEntity.StaffingOrderGUID, "Order_DH", dhOrderEntity.StaffingOrderId.ToString(), dhOrderEntity.StaffingOrderId);
                                 }
                                 break;
                             case "Assignment":
@@ -1214,7 +1201,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                     DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(assignmentEntity.AssignmentGUID.ToString()), "Assignment", assignmentEntity.AssignmentId.ToString(), int.Parse(assignmentEntity.AssignmentId.ToString()));
+                                    AttachToFKEntity(assignmentEntity.AssignmentGUID, "Assignment", assignmentEntity.AssignmentId.ToString(), assignmentEntity.AssignmentId);
                                 }
                                 break;
                             case "Invoice":
@@ -1231,7 +1218,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                     // text column keeps the raw value.
                                     int.TryParse(row["InvoiceNumber"].ToString(), out invoiceNumber);
 
-                                    AttachToFKEntity(new Guid(invoiceEntity.InvoiceGUID.ToString()), "Invoice", row["InvoiceNumber"].ToString(), invoiceNumber);
+                                    AttachToFKEntity(invoiceEntity.InvoiceGUID, "Invoice", row["InvoiceNumber"].ToString(), invoiceNumber);
                                 }
                                 else
                                     cmbSearchResult.Text = string.Empty;
@@ -1246,7 +1233,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                     DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(paycheckEntity.PaymentCheckGUID.ToString()), "Paycheck", paycheckNumber);
+                                    AttachToFKEntity(paycheckEntity.PaymentCheckGUID, "Paycheck", paycheckNumber);
                                 }
                                 break;
                             case "AR":
@@ -1258,7 +1245,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                     DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(arEntity.ArbatchGUID.ToString()), "AR", batchId);
+                                    AttachToFKEntity(arEntity.ArbatchGUID, "AR", batchId);
                                 }
                                 break;
                             case "Agency":
@@ -1268,7 +1255,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo, MessageBoxIcon.Question) ==
                                     DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(agencyEntity.AgencyGUID.ToString()), "Agency", agencyEntity.FullName, agencyEntity.AgencyID);
+                                    AttachToFKEntity(agencyEntity.AgencyGUID, "Agency", agencyEntity.FullName, agencyEntity.AgencyID);
                                 }
                                 break;
                             case "Unemployment":
@@ -1279,7 +1266,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                         "Message Confirmation", MessageBoxButtons.YesNo,
                                         MessageBoxIcon.Question) == DialogResult.Yes)
                                 {
-                                    AttachToFKEntity(new Guid(unEntity.UnemploymentGUID.ToString()), "Unemployment", unEntity.ClaimNumber.ToString());
+                                    AttachToFKEntity(unEntity.UnemploymentGUID, "Unemployment", unEntity.ClaimNumber.ToString());
                                 }
                                 break;
                             case "WcClaim":

@@ -290,8 +290,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 cmbContactMethodType.DisplayMember = "ChoiceCode";
                 cmbContactMethodType.ValueMember = "ConfigChoiceID";
                 // The same type query fills the grid's type column in PopulateContactMethodGrid.
-                DataTable dt = ws.GetConfigChoicePropertyCollection2(currentUserNodeId, 0, "CustomerContactContactMethod", "SubCategory", "Contact", true, true, true, false);
-                cmbContactMethodType.DataSource = dt;
+                cmbContactMethodType.DataSource = ws.GetConfigChoicePropertyCollection2(currentUserNodeId, 0, "CustomerContactContactMethod", "SubCategory", "Contact", true, true, true, false);
 
                 cmbContactMethodType.SelectedValue = ws.GetConfigChoicePropertyEntityConfigChoiceID(currentUserNodeId, 0, "CustomerContactContactMethod", "IsPrimaryPhone", "True");
                 ws.Dispose();
@@ -434,13 +433,13 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 cmbContactRole.DisplayMember = "ChoiceCode";
                 cmbContactRole.SelectedIndex = -1;
 
-                int val = 0;
+                int defaultRoleId = 0;
                 // A default role is applied only when the service returns an id above zero;
                 // otherwise the box stays blank.
-                val = ws.GetConfigChoicePropertyEntityConfigChoiceID(currentUserNodeId, 0, "ContactRole", "IsDefault", "True");
-                if (val > 0)
+                defaultRoleId = ws.GetConfigChoicePropertyEntityConfigChoiceID(currentUserNodeId, 0, "ContactRole", "IsDefault", "True");
+                if (defaultRoleId > 0)
                 {
-                    cmbContactRole.SelectedValue = val;
+                    cmbContactRole.SelectedValue = defaultRoleId;
                 }
 
                 ws.Dispose();
@@ -528,13 +527,13 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         {
             string error = null;
             this.errorProvider.Clear();
-            bool flag = true;
+            bool valid = true;
 
             if (cmbContactMethodType.SelectedValue == null)
             {
                 error = "Please select a contact method type (required)";
                 errorProvider.SetError(cmbContactMethodType, error);
-                flag = false;
+                valid = false;
             }
 
             // The entry box uses ExcludePromptAndLiterals, so Text is empty when nothing was typed
@@ -543,7 +542,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             {
                 error = "Please enter contact method value (required)";
                 errorProvider.SetError(mskContactMethod, error);
-                flag = false;
+                valid = false;
             }
             //Method to validate based on the formatted
             OutlookAddInService.OutlookAddInService ws = ServiceCallUtility.GetOutlookAddInServiceReference();
@@ -552,7 +551,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
 
                 // This service check runs even when the checks above failed, but only once a type
                 // is selected. A rejected value returns false at once.
-                if (cmbContactMethodType.SelectedValue != null && !ws.ValidateContactMethodValue(currentUserNodeId, (int)cmbContactMethodType.SelectedValue, mskContactMethod.Text.ToString()))
+                if (cmbContactMethodType.SelectedValue != null && !ws.ValidateContactMethodValue(currentUserNodeId, (int)cmbContactMethodType.SelectedValue, mskContactMethod.Text))
                 {
                     error = "Invalid " + cmbContactMethodType.Text.ToLower() + ". Please enter valid " + cmbContactMethodType.Text.ToLower() + ".";
                     errorProvider.SetError(mskContactMethod, error);
@@ -561,7 +560,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 }
                 ws.Dispose();
             }
-            return flag;
+            return valid;
         }
 
         /// <summary>
@@ -642,14 +641,14 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                                     // service's namespace. When that element is missing, the
                                     // message shown is empty.
                                     xmlDocument.LoadXml(soapEx.Detail.OuterXml);
-                                    XmlNamespaceManager xnm = new XmlNamespaceManager(xmlDocument.NameTable);
-                                    xnm.AddNamespace("errorNS", "http://belrodex.com/OutlookAddInWebService/");
-                                    XmlNode xmlNod = xmlDocument.DocumentElement.SelectSingleNode("errorNS:Error", xnm);
-                                    string ss = string.Empty;
-                                    if (xmlNod != null)
-                                        ss = xmlNod.SelectSingleNode("errorNS:ErrorMessage", xnm).InnerText;
-                                    ThisAddIn.logger.ErrorFormat("Add Contact - save contact method Error: {0}", ss);
-                                    MessageBox.Show(ss, "Save Contact Method Error",
+                                    XmlNamespaceManager xmlnsManager = new XmlNamespaceManager(xmlDocument.NameTable);
+                                    xmlnsManager.AddNamespace("errorNS", "http://belrodex.com/OutlookAddInWebService/");
+                                    XmlNode errorNode = xmlDocument.DocumentElement.SelectSingleNode("errorNS:Error", xmlnsManager);
+                                    string errorMessage = string.Empty;
+                                    if (errorNode != null)
+                                        errorMessage = errorNode.SelectSingleNode("errorNS:ErrorMessage", xmlnsManager).InnerText;
+                                    ThisAddIn.logger.ErrorFormat("Add Contact - save contact method Error: {0}", errorMessage);
+                                    MessageBox.Show(errorMessage, "Save Contact Method Error",
                                             MessageBoxButtons.OK, MessageBoxIcon.Error);
 
                                 }
@@ -687,7 +686,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// <returns>A boolean value reflecting if the data is valid or not</returns>
         private bool ValidateContactMethodGrid()
         {
-            bool flag = true;
+            bool valid = true;
             string error = null;
 
             // Errors from the last pass are cleared first, since this runs after every validated
@@ -699,15 +698,15 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             }
             // When more than one row is flagged primary, all of them are marked. Rows with an
             // empty IsPrimary never match.
-            DataRow[] ra = contactMethodDT.Select("IsPrimary=1");
+            DataRow[] isPrimaryRows = contactMethodDT.Select("IsPrimary=1");
 
-            if (ra.Length > 1)
+            if (isPrimaryRows.Length > 1)
             {
-                foreach (DataRow dr in ra)
+                foreach (DataRow dr in isPrimaryRows)
                 {
                     error = "You can only have one primary contact method.";
                     dr.SetColumnError("IsPrimary", error);
-                    flag = false;
+                    valid = false;
                 }
             }
             foreach (DataRow dr in contactMethodDT.Rows)
@@ -720,26 +719,26 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     error = "Please select the contact method type (required)";
                     dr.SetColumnError("ContactTypeConfigChoiceId", error);
-                    flag = false;
+                    valid = false;
                 }
 
                 if (string.IsNullOrEmpty(dr["ContactMethodValue"].ToString()) && id > 0)
                 {
                     error = "Please enter the contact method value (required)";
                     dr.SetColumnError("ContactMethodValue", error);
-                    flag = false;
+                    valid = false;
                 }
 
                 // Only the first of the rows sharing a type gets the error, because of the break
                 // below.
-                DataRow[] ro = (grdContactMethod.DataSource as DataTable).Select("ContactTypeConfigChoiceID=" + id.ToString());
-                if (ro.Length > 1)
+                DataRow[] foundRows = (grdContactMethod.DataSource as DataTable).Select("ContactTypeConfigChoiceID=" + id.ToString());
+                if (foundRows.Length > 1)
                 {
-                    foreach (DataRow ss in ro)
+                    foreach (DataRow duplicateRow in foundRows)
                     {
                         error = "Cannot enter duplicate Contact Method Type.";
-                        ss.SetColumnError("ContactTypeConfigChoiceID", error);
-                        flag = false;
+                        duplicateRow.SetColumnError("ContactTypeConfigChoiceID", error);
+                        valid = false;
                         break;
                     }
                 }
@@ -764,7 +763,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         {
                             error = "Please enter valid data.";
                             dr.SetColumnError("ContactMethodValue", error);
-                            flag = false;
+                            valid = false;
 
                         }
                     }
@@ -772,7 +771,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 }
 
             }
-            return flag;
+            return valid;
         }
 
         /// <summary>
@@ -837,7 +836,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             // name with no linked record.
             if (cmbFKName.Text != "")
             {
-                contact.FkEntityName = (cmbFKName.Text).ToString();
+                contact.FkEntityName = cmbFKName.Text;
             }
             return contact;
         }
@@ -885,7 +884,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             address.street2 = txtAddress2.Text;
             address.city = txtCity.Text;
             // The state is sent as its display text, and only when an item is selected.
-            address.state = cmbState.SelectedValue == null ? null : cmbState.Text.ToString();
+            address.state = cmbState.SelectedValue == null ? null : cmbState.Text;
             address.zipCode = mskZipCode.Text;
             address.CountryCode = cmbCountry.SelectedValue.ToString();
             return address;
@@ -898,7 +897,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         private bool ValidateData()
         {
             Cursor.Current = Cursors.WaitCursor;
-            bool flag = true;
+            bool valid = true;
             try
             {
                 // ValidateContactControl clears the error provider before setting its own errors,
@@ -907,26 +906,26 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 // at once.
                 if (!ValidateContactControl())
                 {
-                    flag = false;
+                    valid = false;
                 }
                 if (!ValidateAddress())
                 {
-                    flag = false;
+                    valid = false;
                 }
                 if (!ValidateContactMethodGrid())
                 {
-                    flag = false;
+                    valid = false;
                 }
             }
             catch (Exception exception)
             {
-                flag = false;
+                valid = false;
                 ThisAddIn.logger.ErrorFormat("Add Contact user control save Error: {0} {1}", exception.Message, exception.StackTrace);
                 MessageBox.Show(exception.Message, "Add Contact Error",
                         MessageBoxButtons.OK, MessageBoxIcon.Error);
             }
             Cursor.Current = Cursors.Default;
-            return flag;
+            return valid;
         }
 
         /// <summary>
@@ -935,7 +934,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// <returns>A boolean value reflecting if the controls are valid or not</returns>
         private bool ValidateContactControl()
         {
-            bool flag = true;
+            bool valid = true;
             string error = null;
             this.errorProvider.Clear();
 
@@ -943,7 +942,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             {
                 error = "Please enter the first name of the contact (required)";
                 errorProvider.SetError(txtFirstName, error);
-                flag = false;
+                valid = false;
             }
             string LNAMEREQUIRED = "False";
             string TITLEREQUIRED = "False";
@@ -965,7 +964,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     error = "Please enter a last name (required)";
                     errorProvider.SetError(txtLastName, error);
-                    flag = false;
+                    valid = false;
                 }
 
             }
@@ -977,7 +976,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     error = "Please enter a Title (required)";
                     errorProvider.SetError(txtTitle, error);
-                    flag = false;
+                    valid = false;
                 }
 
             }
@@ -986,7 +985,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             {
                 error = "Please select a branch (required)";
                 errorProvider.SetError(cmbBranch, error);
-                flag = false;
+                valid = false;
             }
 
             string status = cmbStatus.Text.Trim();
@@ -994,11 +993,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             {
                 error = "Please select a status (required)";
                 errorProvider.SetError(cmbStatus, error);
-                flag = false;
+                valid = false;
             }
 
 
-            return flag;
+            return valid;
         }
 
         /// <summary>
@@ -1007,7 +1006,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// <returns>a boolean value reflecting if the address user controls are valid or not</returns>
         private bool ValidateAddress()
         {
-            bool flag = true;
+            bool valid = true;
             string error = null;
             string ADDRREQUIRED = "False";
             OutlookAddInService.OutlookAddInService ws = ServiceCallUtility.GetOutlookAddInServiceReference();
@@ -1025,25 +1024,25 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     error = "Please select a country for the contact (required)";
                     errorProvider.SetError(cmbCountry, error);
-                    flag = false;
+                    valid = false;
                 }
                 if (string.IsNullOrEmpty(txtAddress1.Text.Trim()))
                 {
                     error = "Please enter the address of the contact (required)";
                     errorProvider.SetError(txtAddress1, error);
-                    flag = false;
+                    valid = false;
                 }
                 if (string.IsNullOrEmpty(txtCity.Text.Trim()))
                 {
                     error = "Please enter the city name (required)";
                     errorProvider.SetError(txtCity, error);
-                    flag = false;
+                    valid = false;
                 }
                 if (string.IsNullOrEmpty(cmbState.Text.Trim()))
                 {
                     error = "Please select a state (required)";
                     errorProvider.SetError(cmbState, error);
-                    flag = false;
+                    valid = false;
                 }
                 string zipCodeErrorMessage;
                 string countryCode = string.Empty;
@@ -1053,15 +1052,15 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 {
                     countryCode = ((DataRowView)cmbState.SelectedItem).Row["CountryCode"].ToString();
                 }
-                bool retFlag = Utility.IsValidZip(this.mskZipCode.Text, true, countryCode, out zipCodeErrorMessage);
-                if (!retFlag)
+                bool isValidZip = Utility.IsValidZip(this.mskZipCode.Text, true, countryCode, out zipCodeErrorMessage);
+                if (!isValidZip)
                 {
                     error = "Please enter a valid zip code (required)";
                     errorProvider.SetError(this.mskZipCode, error);
-                    flag = false;
+                    valid = false;
                 }
             }
-            return flag;
+            return valid;
         }
 
         /// <summary>
@@ -1149,7 +1148,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         {
                             if (this.cmbFKName.Text.Length != 0)
                             {
-                                dt = ws.GetCustomerSearchResult(this.cmbFKName.Text.ToString(), "Name Search",
+                                dt = ws.GetCustomerSearchResult(this.cmbFKName.Text, "Name Search",
                                                            true);
 
 
@@ -1165,7 +1164,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         }
                         else if (this.cmbFKName.Text.Length != 0)
                         {
-                            agencyDT = ws.GetAgencySearchResult(this.cmbFKName.Text.ToString(), "Full Name Search",
+                            agencyDT = ws.GetAgencySearchResult(this.cmbFKName.Text, "Full Name Search",
                                       true);
                             cmbFKName.DisplayMember = "FullName";
                             cmbFKName.ValueMember = "AgencyGUID";
@@ -1190,7 +1189,6 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     {
                         if (rdbCustomer.Checked == true)
                         {
-                            string dropDownText = cmbFKName.Text;
                             cmbFKName.SelectedValue = null;
                         }
                         else
@@ -1276,7 +1274,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                             txtDepartmentName.Text = customer.DepartmentName;
                             // The branch follows the record only when it is one of the user's
                             // branches.
-                            CheckIfBranchExists(new Guid(customer.StaffingSupplierSiteGUID.ToString()));
+                            CheckIfBranchExists(customer.StaffingSupplierSiteGUID);
                             // The department comes from the record, so it is locked.
                             txtDepartmentName.Enabled = false;
                             lblContactRole.Visible = true;
@@ -1313,7 +1311,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         {
                             this.cmbFKName.SelectedValue = agency.AgencyGUID;
                             txtDepartmentName.Text = agency.DepartmentName;
-                            CheckIfBranchExists(new Guid(agency.StaffingSupplierSiteGUID.ToString()));
+                            CheckIfBranchExists(agency.StaffingSupplierSiteGUID);
                             txtDepartmentName.Enabled = false;
                             lblContactRole.Visible = true;
                             cmbContactRole.Visible = true;
@@ -1465,7 +1463,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 if (grdContactMethod.SelectedRows.Count > 0)
                 {
                     DataTable dt = grdContactMethod.DataSource as DataTable;
-                    ArrayList ind = new ArrayList();
+                    ArrayList rowsToDelete = new ArrayList();
                     for (int i = 0; i < grdContactMethod.SelectedRows.Count; i++)
                     {
                         int rowIndex = 0;
@@ -1474,17 +1472,17 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         // DataRow behind it, so it is left out.
                         if(dt.Rows.Count > rowIndex)
                         {
-                            ind.Add(dt.Rows[rowIndex]);
+                            rowsToDelete.Add(dt.Rows[rowIndex]);
                         }
                     }
                     // The rows themselves are collected, not their indexes: Delete removes a row
                     // added since the last AcceptChanges from dt.Rows at once, which shifts every
                     // later index; other rows are only marked Deleted until AcceptChanges below.
-                    foreach (DataRow row in ind)
+                    foreach (DataRow row in rowsToDelete)
                     {
                         row.Delete();
                     }
-                    if (ind.Count > 0)
+                    if (rowsToDelete.Count > 0)
                     {
                         // AcceptChanges removes the rows marked Deleted. Later loops over
                         // contactMethodDT.Rows, such as the save loop, then never meet a deleted
@@ -1541,11 +1539,11 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 OutlookAddInService.OutlookAddInService ws = ServiceCallUtility.GetOutlookAddInServiceReference();
                 if (ws != null)
                 {
-                    string configEditMaskTypeGuid = ws.GetConfigChoicePropertyEntityValue(currentUserNodeId, int.Parse(cmbContactMethodType.SelectedValue.ToString()), null, "ConfigEditMaskTypeID", null);
+                    string configEditMaskTypeId = ws.GetConfigChoicePropertyEntityValue(currentUserNodeId, int.Parse(cmbContactMethodType.SelectedValue.ToString()), null, "ConfigEditMaskTypeID", null);
                     // A type with no edit mask clears the mask of the type picked before.
                     string editMaskType = string.Empty;
-                    if (!string.IsNullOrEmpty(configEditMaskTypeGuid))
-                        editMaskType = ws.GetEditMaskType(int.Parse(configEditMaskTypeGuid));
+                    if (!string.IsNullOrEmpty(configEditMaskTypeId))
+                        editMaskType = ws.GetEditMaskType(int.Parse(configEditMaskTypeId));
                     if (editMaskType != null)
                     {
                         // Each 'n' in the service's mask becomes '0', a required digit, so the

@@ -302,8 +302,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 cmbContactMethodType.DisplayMember = "ChoiceCode";
                 cmbContactMethodType.ValueMember = "ConfigChoiceID";
 
-                DataTable dt = outlookAddInService.GetConfigChoiceNodeCollection(currentUserNodeId, 0, "EmployeeContactMethod");
-                cmbContactMethodType.DataSource = dt;
+                cmbContactMethodType.DataSource = outlookAddInService.GetConfigChoiceNodeCollection(currentUserNodeId, 0, "EmployeeContactMethod");
                 cmbContactMethodType.SelectedValue =
                    outlookAddInService.GetConfigChoicePropertyEntityConfigChoiceID(currentUserNodeId, 0,
                                                                                        "EmployeeContactMethod",
@@ -425,7 +424,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 if (cmbContactMethodType.SelectedValue != null &&
                     !outlookAddInService.ValidateContactMethodValue(currentUserNodeId,
                                                                     (int)cmbContactMethodType.SelectedValue,
-                                                                    mskContactMethod.Text.ToString()))
+                                                                    mskContactMethod.Text))
                 {
                     error = "Invalid " + cmbContactMethodType.Text.ToLower() + ". Please enter a valid " + cmbContactMethodType.Text.ToLower() + ".";
                     errorProvider.SetError(mskContactMethod, error);
@@ -701,9 +700,9 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
             address.city = txtCity.Text;
             // The state is sent as the displayed text. Display and value members are both
             // StateCode, so this is the state code.
-            address.state = cmbState.SelectedValue == null ? null : cmbState.Text.ToString();
+            address.state = cmbState.SelectedValue == null ? null : cmbState.Text;
             address.zipCode = mskZipCode.Text;
-            address.GeoCode = cmbGeoCode.Text == null ? null : cmbGeoCode.Text.ToString();
+            address.GeoCode = cmbGeoCode.Text;
             // The school district is sent as the selected TaxCodeID, or null when none is chosen.
             address.SchoolDistrictCode = cmbSchoolDistrict.SelectedValue == null ? null : cmbSchoolDistrict.SelectedValue.ToString();
             address.CountryCode = cmbCountry.SelectedValue.ToString();
@@ -944,22 +943,22 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     }
                     if (cmbCountry.SelectedValue.ToString().ToUpper() == "US")
                     {
-                        string s1 = null, state = null;
-                        s1 = zipCodeDT.Rows[0]["State"].ToString();
+                        string zipCodeState = null, state = null;
+                        zipCodeState = zipCodeDT.Rows[0]["State"].ToString();
 
-                        DataTable dtPostedData = new DataTable();
+                        DataTable matchingStateDT = new DataTable();
 
                         if (stateCodeDT != null)
                         {
-                            dtPostedData = stateCodeDT.Clone();
+                            matchingStateDT = stateCodeDT.Clone();
 
                             string filterExpression = string.Empty;
-                            if (s1 != null)
+                            if (zipCodeState != null)
                             {
                                 // The state description returned for the zip code is mapped to a
                                 // StateCode through stateCodeDT. Single quotes are doubled because
                                 // this is DataTable filter syntax.
-                                filterExpression = String.Format("StateDescription='{0}'", s1.Trim().Replace("'", "''"));
+                                filterExpression = String.Format("StateDescription='{0}'", zipCodeState.Trim().Replace("'", "''"));
                             }
 
                             DataRow[] rows = stateCodeDT.Select(filterExpression);
@@ -968,13 +967,13 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                             {
                                 foreach (DataRow dr in rows)
                                 {
-                                    dtPostedData.Rows.Add(dr.ItemArray);
+                                    matchingStateDT.Rows.Add(dr.ItemArray);
                                 }
                             }
 
-                            if (dtPostedData.Rows.Count > 0)
+                            if (matchingStateDT.Rows.Count > 0)
                             {
-                                state = dtPostedData.Rows[0]["StateCode"].ToString().Trim();
+                                state = matchingStateDT.Rows[0]["StateCode"].ToString().Trim();
                             }
 
                             // The comparison ignores case and surrounding spaces.
@@ -997,26 +996,26 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
         /// </summary>
         public string GetVertexGeoCode(string stateCode)
         {
-            DataTable dtPostedData = new DataTable();
+            DataTable matchingStateDT = new DataTable();
             string vertexGeoCode = string.Empty;
             string filterExpression = string.Format("StateCode='{0}'", (stateCode ?? string.Empty).Replace("'", "''"));
 
             if (stateCodeDT != null && stateCodeDT.Rows.Count > 0)
             {
-                dtPostedData = stateCodeDT.Clone();
+                matchingStateDT = stateCodeDT.Clone();
                 DataRow[] rows = stateCodeDT.Select(filterExpression);
 
                 if (rows.Length != 0)
                 {
                     foreach (DataRow dr in rows)
                     {
-                        dtPostedData.Rows.Add(dr.ItemArray);
+                        matchingStateDT.Rows.Add(dr.ItemArray);
                     }
                 }
 
-                if (dtPostedData.Rows.Count > 0)
+                if (matchingStateDT.Rows.Count > 0)
                 {
-                    vertexGeoCode = dtPostedData.Rows[0]["VertexGeoCode"].ToString();
+                    vertexGeoCode = matchingStateDT.Rows[0]["VertexGeoCode"].ToString();
                 }
             }
 
@@ -1084,7 +1083,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 }
                 else
                 {
-                    if (!Utility.IsNumeric(mskStateExemptions.Text.ToString()))
+                    if (!Utility.IsNumeric(mskStateExemptions.Text))
                     {
                         error = "Please enter a number between 0-100001";
                         errorProvider.SetError(mskStateExemptions, error);
@@ -1092,7 +1091,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     }
                     else
                     {
-                        int stateExemptions = int.Parse(mskStateExemptions.Text.ToString());
+                        int stateExemptions = int.Parse(mskStateExemptions.Text);
                         // The "$###,###" mask allows at most six digits, so int.Parse cannot
                         // overflow here.
                         if (stateExemptions < 0 || stateExemptions > 100001)
@@ -1149,7 +1148,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 }
                 else
                 {
-                    if (!Utility.IsNumeric(mskFederalExemptions.Text.ToString()))
+                    if (!Utility.IsNumeric(mskFederalExemptions.Text))
                     {
 
                         error = "Please enter a number between 0-100001";
@@ -1158,7 +1157,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                     }
                     else
                     {
-                        int federalExemptions = int.Parse(mskFederalExemptions.Text.ToString());
+                        int federalExemptions = int.Parse(mskFederalExemptions.Text);
 
                         if (federalExemptions < 0 || federalExemptions > 100001)
                         {
@@ -1282,10 +1281,10 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 foundRows = (grdContactMethod.DataSource as DataTable).Select("ContactTypeConfigChoiceID=" + configChoiceId.ToString());
                 if (foundRows.Length > 1)
                 {
-                    foreach (DataRow dRow1 in foundRows)
+                    foreach (DataRow duplicateRow in foundRows)
                     {
                         error = "Cannot enter a duplicate Contact Method Type.";
-                        dRow1.SetColumnError("ContactTypeConfigChoiceID", error);
+                        duplicateRow.SetColumnError("ContactTypeConfigChoiceID", error);
                         valid = false;
                         break;
                     }
@@ -1609,7 +1608,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                            ServiceCallUtility.GetOutlookAddInServiceReference();
                     if (outlookAddInService != null && !string.IsNullOrEmpty(cmbGeoCode.Text))
                     {
-                        cmbSchoolDistrict.DataSource = outlookAddInService.GetSchoolDistrictCode(cmbGeoCode.Text.ToString());
+                        cmbSchoolDistrict.DataSource = outlookAddInService.GetSchoolDistrictCode(cmbGeoCode.Text);
                         outlookAddInService.Dispose();
                     }
 
@@ -1644,7 +1643,7 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                 if (grdContactMethod.SelectedRows.Count > 0)
                 {
                     DataTable dt = grdContactMethod.DataSource as DataTable;
-                    ArrayList al = new ArrayList();
+                    ArrayList rowsToDelete = new ArrayList();
                     for (int i = 0; i < grdContactMethod.SelectedRows.Count; i++)
                     {
                         int index = 0;
@@ -1653,17 +1652,17 @@ namespace Belrodex.OutlookConnector.AddIn.OutlookViews
                         // table's row count. This check keeps it out of the delete list.
                         if (dt.Rows.Count > index)
                         {
-                            al.Add(dt.Rows[index]);
+                            rowsToDelete.Add(dt.Rows[index]);
                         }
                     }
                     // The rows are collected before any is deleted, and the rows themselves, not
                     // their indexes: Delete removes a row added since the last AcceptChanges from
                     // Rows at once, which shifts every later index; other rows are only marked.
-                    foreach (DataRow row in al)
+                    foreach (DataRow row in rowsToDelete)
                     {
                         row.Delete();
                     }
-                    if (al.Count > 0)
+                    if (rowsToDelete.Count > 0)
                     {
                         // AcceptChanges is what removes the marked rows from the table. Without it
                         // they would stay in Rows as Deleted and still be counted by the save
