@@ -40,8 +40,7 @@ namespace Belrodex.OutlookConnector.AddIn
             // AuthenticateUser and Encrypto run before any shared state changes, so if either call
             // throws, the previous header and reference stay untouched.
             var guid = tempService.AuthenticateUser(serverName, databaseName, webServiceUrl, userName, password);
-            string encryptedPassword = string.Empty;
-            encryptedPassword = tempService.Encrypto(password);
+            string encryptedPassword = tempService.Encrypto(password);
 
             authHeader.Username = userName;
             authHeader.Password = encryptedPassword;

@@ -52,8 +52,7 @@ namespace Belrodex.OutlookConnector.AddIn
                             // The EntryID is placed inside single quotes in the OData filter, so
                             // it must not contain a quote character.
                             sqlFilter = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",contactItem.EntryID.ToString());
-                            var returnedExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
-                            externalApplicationItemExtensions = returnedExtensions;
+                            externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
 
                             senderEmail = contactItem.Email1Address;
                             if (!String.IsNullOrEmpty(senderEmail))
@@ -61,8 +60,7 @@ namespace Belrodex.OutlookConnector.AddIn
                                 // The lookup result is replaced by the updated list, so the count
                                 // below reflects extensions after the email address was applied to
                                 // related items.
-                                var extensions = await UpdateOutlookItemsForEmailAddress(senderEmail, contactItem.EntryID, externalApplicationItemExtensions);
-                                externalApplicationItemExtensions = extensions;
+                                externalApplicationItemExtensions = await UpdateOutlookItemsForEmailAddress(senderEmail, contactItem.EntryID, externalApplicationItemExtensions);
                             }
                         }
                     }
@@ -75,14 +73,12 @@ namespace Belrodex.OutlookConnector.AddIn
                         if (mailItem != null)
                         {
                             sqlFilter = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",mailItem.EntryID.ToString());
-                            var returnedExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
-                            externalApplicationItemExtensions = returnedExtensions;
+                            externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
 
                             senderEmail = GetSenderEmailAddress(mailItem);
                             if (!String.IsNullOrEmpty(senderEmail))
                             {
-                                var extensions = await UpdateOutlookItemsForEmailAddress(senderEmail, mailItem.EntryID, externalApplicationItemExtensions);
-                                externalApplicationItemExtensions = extensions;
+                                externalApplicationItemExtensions = await UpdateOutlookItemsForEmailAddress(senderEmail, mailItem.EntryID, externalApplicationItemExtensions);
                             }
                         }
                     }
@@ -383,8 +379,7 @@ namespace Belrodex.OutlookConnector.AddIn
                 logger.DebugFormat("Task Sync {0}", subject);
                 var task = new TaskContract();
                 var sqlFilter = String.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'", taskItem.EntryID.ToString());
-                var returnedExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
-                var externalApplicationItemExtensions = returnedExtensions;
+                var externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
                 if (externalApplicationItemExtensions != null && externalApplicationItemExtensions.Count > 0)
                 {
                     var externalApplicationItemExtension = externalApplicationItemExtensions.First();
@@ -392,8 +387,7 @@ namespace Belrodex.OutlookConnector.AddIn
                     // The server task is looked up by the extension's ParentEntityId and scoped to
                     // the current user, so an item linked under another user is treated as new.
                     var sqlTaskFilter = string.Format("EmployerUsers({0})/Tasks?$filter=Id eq {1}", CurrentEmployerUserId, externalApplicationItemExtension.ParentEntityId);
-                    var returnedTasks = await WebApiAgent.GetCollectionFromApi<TaskContract>(sqlTaskFilter);
-                    var matchingTasks = returnedTasks;
+                    var matchingTasks = await WebApiAgent.GetCollectionFromApi<TaskContract>(sqlTaskFilter);
                     if (matchingTasks != null && matchingTasks.Count > 0)
                     {
                         // When no extension or server record matches, the empty TaskContract is
@@ -458,16 +452,14 @@ namespace Belrodex.OutlookConnector.AddIn
                 logger.DebugFormat("Appointment Sync 1 {0}", subject);
                 var appointment = new AppointmentContract();
                 var sqlFilter = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",appointmentItem.EntryID.ToString());
-                var returnedExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
-                var externalApplicationItemExtensions = returnedExtensions;
+                var externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
                 logger.DebugFormat("Appointment Sync 2 {0}", subject);
                 if (externalApplicationItemExtensions != null && externalApplicationItemExtensions.Count > 0)
                 {
                     var externalApplicationItemExtension = externalApplicationItemExtensions.First();
 
                     var sqlAppointmentFilter =  string.Format("EmployerUsers({0})/Appointments?$filter=Id eq {1}",CurrentEmployerUserId, externalApplicationItemExtension.ParentEntityId);
-                    var returnedAppointments = await WebApiAgent.GetCollectionFromApi<AppointmentContract>(sqlAppointmentFilter);
-                    var matchingAppointments = returnedAppointments;
+                    var matchingAppointments = await WebApiAgent.GetCollectionFromApi<AppointmentContract>(sqlAppointmentFilter);
                     logger.DebugFormat("Appointment Sync 3 {0}", subject);
                     if (matchingAppointments != null && matchingAppointments.Count > 0)
                     {

@@ -183,11 +183,11 @@ namespace Belrodex.OutlookConnector.AddIn
                 // empty string.
                 if (item.Location.Length > 50)
                 {
-                    temp = item.Location.ToString().Substring(0, 50);
+                    temp = item.Location.Substring(0, 50);
                 }
                 else
                 {
-                    temp = item.Location.ToString();
+                    temp = item.Location;
                 }
             }
 
@@ -241,7 +241,7 @@ namespace Belrodex.OutlookConnector.AddIn
                         UserId = CurrentEmployerUserId
                     };
 
-                    var response = await WebApiAgent.PostToApi("ExternalApplicationItems", extensionContract);
+                    await WebApiAgent.PostToApi("ExternalApplicationItems", extensionContract);
                 }
                 else
                 {
@@ -253,7 +253,7 @@ namespace Belrodex.OutlookConnector.AddIn
             else
             {
                 url = $"EmployerUsers({CurrentEmployerUserId})/Appointments({appointment.Id})";
-                var result = await WebApiAgent.PutToApi(url, appointment);
+                await WebApiAgent.PutToApi(url, appointment);
             }
 
             // Only a non-empty id is stamped; an update never replaces it, so a failed create

@@ -76,8 +76,7 @@ namespace Belrodex.OutlookConnector.AddIn
                     // Record the Outlook EntryID against the service record's Id.
                     // SyncFromBelrodexToOutlook later looks this link up by ParentEntityId to find
                     // the Outlook item to refresh.
-                    var entityName = "ExternalApplicationItems";
-                    var response = await WebApiAgent.PostToApi(entityName, externalItem);
+                    await WebApiAgent.PostToApi("ExternalApplicationItems", externalItem);
 
                     // The COM reference is released here on success. If anything above throws, the
                     // catch below logs the error and the finally releases the item.

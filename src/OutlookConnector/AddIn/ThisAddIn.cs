@@ -188,8 +188,7 @@ namespace Belrodex.OutlookConnector.AddIn
                 var id = Appointments[0];
                 Appointments.Remove(id);
 
-                var x = SyncAppointmentByEntryId(id);
-                Task.WaitAll(new Task[] {x});
+                Task.WaitAll(new Task[] {SyncAppointmentByEntryId(id)});
             }
             catch
             {
@@ -451,8 +450,7 @@ namespace Belrodex.OutlookConnector.AddIn
                     appointmentCreateDate = DateTime.Now;
                     taskCreateDate = DateTime.Now;
 
-                    var options =
-                        (OutlookSyncOptions)Enum.Parse(typeof(OutlookSyncOptions), arg[0].ToString());
+                    var options = (OutlookSyncOptions)arg[0];
                     var candidates = (DataTable)arg[1];
 
                     // Waited for here, so "Sync Complete." shows only once the sync has ended.

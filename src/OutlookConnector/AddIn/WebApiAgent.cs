@@ -33,8 +33,7 @@ namespace Belrodex.OutlookConnector.AddIn
             // fallback.
             if (string.IsNullOrEmpty(ThisAddIn.version))
             {
-                string assemblyVersion = Assembly.GetExecutingAssembly().GetName().Version.ToString();
-                ThisAddIn.version = assemblyVersion;
+                ThisAddIn.version = Assembly.GetExecutingAssembly().GetName().Version.ToString();
             }
             httpClient.DefaultRequestHeaders.UserAgent.Clear();
             httpClient.DefaultRequestHeaders.UserAgent.Add(new ProductInfoHeaderValue("BelrodexOutlookConnector", ThisAddIn.version));
@@ -138,8 +137,7 @@ namespace Belrodex.OutlookConnector.AddIn
             {
                 if (response.IsSuccessStatusCode)
                 {
-                    var returnedEntity = response.Content.ReadAsAsync<T>().Result;
-                    return returnedEntity;
+                    return response.Content.ReadAsAsync<T>().Result;
                 }
                 string error = response.Content.ReadAsStringAsync().Result;
                 logger.ErrorFormat("An error occurred during PUT to web api. Url: {2}  Error: {0} {1}", response.ReasonPhrase, error, url);

@@ -48,8 +48,6 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
         /// <returns>return string</returns>
         public string GetCustomUI(string ribbonID)
         {
-            string getContent = string.Empty;
-
             // Only the main Explorer window gets custom XML. Returning an empty string for any
             // other ribbon ID, such as an Inspector, tells Office to add no custom UI there.
             switch (ribbonID)
@@ -59,8 +57,7 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                         // GetResourceText returns null when no embedded resource matches this
                         // name, so renaming the XML file or its namespace quietly removes the
                         // ribbon.
-                        getContent = GetResourceText("Belrodex.OutlookConnector.AddIn.Ribbon.Explorer.xml");
-                        return getContent;
+                        return GetResourceText("Belrodex.OutlookConnector.AddIn.Ribbon.Explorer.xml");
                     }
                 default:
                     return string.Empty;
@@ -203,7 +200,7 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
             // no image.
             if (currentUser.Type == "EX")
             {
-                return Globals.ThisAddIn.PictureDisplay == null ? null : Globals.ThisAddIn.PictureDisplay;
+                return Globals.ThisAddIn.PictureDisplay;
             }
 
             return null;
