@@ -560,8 +560,8 @@ namespace Belrodex.OutlookConnector.AddIn
                         object[] parameters = new object[1] { outlookSyncOption };
                         
                         var worker = new BackgroundWorker();
-                        worker.DoWork += WorkerThread2_DoWork;
-                        worker.RunWorkerCompleted += WorkerThread2_RunWorkerCompleted;
+                        worker.DoWork += AutoSyncWorkerThread_DoWork;
+                        worker.RunWorkerCompleted += AutoSyncWorkerThread_RunWorkerCompleted;
                         worker.WorkerSupportsCancellation = true;
                         worker.RunWorkerAsync(parameters);
                     }
@@ -580,7 +580,7 @@ namespace Belrodex.OutlookConnector.AddIn
             }
         }
 
-        private static async Task ProccessSyncAtStartup(OutlookSyncOptions outlookSyncOption)
+        private static async Task ProcessSyncAtStartup(OutlookSyncOptions outlookSyncOption)
         {
             // A stored session is tried first; the interactive login is called with false, so a
             // startup sync never forces a login prompt when it fails.

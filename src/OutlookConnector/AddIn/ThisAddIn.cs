@@ -466,12 +466,12 @@ namespace Belrodex.OutlookConnector.AddIn
         }
 
         // Async Thread 
-        private static void WorkerThread2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private static void AutoSyncWorkerThread_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             syncInProcess = false;
         }
 
-        private static async void WorkerThread2_DoWork(object sender, DoWorkEventArgs e)
+        private static async void AutoSyncWorkerThread_DoWork(object sender, DoWorkEventArgs e)
         {
             try
             {
@@ -483,7 +483,7 @@ namespace Belrodex.OutlookConnector.AddIn
                     appointmentCreateDate = DateTime.Now;
                     taskCreateDate = DateTime.Now;
 
-                    await ProccessSyncAtStartup((OutlookSyncOptions)arg[0]);
+                    await ProcessSyncAtStartup((OutlookSyncOptions)arg[0]);
                 }
             }
             catch (SystemException ex)
