@@ -26,8 +26,8 @@ namespace Belrodex.OutlookConnector.AddIn
                 // Stays an empty contract when no linked server appointment is found, so the
                 // update below still runs with a blank contract instead of stopping.
                 AppointmentContract belrodexAppointment = new AppointmentContract();
-                var odata = $"ExternalApplicationItemExtensions?$filter=ExternalId eq '{appointmentItem.EntryID.ToString()}'";
-                var items = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(odata);
+                var extensionsUrl = $"ExternalApplicationItemExtensions?$filter=ExternalId eq '{appointmentItem.EntryID.ToString()}'";
+                var items = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(extensionsUrl);
                 logger.DebugFormat("Appointment Sync 2 {0}", subj);
                 // The lookup goes through the extension record: Outlook's EntryID maps to
                 // ExternalId, whose ParentEntityId is the server appointment Id. Only the first
@@ -35,8 +35,8 @@ namespace Belrodex.OutlookConnector.AddIn
                 if (items != null && items.Count > 0)
                 {
                     var item = items.First();
-                    var odata2 = $"EmployerUsers({CurrentEmployerUserId})/Appointments?$filter=Id eq {item.ParentEntityId}";
-                    var appts = await WebApiAgent.GetCollectionFromApi<AppointmentContract>(odata2);
+                    var appointmentUrl = $"EmployerUsers({CurrentEmployerUserId})/Appointments?$filter=Id eq {item.ParentEntityId}";
+                    var appts = await WebApiAgent.GetCollectionFromApi<AppointmentContract>(appointmentUrl);
                     logger.DebugFormat("Appointment Sync 3 {0}", subj);
                     // An empty or null result here also leaves the blank contract in place.
                     if (appts != null && appts.Count > 0)

@@ -111,10 +111,10 @@ namespace Belrodex.OutlookConnector.AddIn
                         else if (dr["Type"].ToString().Equals("Task", StringComparison.CurrentCultureIgnoreCase))
                         {
                             TaskContract localTaskContract = null;
-                            string getAppointmentUrl =
+                            string getTaskUrl =
                               $"EmployerUsers({CurrentEmployerUserId})/Tasks?$filter=Id eq {dr["StaffingActionGUID"].ToString()}";
                             var taskContracts =
-                                await WebApiAgent.GetCollectionFromApi<TaskContract>(getAppointmentUrl);
+                                await WebApiAgent.GetCollectionFromApi<TaskContract>(getTaskUrl);
                             if (taskContracts != null && taskContracts.Count > 0)
                             {
                                 localTaskContract = taskContracts.First();

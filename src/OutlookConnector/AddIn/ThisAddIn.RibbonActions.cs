@@ -38,7 +38,7 @@ namespace Belrodex.OutlookConnector.AddIn
                 Cursor.Current = Cursors.WaitCursor;
                 if (selectedItems != null && selectedItems.Count > 0)
                 {
-                    string sqlFilter = String.Empty;
+                    string extensionsUrl = String.Empty;
                     string senderEmail = string.Empty;
                     List<ExternalApplicationItemExtensionContract> externalApplicationItemExtensions = null;
 
@@ -51,8 +51,8 @@ namespace Belrodex.OutlookConnector.AddIn
                         {
                             // The EntryID is placed inside single quotes in the OData filter, so
                             // it must not contain a quote character.
-                            sqlFilter = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",contactItem.EntryID.ToString());
-                            externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
+                            extensionsUrl = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",contactItem.EntryID.ToString());
+                            externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(extensionsUrl);
 
                             senderEmail = contactItem.Email1Address;
                             if (!String.IsNullOrEmpty(senderEmail))
@@ -72,8 +72,8 @@ namespace Belrodex.OutlookConnector.AddIn
                         var mailItem = (Outlook.MailItem)selectedItems[1];
                         if (mailItem != null)
                         {
-                            sqlFilter = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",mailItem.EntryID.ToString());
-                            externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
+                            extensionsUrl = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",mailItem.EntryID.ToString());
+                            externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(extensionsUrl);
 
                             senderEmail = GetSenderEmailAddress(mailItem);
                             if (!String.IsNullOrEmpty(senderEmail))
@@ -378,16 +378,16 @@ namespace Belrodex.OutlookConnector.AddIn
                 var subject = taskItem.Subject;
                 logger.DebugFormat("Task Sync {0}", subject);
                 var task = new TaskContract();
-                var sqlFilter = String.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'", taskItem.EntryID.ToString());
-                var externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
+                var extensionsUrl = String.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'", taskItem.EntryID.ToString());
+                var externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(extensionsUrl);
                 if (externalApplicationItemExtensions != null && externalApplicationItemExtensions.Count > 0)
                 {
                     var externalApplicationItemExtension = externalApplicationItemExtensions.First();
 
                     // The server task is looked up by the extension's ParentEntityId and scoped to
                     // the current user, so an item linked under another user is treated as new.
-                    var sqlTaskFilter = string.Format("EmployerUsers({0})/Tasks?$filter=Id eq {1}", CurrentEmployerUserId, externalApplicationItemExtension.ParentEntityId);
-                    var matchingTasks = await WebApiAgent.GetCollectionFromApi<TaskContract>(sqlTaskFilter);
+                    var taskUrl = string.Format("EmployerUsers({0})/Tasks?$filter=Id eq {1}", CurrentEmployerUserId, externalApplicationItemExtension.ParentEntityId);
+                    var matchingTasks = await WebApiAgent.GetCollectionFromApi<TaskContract>(taskUrl);
                     if (matchingTasks != null && matchingTasks.Count > 0)
                     {
                         // When no extension or server record matches, the empty TaskContract is
@@ -451,15 +451,15 @@ namespace Belrodex.OutlookConnector.AddIn
                 var subject = appointmentItem.Subject;
                 logger.DebugFormat("Appointment Sync 1 {0}", subject);
                 var appointment = new AppointmentContract();
-                var sqlFilter = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",appointmentItem.EntryID.ToString());
-                var externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
+                var extensionsUrl = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",appointmentItem.EntryID.ToString());
+                var externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(extensionsUrl);
                 logger.DebugFormat("Appointment Sync 2 {0}", subject);
                 if (externalApplicationItemExtensions != null && externalApplicationItemExtensions.Count > 0)
                 {
                     var externalApplicationItemExtension = externalApplicationItemExtensions.First();
 
-                    var sqlAppointmentFilter =  string.Format("EmployerUsers({0})/Appointments?$filter=Id eq {1}",CurrentEmployerUserId, externalApplicationItemExtension.ParentEntityId);
-                    var matchingAppointments = await WebApiAgent.GetCollectionFromApi<AppointmentContract>(sqlAppointmentFilter);
+                    var appointmentUrl =  string.Format("EmployerUsers({0})/Appointments?$filter=Id eq {1}",CurrentEmployerUserId, externalApplicationItemExtension.ParentEntityId);
+                    var matchingAppointments = await WebApiAgent.GetCollectionFromApi<AppointmentContract>(appointmentUrl);
                     logger.DebugFormat("Appointment Sync 3 {0}", subject);
                     if (matchingAppointments != null && matchingAppointments.Count > 0)
                     {

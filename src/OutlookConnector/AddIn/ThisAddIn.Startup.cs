@@ -176,22 +176,22 @@ namespace Belrodex.OutlookConnector.AddIn
             appointment.Subject = item.Subject;
             appointment.StartDate = item.Start;
             appointment.EndDate = item.End;
-            string temp = string.Empty;
+            string location = string.Empty;
             if (item.Location != null)
             {
                 // The location is cut to its first 50 characters; a null location is sent as an
                 // empty string.
                 if (item.Location.Length > 50)
                 {
-                    temp = item.Location.Substring(0, 50);
+                    location = item.Location.Substring(0, 50);
                 }
                 else
                 {
-                    temp = item.Location;
+                    location = item.Location;
                 }
             }
 
-            appointment.Location = temp;
+            appointment.Location = location;
             if (item.AllDayEvent)
             {
                 // All-day items end at midnight after the last day; one day is taken off so the
@@ -224,14 +224,14 @@ namespace Belrodex.OutlookConnector.AddIn
 
             url = $"EmployerUsers({CurrentEmployerUserId})/Appointments";
 
-            Guid outlookEntryid = appointment.Id;
+            Guid appointmentId = appointment.Id;
             // A contract with an empty id is new and is posted; a linked one is updated in place.
             if (appointment.Id == Guid.Empty)
             {
                 var result = await WebApiAgent.PostToApi(url, appointment);
                 if (result != null)
                 {
-                    outlookEntryid = result.Id;
+                    appointmentId = result.Id;
                     // The link pairs the Outlook EntryID with the new record id, so later lookups
                     // can find the record from the Outlook item.
                     var extensionContract = new ExternalApplicationItemContract
@@ -258,21 +258,21 @@ namespace Belrodex.OutlookConnector.AddIn
 
             // Only a non-empty id is stamped; an update never replaces it, so a failed create
             // leaves the item unstamped and the property untouched.
-            if (outlookEntryid != Guid.Empty)
+            if (appointmentId != Guid.Empty)
             {
-                var staffingaGUID = item.UserProperties.Find("StaffingActionGUID", System.Type.Missing);
-                if (staffingaGUID == null)
+                var staffingActionGuidProperty = item.UserProperties.Find("StaffingActionGUID", System.Type.Missing);
+                if (staffingActionGuidProperty == null)
                 {
-                    staffingaGUID = item.UserProperties.Add("StaffingActionGUID", Outlook.OlUserPropertyType.olText,
+                    staffingActionGuidProperty = item.UserProperties.Add("StaffingActionGUID", Outlook.OlUserPropertyType.olText,
                         Outlook.OlDefaultFolders.olFolderCalendar, Outlook.OlUserPropertyType.olText);
                 }
 
-                var prop = staffingaGUID.Value;
+                var prop = staffingActionGuidProperty.Value;
                 // The id is compared in upper case, the same form it is written in, so an item
                 // already stamped with this id is not saved again.
-                if (prop == null || prop != outlookEntryid.ToString().ToUpper())
+                if (prop == null || prop != appointmentId.ToString().ToUpper())
                 {
-                    staffingaGUID.Value = outlookEntryid.ToString().ToUpper();
+                    staffingActionGuidProperty.Value = appointmentId.ToString().ToUpper();
                     item.Save();
                 }
             }
@@ -336,12 +336,12 @@ namespace Belrodex.OutlookConnector.AddIn
 
             if (taskId != Guid.Empty)
             {
-                var staffingaGUID = item.UserProperties.Find("StaffingActionGUID", System.Type.Missing) ??
+                var staffingActionGuidProperty = item.UserProperties.Find("StaffingActionGUID", System.Type.Missing) ??
                     item.UserProperties.Add("StaffingActionGUID", Outlook.OlUserPropertyType.olText, Outlook.OlDefaultFolders.olFolderTasks, Outlook.OlUserPropertyType.olText);
-                var prop = staffingaGUID.Value;
+                var prop = staffingActionGuidProperty.Value;
                 if (prop == null || prop != taskId.ToString().ToUpper())
                 {
-                    staffingaGUID.Value = taskId.ToString().ToUpper();
+                    staffingActionGuidProperty.Value = taskId.ToString().ToUpper();
                     item.Save();
                 }
             }
