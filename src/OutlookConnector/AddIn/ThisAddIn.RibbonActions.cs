@@ -228,8 +228,8 @@ namespace Belrodex.OutlookConnector.AddIn
                 }
             }
 
-            item = mailItem;
-            Globals.ThisAddIn.New_Task();
+            mailItemToSave = mailItem;
+            Globals.ThisAddIn.ShowNewMessageForm();
         }
 
         internal static Task SaveAsEmployeeOrContact(Outlook.Selection selection)

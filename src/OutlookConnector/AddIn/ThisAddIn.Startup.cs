@@ -48,7 +48,7 @@ namespace Belrodex.OutlookConnector.AddIn
         private static Hashtable notificationDisabledTasks;
         private OutlookSyncOptions outlookSyncOption;
 
-        private static MailItem item;
+        private static MailItem mailItemToSave;
         private static DataTable dtContactEmployee;
         internal stdole.IPictureDisp PictureDisplay;
         private readonly List<OutlookExplorer> explorerWindows = new List<OutlookExplorer>();

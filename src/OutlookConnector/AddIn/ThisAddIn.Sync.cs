@@ -228,27 +228,27 @@ namespace Belrodex.OutlookConnector.AddIn
 
         #region Tasks
 
-        public async void New_Task()
+        public async void ShowNewMessageForm()
         {
 
             // The wait cursor stays on while the modal dialog is shown and until the chosen item
             // has been added. It is reset only on the normal path.
             Cursor.Current = Cursors.WaitCursor;
             // Display the frmNewMessage dialog box
-            using (frmNewMessage myfrmNewMessage = new frmNewMessage(item, dtContactEmployee))
+            using (frmNewMessage newMessageForm = new frmNewMessage(mailItemToSave, dtContactEmployee))
             {
-                myfrmNewMessage.StartPosition = FormStartPosition.CenterScreen;
-                myfrmNewMessage.ShowDialog();
+                newMessageForm.StartPosition = FormStartPosition.CenterScreen;
+                newMessageForm.ShowDialog();
 
-                if (myfrmNewMessage.addToOutlook)
+                if (newMessageForm.addToOutlook)
                 {
-                    if (myfrmNewMessage.appointment != null)
+                    if (newMessageForm.appointment != null)
                     {
-                        await ThisAddIn.AddAppointmentItem(myfrmNewMessage.appointment);
+                        await ThisAddIn.AddAppointmentItem(newMessageForm.appointment);
                     }
-                    else if (myfrmNewMessage.task != null)
+                    else if (newMessageForm.task != null)
                     {
-                        await AddTaskItem(myfrmNewMessage.task);
+                        await AddTaskItem(newMessageForm.task);
                     }
                 }
             }
@@ -290,10 +290,10 @@ namespace Belrodex.OutlookConnector.AddIn
                         {
                             // The resolver's using block disposes the wrapped COM item once it has
                             // been queued.
-                            using (DispResolver<Outlook.TaskItem> tRes = new DispResolver<Outlook.TaskItem>(item as Outlook.TaskItem))
+                            using (DispResolver<Outlook.TaskItem> taskResolver = new DispResolver<Outlook.TaskItem>(item as Outlook.TaskItem))
                             {
-                                logger.Debug(String.Format("Task Queue (Add) - {0}", tRes.Value.Subject));
-                                QueueTaskItem(tRes.Value);
+                                logger.Debug(String.Format("Task Queue (Add) - {0}", taskResolver.Value.Subject));
+                                QueueTaskItem(taskResolver.Value);
                             }
                         }
                     }
@@ -316,10 +316,10 @@ namespace Belrodex.OutlookConnector.AddIn
                     {
                         if (item is Outlook.TaskItem)
                         {
-                            using (DispResolver<Outlook.TaskItem> tRes = new DispResolver<Outlook.TaskItem>(item as Outlook.TaskItem))
+                            using (DispResolver<Outlook.TaskItem> taskResolver = new DispResolver<Outlook.TaskItem>(item as Outlook.TaskItem))
                             {
-                                logger.Debug(String.Format("Task Queue (Update) - {0}", tRes.Value.Subject));
-                                QueueTaskItem(tRes.Value);
+                                logger.Debug(String.Format("Task Queue (Update) - {0}", taskResolver.Value.Subject));
+                                QueueTaskItem(taskResolver.Value);
                             }
                         }
                     }
