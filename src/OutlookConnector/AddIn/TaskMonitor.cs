@@ -4,15 +4,15 @@ using Microsoft.Office.Interop.Outlook;
 namespace Belrodex.OutlookConnector.AddIn
 {
     /// <summary>
-    /// Raises taskAdded / taskModified for the tasks added to or changed in a task folder.
+    /// Raises TaskAdded / TaskModified for the tasks added to or changed in a task folder.
     /// </summary>
     internal class TaskMonitor
     {
         // Held so the folder's item events stay subscribed for the monitor's lifetime.
         private readonly Items items;
 
-        public event EventHandler<EventArgs<TaskItem>> taskAdded;
-        public event EventHandler<EventArgs<TaskItem>> taskModified;
+        public event EventHandler<EventArgs<TaskItem>> TaskAdded;
+        public event EventHandler<EventArgs<TaskItem>> TaskModified;
 
         public TaskMonitor(MAPIFolder taskFolder)
         {
@@ -23,14 +23,14 @@ namespace Belrodex.OutlookConnector.AddIn
 
         private void Items_ItemAdd(object item)
         {
-            if (item is TaskItem && taskAdded != null)
-                taskAdded(this, new EventArgs<TaskItem>((TaskItem)item));
+            if (item is TaskItem && TaskAdded != null)
+                TaskAdded(this, new EventArgs<TaskItem>((TaskItem)item));
         }
 
         private void Items_ItemChange(object item)
         {
-            if (item is TaskItem && taskModified != null)
-                taskModified(this, new EventArgs<TaskItem>((TaskItem)item));
+            if (item is TaskItem && TaskModified != null)
+                TaskModified(this, new EventArgs<TaskItem>((TaskItem)item));
         }
     }
 }

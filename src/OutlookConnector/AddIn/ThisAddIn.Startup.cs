@@ -53,8 +53,8 @@ namespace Belrodex.OutlookConnector.AddIn
         internal stdole.IPictureDisp PictureDisplay;
         private readonly List<OutlookExplorer> explorerWindows = new List<OutlookExplorer>();
         private readonly List<OutlookInspector> inspectorWindows = new List<OutlookInspector>();
-        private CalendarMonitor calendar;
-        private TaskMonitor task;
+        private CalendarMonitor calendarMonitor;
+        private TaskMonitor taskMonitor;
 
         private async void ThisAddIn_Startup(object sender, EventArgs e)
         {
@@ -93,12 +93,12 @@ namespace Belrodex.OutlookConnector.AddIn
             }
 
             var outlookNs = applicationObj.GetNamespace("MAPI");
-            calendar = new CalendarMonitor(outlookNs.GetDefaultFolder(OlDefaultFolders.olFolderCalendar));
-            calendar.AppointmentAdded += calendar_AppointmentAdded;
-            calendar.AppointmentModified += calendar_AppointmentModified;
-            task = new TaskMonitor(outlookNs.GetDefaultFolder(OlDefaultFolders.olFolderTasks));
-            task.taskAdded += task_taskAdded;
-            task.taskModified += task_taskModified;
+            calendarMonitor = new CalendarMonitor(outlookNs.GetDefaultFolder(OlDefaultFolders.olFolderCalendar));
+            calendarMonitor.AppointmentAdded += calendarMonitor_AppointmentAdded;
+            calendarMonitor.AppointmentModified += calendarMonitor_AppointmentModified;
+            taskMonitor = new TaskMonitor(outlookNs.GetDefaultFolder(OlDefaultFolders.olFolderTasks));
+            taskMonitor.TaskAdded += taskMonitor_TaskAdded;
+            taskMonitor.TaskModified += taskMonitor_TaskModified;
 
             var currentUser = outlookNs.CurrentUser.AddressEntry;
             if (currentUser.Type == "EX")
@@ -112,10 +112,10 @@ namespace Belrodex.OutlookConnector.AddIn
         {
             Tasks.CollectionChanged -= Tasks_CollectionChanged;
             Appointments.CollectionChanged -= Appointments_CollectionChanged;
-            calendar.AppointmentAdded -= calendar_AppointmentAdded;
-            calendar.AppointmentModified -= calendar_AppointmentModified;
-            task.taskAdded -= task_taskAdded;
-            task.taskModified -= task_taskModified;
+            calendarMonitor.AppointmentAdded -= calendarMonitor_AppointmentAdded;
+            calendarMonitor.AppointmentModified -= calendarMonitor_AppointmentModified;
+            taskMonitor.TaskAdded -= taskMonitor_TaskAdded;
+            taskMonitor.TaskModified -= taskMonitor_TaskModified;
             ((ApplicationEvents_11_Event)applicationObj).ItemSend -= applicationObj_ItemSend;
             LogManager.Shutdown();
         }

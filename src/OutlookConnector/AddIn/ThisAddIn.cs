@@ -209,7 +209,7 @@ namespace Belrodex.OutlookConnector.AddIn
                 logger.Debug("Worker start: busy");
         }
 
-        async void task_taskModified(object sender, EventArgs<TaskItem> e)
+        async void taskMonitor_TaskModified(object sender, EventArgs<TaskItem> e)
         {
             try
             {
@@ -237,7 +237,7 @@ namespace Belrodex.OutlookConnector.AddIn
             }
         }
 
-        async void task_taskAdded(object sender, EventArgs<TaskItem> e)
+        async void taskMonitor_TaskAdded(object sender, EventArgs<TaskItem> e)
         {
             try
             {
@@ -265,7 +265,7 @@ namespace Belrodex.OutlookConnector.AddIn
             }
         }
 
-        async void calendar_AppointmentModified(object sender, EventArgs<AppointmentItem> e)
+        async void calendarMonitor_AppointmentModified(object sender, EventArgs<AppointmentItem> e)
         {
             try
             {
@@ -293,7 +293,7 @@ namespace Belrodex.OutlookConnector.AddIn
             }
         }
 
-        async void calendar_AppointmentAdded(object sender, EventArgs<AppointmentItem> e)
+        async void calendarMonitor_AppointmentAdded(object sender, EventArgs<AppointmentItem> e)
         {
             try
             {
