@@ -530,20 +530,20 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                 else if (objectContext is OutlookBarShortcut)
                 {
                     selectionData = "Context = OutlookBarShortcut\n";
-                    OutlookBarShortcut findFolder = objectContext as OutlookBarShortcut;
-                    selectionData = selectionData + findFolder.Name;
+                    OutlookBarShortcut shortcut = objectContext as OutlookBarShortcut;
+                    selectionData = selectionData + shortcut.Name;
                 }
                 else if (objectContext is Store)
                 {
                     selectionData = "Context = Store\n";
-                    Store findStore = objectContext as Store;
-                    selectionData = selectionData + findStore.DisplayName;
+                    Store store = objectContext as Store;
+                    selectionData = selectionData + store.DisplayName;
                 }
                 else if (objectContext is View)
                 {
                     selectionData = "Context = View\n";
-                    View findStore = objectContext as View;
-                    selectionData = selectionData + findStore.Name;
+                    View view = objectContext as View;
+                    selectionData = selectionData + view.Name;
                 }
                 else if (objectContext is Inspector)
                 {
@@ -556,15 +556,15 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                 {
                     bool isAttachementSelection = false;
                     selectionData = "Context = Explorer\n";
-                    Explorer ex = objectContext as Explorer;
-                    var selection  = ex.Selection;
+                    Explorer explorer = objectContext as Explorer;
+                    var selection  = explorer.Selection;
 
                     if (!isAttachementSelection)
                     {
                         // In the Explorer, attachment actions use the reading pane's
                         // AttachmentSelection. They run before the item-level buttons, which are
                         // matched by different IDs.
-                        AttachmentSelection explorerSelectedAttachment = ex.AttachmentSelection;
+                        AttachmentSelection explorerSelectedAttachment = explorer.AttachmentSelection;
                         if (explorerSelectedAttachment != null)
                         {
                             if (control.Id == "ParseResumeAttachment")
@@ -586,11 +586,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                                         // here.
                                         ThisAddIn.ParseResumeAttachments(explorerSelectedAttachment);
                                     }
-                                    catch (Exception exr)
+                                    catch (Exception ex)
                                     {
-                                        ThisAddIn.logger.ErrorFormat("Resume Parsing Error: {0} {1}", exr.Message, exr.StackTrace);
+                                        ThisAddIn.logger.ErrorFormat("Resume Parsing Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                                        System.Windows.Forms.MessageBox.Show(exr.Message, "Resume Parse Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                                        System.Windows.Forms.MessageBox.Show(ex.Message, "Resume Parse Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                                     }
                                 }
                                 else
@@ -608,11 +608,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                                 {
                                     await ThisAddIn.SaveAsDoc(explorerSelectedAttachment);
                                 }
-                                catch (Exception exr)
+                                catch (Exception ex)
                                 {
-                                    ThisAddIn.logger.ErrorFormat("Save Attachment as Document Error: {0} {1}", exr.Message, exr.StackTrace);
+                                    ThisAddIn.logger.ErrorFormat("Save Attachment as Document Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                                    System.Windows.Forms.MessageBox.Show(exr.Message, "Save Attachment As Document Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                                    System.Windows.Forms.MessageBox.Show(ex.Message, "Save Attachment As Document Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                                 }
 
                                 Cursor.Current = Cursors.Default;
@@ -658,11 +658,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                                 }
                             }
                         }
-                        catch (Exception exr)
+                        catch (Exception ex)
                         {
-                            ThisAddIn.logger.ErrorFormat("Parse Email Text Error: {0} {1}", exr.Message, exr.StackTrace);
+                            ThisAddIn.logger.ErrorFormat("Parse Email Text Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                            System.Windows.Forms.MessageBox.Show(exr.Message, "Parse Email Text Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            System.Windows.Forms.MessageBox.Show(ex.Message, "Parse Email Text Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         }
 
                         Cursor.Current = Cursors.Default;
@@ -678,11 +678,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                                 await ThisAddIn.LinkEmailAddress(selection);
                             }
                         }
-                        catch (Exception exr)
+                        catch (Exception ex)
                         {
-                            ThisAddIn.logger.ErrorFormat("Link Email Error: {0} {1}", exr.Message, exr.StackTrace);
+                            ThisAddIn.logger.ErrorFormat("Link Email Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                            System.Windows.Forms.MessageBox.Show(exr.Message, "Link Email Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            System.Windows.Forms.MessageBox.Show(ex.Message, "Link Email Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         }
 
                         Cursor.Current = Cursors.Default;
@@ -697,11 +697,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                             // returns, and only exceptions raised before then are caught.
                             ThisAddIn.SyncOutlook();
                         }
-                        catch (Exception exr)
+                        catch (Exception ex)
                         {
-                            ThisAddIn.logger.ErrorFormat("Sync Outlook Error: {0} {1}", exr.Message, exr.StackTrace);
+                            ThisAddIn.logger.ErrorFormat("Sync Outlook Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                            System.Windows.Forms.MessageBox.Show(exr.Message, "Sync Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            System.Windows.Forms.MessageBox.Show(ex.Message, "Sync Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         }
 
                         Cursor.Current = Cursors.Default;
@@ -719,11 +719,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                                 await ThisAddIn.SaveAsEmployeeOrContact(selection);
                             }
                         }
-                        catch (Exception exr)
+                        catch (Exception ex)
                         {
-                            ThisAddIn.logger.ErrorFormat("Save as Contact or Employee Error: {0} {1}", exr.Message, exr.StackTrace);
+                            ThisAddIn.logger.ErrorFormat("Save as Contact or Employee Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                            System.Windows.Forms.MessageBox.Show(exr.Message, "Save As Contact Or Employee Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            System.Windows.Forms.MessageBox.Show(ex.Message, "Save As Contact Or Employee Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         }
 
                         Cursor.Current = Cursors.Default;
@@ -739,11 +739,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                                 await ThisAddIn.SaveEmailAsMessage((MailItem)selection[1]);
                             }
                         }
-                        catch (Exception exr)
+                        catch (Exception ex)
                         {
-                            ThisAddIn.logger.ErrorFormat("Save Email As Message Error: {0} {1}", exr.Message, exr.StackTrace);
+                            ThisAddIn.logger.ErrorFormat("Save Email As Message Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                            System.Windows.Forms.MessageBox.Show(exr.Message, "Save Email As Message Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            System.Windows.Forms.MessageBox.Show(ex.Message, "Save Email As Message Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         }
 
                         Cursor.Current = Cursors.Default;
@@ -754,8 +754,8 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                 else if (objectContext is NavigationGroup)
                 {
                     selectionData = "Context = NavigationGroup\n";
-                    NavigationGroup findNGroup = objectContext as NavigationGroup;
-                    selectionData = selectionData + findNGroup.Name;
+                    NavigationGroup navigationGroup = objectContext as NavigationGroup;
+                    selectionData = selectionData + navigationGroup.Name;
                 }
                 else if (objectContext is NavigationModule)
                 {
