@@ -190,7 +190,7 @@ namespace Belrodex.OutlookConnector.AddIn
                     var outlookSyncOption = syncOutlookForm.outlookSyncOption;
                     var addToOutlookDT = syncOutlookForm.addToOutlookDT;
 
-                    // The sync direction and the date value are passed together as an object
+                    // The sync direction and the table of picked rows are passed together as an object
                     // array, and the DoWork handler must read them in this order.
                     object[] parameters = new object[2] { outlookSyncOption, addToOutlookDT  };
 
