@@ -529,8 +529,8 @@ namespace Belrodex.OutlookConnector.AddIn
             {
                 UserSettingContract userSetting = null;
 
-                var setting = string.Format("EmployerUsers({0})/Setting",CurrentEmployerUserId);
-                userSetting = await WebApiAgent.GetSingletonFromApi<UserSettingContract>(setting);
+                var settingUrl = string.Format("EmployerUsers({0})/Setting",CurrentEmployerUserId);
+                userSetting = await WebApiAgent.GetSingletonFromApi<UserSettingContract>(settingUrl);
                 if (userSetting != null)
                 {
                     // Both flags are stored as strings and compared case-insensitively, so only a

@@ -343,8 +343,8 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                     {
                         // OutlookItem wraps the selected item so that Subject and
                         // LastModificationTime can be read whatever its item type.
-                        OutlookItem selectedMO = new OutlookItem(selection[1]);
-                        selectionData += selectedMO.Subject + "\n" + selectedMO.LastModificationTime;
+                        OutlookItem selectedItem = new OutlookItem(selection[1]);
+                        selectionData += selectedItem.Subject + "\n" + selectedItem.LastModificationTime;
                     }
                     else
                     {
@@ -549,8 +549,8 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                 {
                     selectionData = "Context = Inspector\n";
                     Inspector myInspector = objectContext as Inspector;
-                    OutlookItem inspectorMO = new OutlookItem(myInspector.CurrentItem);
-                    selectionData += inspectorMO.Subject;
+                    OutlookItem inspectorItem = new OutlookItem(myInspector.CurrentItem);
+                    selectionData += inspectorItem.Subject;
                 }
                 else if (objectContext is Explorer)
                 {
@@ -623,8 +623,8 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                     // Outlook selection indexing starts at 1.
                     if (selection.Count == 1)
                     {
-                        OutlookItem selectedValue = new OutlookItem(selection[1]);
-                        selectionData += selectedValue.Subject + "\n" + selectedValue.LastModificationTime;
+                        OutlookItem selectedItem = new OutlookItem(selection[1]);
+                        selectionData += selectedItem.Subject + "\n" + selectedItem.LastModificationTime;
                     }
                     else
                     {
