@@ -218,8 +218,7 @@ namespace Belrodex.OutlookConnector.AddIn
 
             if (actionTypes != null && actionTypes.Count > 0 && appointment.ActionTypeId == 0)
             {
-                var actionType = actionTypes.First();
-                appointment.ActionTypeId = actionType.Id;
+                appointment.ActionTypeId = actionTypes.First().Id;
             }
 
             url = $"EmployerUsers({CurrentEmployerUserId})/Appointments";
