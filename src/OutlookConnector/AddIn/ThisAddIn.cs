@@ -188,8 +188,7 @@ namespace Belrodex.OutlookConnector.AddIn
                 var id = Appointments[0];
                 Appointments.Remove(id);
 
-                var x = SyncAppointmentByEntryId(id);
-                Task.WaitAll(new Task[] {x});
+                Task.WaitAll(new Task[] {SyncAppointmentByEntryId(id)});
             }
             catch
             {
@@ -210,7 +209,7 @@ namespace Belrodex.OutlookConnector.AddIn
                 logger.Debug("Worker start: busy");
         }
 
-        async void task_taskModified(object sender, EventArgs<TaskItem> e)
+        async void taskMonitor_TaskModified(object sender, EventArgs<TaskItem> e)
         {
             try
             {
@@ -238,7 +237,7 @@ namespace Belrodex.OutlookConnector.AddIn
             }
         }
 
-        async void task_taskAdded(object sender, EventArgs<TaskItem> e)
+        async void taskMonitor_TaskAdded(object sender, EventArgs<TaskItem> e)
         {
             try
             {
@@ -266,7 +265,7 @@ namespace Belrodex.OutlookConnector.AddIn
             }
         }
 
-        async void calendar_AppointmentModified(object sender, EventArgs<AppointmentItem> e)
+        async void calendarMonitor_AppointmentModified(object sender, EventArgs<AppointmentItem> e)
         {
             try
             {
@@ -294,7 +293,7 @@ namespace Belrodex.OutlookConnector.AddIn
             }
         }
 
-        async void calendar_AppointmentAdded(object sender, EventArgs<AppointmentItem> e)
+        async void calendarMonitor_AppointmentAdded(object sender, EventArgs<AppointmentItem> e)
         {
             try
             {
@@ -451,8 +450,7 @@ namespace Belrodex.OutlookConnector.AddIn
                     appointmentCreateDate = DateTime.Now;
                     taskCreateDate = DateTime.Now;
 
-                    var options =
-                        (OutlookSyncOptions)Enum.Parse(typeof(OutlookSyncOptions), arg[0].ToString());
+                    var options = (OutlookSyncOptions)arg[0];
                     var candidates = (DataTable)arg[1];
 
                     // Waited for here, so "Sync Complete." shows only once the sync has ended.
@@ -468,12 +466,12 @@ namespace Belrodex.OutlookConnector.AddIn
         }
 
         // Async Thread 
-        private static void WorkerThread2_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
+        private static void AutoSyncWorkerThread_RunWorkerCompleted(object sender, RunWorkerCompletedEventArgs e)
         {
             syncInProcess = false;
         }
 
-        private static async void WorkerThread2_DoWork(object sender, DoWorkEventArgs e)
+        private static async void AutoSyncWorkerThread_DoWork(object sender, DoWorkEventArgs e)
         {
             try
             {
@@ -485,7 +483,7 @@ namespace Belrodex.OutlookConnector.AddIn
                     appointmentCreateDate = DateTime.Now;
                     taskCreateDate = DateTime.Now;
 
-                    await ProccessSyncAtStartup((OutlookSyncOptions)arg[0]);
+                    await ProcessSyncAtStartup((OutlookSyncOptions)arg[0]);
                 }
             }
             catch (SystemException ex)

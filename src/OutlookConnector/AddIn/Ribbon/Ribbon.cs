@@ -48,8 +48,6 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
         /// <returns>return string</returns>
         public string GetCustomUI(string ribbonID)
         {
-            string getContent = string.Empty;
-
             // Only the main Explorer window gets custom XML. Returning an empty string for any
             // other ribbon ID, such as an Inspector, tells Office to add no custom UI there.
             switch (ribbonID)
@@ -59,8 +57,7 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                         // GetResourceText returns null when no embedded resource matches this
                         // name, so renaming the XML file or its namespace quietly removes the
                         // ribbon.
-                        getContent = GetResourceText("Belrodex.OutlookConnector.AddIn.Ribbon.Explorer.xml");
-                        return getContent;
+                        return GetResourceText("Belrodex.OutlookConnector.AddIn.Ribbon.Explorer.xml");
                     }
                 default:
                     return string.Empty;
@@ -203,7 +200,7 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
             // no image.
             if (currentUser.Type == "EX")
             {
-                return Globals.ThisAddIn.PictureDisplay == null ? null : Globals.ThisAddIn.PictureDisplay;
+                return Globals.ThisAddIn.PictureDisplay;
             }
 
             return null;
@@ -346,8 +343,8 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                     {
                         // OutlookItem wraps the selected item so that Subject and
                         // LastModificationTime can be read whatever its item type.
-                        OutlookItem selectedMO = new OutlookItem(selection[1]);
-                        selectionData += selectedMO.Subject + "\n" + selectedMO.LastModificationTime;
+                        OutlookItem selectedItem = new OutlookItem(selection[1]);
+                        selectionData += selectedItem.Subject + "\n" + selectedItem.LastModificationTime;
                     }
                     else
                     {
@@ -533,41 +530,41 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                 else if (objectContext is OutlookBarShortcut)
                 {
                     selectionData = "Context = OutlookBarShortcut\n";
-                    OutlookBarShortcut findFolder = objectContext as OutlookBarShortcut;
-                    selectionData = selectionData + findFolder.Name;
+                    OutlookBarShortcut shortcut = objectContext as OutlookBarShortcut;
+                    selectionData = selectionData + shortcut.Name;
                 }
                 else if (objectContext is Store)
                 {
                     selectionData = "Context = Store\n";
-                    Store findStore = objectContext as Store;
-                    selectionData = selectionData + findStore.DisplayName;
+                    Store store = objectContext as Store;
+                    selectionData = selectionData + store.DisplayName;
                 }
                 else if (objectContext is View)
                 {
                     selectionData = "Context = View\n";
-                    View findStore = objectContext as View;
-                    selectionData = selectionData + findStore.Name;
+                    View view = objectContext as View;
+                    selectionData = selectionData + view.Name;
                 }
                 else if (objectContext is Inspector)
                 {
                     selectionData = "Context = Inspector\n";
                     Inspector myInspector = objectContext as Inspector;
-                    OutlookItem inspectorMO = new OutlookItem(myInspector.CurrentItem);
-                    selectionData += inspectorMO.Subject;
+                    OutlookItem inspectorItem = new OutlookItem(myInspector.CurrentItem);
+                    selectionData += inspectorItem.Subject;
                 }
                 else if (objectContext is Explorer)
                 {
                     bool isAttachementSelection = false;
                     selectionData = "Context = Explorer\n";
-                    Explorer ex = objectContext as Explorer;
-                    var selection  = ex.Selection;
+                    Explorer explorer = objectContext as Explorer;
+                    var selection  = explorer.Selection;
 
                     if (!isAttachementSelection)
                     {
                         // In the Explorer, attachment actions use the reading pane's
                         // AttachmentSelection. They run before the item-level buttons, which are
                         // matched by different IDs.
-                        AttachmentSelection explorerSelectedAttachment = ex.AttachmentSelection;
+                        AttachmentSelection explorerSelectedAttachment = explorer.AttachmentSelection;
                         if (explorerSelectedAttachment != null)
                         {
                             if (control.Id == "ParseResumeAttachment")
@@ -589,11 +586,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                                         // here.
                                         ThisAddIn.ParseResumeAttachments(explorerSelectedAttachment);
                                     }
-                                    catch (Exception exr)
+                                    catch (Exception ex)
                                     {
-                                        ThisAddIn.logger.ErrorFormat("Resume Parsing Error: {0} {1}", exr.Message, exr.StackTrace);
+                                        ThisAddIn.logger.ErrorFormat("Resume Parsing Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                                        System.Windows.Forms.MessageBox.Show(exr.Message, "Resume Parse Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                                        System.Windows.Forms.MessageBox.Show(ex.Message, "Resume Parse Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                                     }
                                 }
                                 else
@@ -611,11 +608,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                                 {
                                     await ThisAddIn.SaveAsDoc(explorerSelectedAttachment);
                                 }
-                                catch (Exception exr)
+                                catch (Exception ex)
                                 {
-                                    ThisAddIn.logger.ErrorFormat("Save Attachment as Document Error: {0} {1}", exr.Message, exr.StackTrace);
+                                    ThisAddIn.logger.ErrorFormat("Save Attachment as Document Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                                    System.Windows.Forms.MessageBox.Show(exr.Message, "Save Attachment As Document Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                                    System.Windows.Forms.MessageBox.Show(ex.Message, "Save Attachment As Document Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                                 }
 
                                 Cursor.Current = Cursors.Default;
@@ -626,8 +623,8 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                     // Outlook selection indexing starts at 1.
                     if (selection.Count == 1)
                     {
-                        OutlookItem selectedValue = new OutlookItem(selection[1]);
-                        selectionData += selectedValue.Subject + "\n" + selectedValue.LastModificationTime;
+                        OutlookItem selectedItem = new OutlookItem(selection[1]);
+                        selectionData += selectedItem.Subject + "\n" + selectedItem.LastModificationTime;
                     }
                     else
                     {
@@ -661,11 +658,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                                 }
                             }
                         }
-                        catch (Exception exr)
+                        catch (Exception ex)
                         {
-                            ThisAddIn.logger.ErrorFormat("Parse Email Text Error: {0} {1}", exr.Message, exr.StackTrace);
+                            ThisAddIn.logger.ErrorFormat("Parse Email Text Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                            System.Windows.Forms.MessageBox.Show(exr.Message, "Parse Email Text Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            System.Windows.Forms.MessageBox.Show(ex.Message, "Parse Email Text Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         }
 
                         Cursor.Current = Cursors.Default;
@@ -681,11 +678,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                                 await ThisAddIn.LinkEmailAddress(selection);
                             }
                         }
-                        catch (Exception exr)
+                        catch (Exception ex)
                         {
-                            ThisAddIn.logger.ErrorFormat("Link Email Error: {0} {1}", exr.Message, exr.StackTrace);
+                            ThisAddIn.logger.ErrorFormat("Link Email Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                            System.Windows.Forms.MessageBox.Show(exr.Message, "Link Email Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            System.Windows.Forms.MessageBox.Show(ex.Message, "Link Email Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         }
 
                         Cursor.Current = Cursors.Default;
@@ -700,11 +697,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                             // returns, and only exceptions raised before then are caught.
                             ThisAddIn.SyncOutlook();
                         }
-                        catch (Exception exr)
+                        catch (Exception ex)
                         {
-                            ThisAddIn.logger.ErrorFormat("Sync Outlook Error: {0} {1}", exr.Message, exr.StackTrace);
+                            ThisAddIn.logger.ErrorFormat("Sync Outlook Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                            System.Windows.Forms.MessageBox.Show(exr.Message, "Sync Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            System.Windows.Forms.MessageBox.Show(ex.Message, "Sync Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         }
 
                         Cursor.Current = Cursors.Default;
@@ -722,11 +719,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                                 await ThisAddIn.SaveAsEmployeeOrContact(selection);
                             }
                         }
-                        catch (Exception exr)
+                        catch (Exception ex)
                         {
-                            ThisAddIn.logger.ErrorFormat("Save as Contact or Employee Error: {0} {1}", exr.Message, exr.StackTrace);
+                            ThisAddIn.logger.ErrorFormat("Save as Contact or Employee Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                            System.Windows.Forms.MessageBox.Show(exr.Message, "Save As Contact Or Employee Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            System.Windows.Forms.MessageBox.Show(ex.Message, "Save As Contact Or Employee Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         }
 
                         Cursor.Current = Cursors.Default;
@@ -742,11 +739,11 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                                 await ThisAddIn.SaveEmailAsMessage((MailItem)selection[1]);
                             }
                         }
-                        catch (Exception exr)
+                        catch (Exception ex)
                         {
-                            ThisAddIn.logger.ErrorFormat("Save Email As Message Error: {0} {1}", exr.Message, exr.StackTrace);
+                            ThisAddIn.logger.ErrorFormat("Save Email As Message Error: {0} {1}", ex.Message, ex.StackTrace);
 
-                            System.Windows.Forms.MessageBox.Show(exr.Message, "Save Email As Message Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+                            System.Windows.Forms.MessageBox.Show(ex.Message, "Save Email As Message Failed", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
                         }
 
                         Cursor.Current = Cursors.Default;
@@ -757,8 +754,8 @@ namespace Belrodex.OutlookConnector.AddIn.Ribbon
                 else if (objectContext is NavigationGroup)
                 {
                     selectionData = "Context = NavigationGroup\n";
-                    NavigationGroup findNGroup = objectContext as NavigationGroup;
-                    selectionData = selectionData + findNGroup.Name;
+                    NavigationGroup navigationGroup = objectContext as NavigationGroup;
+                    selectionData = selectionData + navigationGroup.Name;
                 }
                 else if (objectContext is NavigationModule)
                 {

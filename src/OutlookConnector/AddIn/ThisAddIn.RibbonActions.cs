@@ -38,7 +38,7 @@ namespace Belrodex.OutlookConnector.AddIn
                 Cursor.Current = Cursors.WaitCursor;
                 if (selectedItems != null && selectedItems.Count > 0)
                 {
-                    string sqlFilter = String.Empty;
+                    string extensionsUrl = String.Empty;
                     string senderEmail = string.Empty;
                     List<ExternalApplicationItemExtensionContract> externalApplicationItemExtensions = null;
 
@@ -51,9 +51,8 @@ namespace Belrodex.OutlookConnector.AddIn
                         {
                             // The EntryID is placed inside single quotes in the OData filter, so
                             // it must not contain a quote character.
-                            sqlFilter = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",contactItem.EntryID.ToString());
-                            var returnedExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
-                            externalApplicationItemExtensions = returnedExtensions;
+                            extensionsUrl = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",contactItem.EntryID.ToString());
+                            externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(extensionsUrl);
 
                             senderEmail = contactItem.Email1Address;
                             if (!String.IsNullOrEmpty(senderEmail))
@@ -61,8 +60,7 @@ namespace Belrodex.OutlookConnector.AddIn
                                 // The lookup result is replaced by the updated list, so the count
                                 // below reflects extensions after the email address was applied to
                                 // related items.
-                                var extensions = await UpdateOutlookItemsForEmailAddress(senderEmail, contactItem.EntryID, externalApplicationItemExtensions);
-                                externalApplicationItemExtensions = extensions;
+                                externalApplicationItemExtensions = await UpdateOutlookItemsForEmailAddress(senderEmail, contactItem.EntryID, externalApplicationItemExtensions);
                             }
                         }
                     }
@@ -74,15 +72,13 @@ namespace Belrodex.OutlookConnector.AddIn
                         var mailItem = (Outlook.MailItem)selectedItems[1];
                         if (mailItem != null)
                         {
-                            sqlFilter = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",mailItem.EntryID.ToString());
-                            var returnedExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
-                            externalApplicationItemExtensions = returnedExtensions;
+                            extensionsUrl = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",mailItem.EntryID.ToString());
+                            externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(extensionsUrl);
 
                             senderEmail = GetSenderEmailAddress(mailItem);
                             if (!String.IsNullOrEmpty(senderEmail))
                             {
-                                var extensions = await UpdateOutlookItemsForEmailAddress(senderEmail, mailItem.EntryID, externalApplicationItemExtensions);
-                                externalApplicationItemExtensions = extensions;
+                                externalApplicationItemExtensions = await UpdateOutlookItemsForEmailAddress(senderEmail, mailItem.EntryID, externalApplicationItemExtensions);
                             }
                         }
                     }
@@ -194,7 +190,7 @@ namespace Belrodex.OutlookConnector.AddIn
                     var outlookSyncOption = syncOutlookForm.outlookSyncOption;
                     var addToOutlookDT = syncOutlookForm.addToOutlookDT;
 
-                    // The sync direction and the date value are passed together as an object
+                    // The sync direction and the table of picked rows are passed together as an object
                     // array, and the DoWork handler must read them in this order.
                     object[] parameters = new object[2] { outlookSyncOption, addToOutlookDT  };
 
@@ -232,8 +228,8 @@ namespace Belrodex.OutlookConnector.AddIn
                 }
             }
 
-            item = mailItem;
-            Globals.ThisAddIn.New_Task();
+            mailItemToSave = mailItem;
+            Globals.ThisAddIn.ShowNewMessageForm();
         }
 
         internal static Task SaveAsEmployeeOrContact(Outlook.Selection selection)
@@ -382,18 +378,16 @@ namespace Belrodex.OutlookConnector.AddIn
                 var subject = taskItem.Subject;
                 logger.DebugFormat("Task Sync {0}", subject);
                 var task = new TaskContract();
-                var sqlFilter = String.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'", taskItem.EntryID.ToString());
-                var returnedExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
-                var externalApplicationItemExtensions = returnedExtensions;
+                var extensionsUrl = String.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'", taskItem.EntryID.ToString());
+                var externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(extensionsUrl);
                 if (externalApplicationItemExtensions != null && externalApplicationItemExtensions.Count > 0)
                 {
                     var externalApplicationItemExtension = externalApplicationItemExtensions.First();
 
                     // The server task is looked up by the extension's ParentEntityId and scoped to
                     // the current user, so an item linked under another user is treated as new.
-                    var sqlTaskFilter = string.Format("EmployerUsers({0})/Tasks?$filter=Id eq {1}", CurrentEmployerUserId, externalApplicationItemExtension.ParentEntityId);
-                    var returnedTasks = await WebApiAgent.GetCollectionFromApi<TaskContract>(sqlTaskFilter);
-                    var matchingTasks = returnedTasks;
+                    var taskUrl = string.Format("EmployerUsers({0})/Tasks?$filter=Id eq {1}", CurrentEmployerUserId, externalApplicationItemExtension.ParentEntityId);
+                    var matchingTasks = await WebApiAgent.GetCollectionFromApi<TaskContract>(taskUrl);
                     if (matchingTasks != null && matchingTasks.Count > 0)
                     {
                         // When no extension or server record matches, the empty TaskContract is
@@ -457,17 +451,15 @@ namespace Belrodex.OutlookConnector.AddIn
                 var subject = appointmentItem.Subject;
                 logger.DebugFormat("Appointment Sync 1 {0}", subject);
                 var appointment = new AppointmentContract();
-                var sqlFilter = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",appointmentItem.EntryID.ToString());
-                var returnedExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(sqlFilter);
-                var externalApplicationItemExtensions = returnedExtensions;
+                var extensionsUrl = string.Format("ExternalApplicationItemExtensions?$filter=ExternalId eq '{0}'",appointmentItem.EntryID.ToString());
+                var externalApplicationItemExtensions = await WebApiAgent.GetCollectionFromApi<ExternalApplicationItemExtensionContract>(extensionsUrl);
                 logger.DebugFormat("Appointment Sync 2 {0}", subject);
                 if (externalApplicationItemExtensions != null && externalApplicationItemExtensions.Count > 0)
                 {
                     var externalApplicationItemExtension = externalApplicationItemExtensions.First();
 
-                    var sqlAppointmentFilter =  string.Format("EmployerUsers({0})/Appointments?$filter=Id eq {1}",CurrentEmployerUserId, externalApplicationItemExtension.ParentEntityId);
-                    var returnedAppointments = await WebApiAgent.GetCollectionFromApi<AppointmentContract>(sqlAppointmentFilter);
-                    var matchingAppointments = returnedAppointments;
+                    var appointmentUrl =  string.Format("EmployerUsers({0})/Appointments?$filter=Id eq {1}",CurrentEmployerUserId, externalApplicationItemExtension.ParentEntityId);
+                    var matchingAppointments = await WebApiAgent.GetCollectionFromApi<AppointmentContract>(appointmentUrl);
                     logger.DebugFormat("Appointment Sync 3 {0}", subject);
                     if (matchingAppointments != null && matchingAppointments.Count > 0)
                     {
@@ -537,8 +529,8 @@ namespace Belrodex.OutlookConnector.AddIn
             {
                 UserSettingContract userSetting = null;
 
-                var setting = string.Format("EmployerUsers({0})/Setting",CurrentEmployerUserId);
-                userSetting = await WebApiAgent.GetSingletonFromApi<UserSettingContract>(setting);
+                var settingUrl = string.Format("EmployerUsers({0})/Setting",CurrentEmployerUserId);
+                userSetting = await WebApiAgent.GetSingletonFromApi<UserSettingContract>(settingUrl);
                 if (userSetting != null)
                 {
                     // Both flags are stored as strings and compared case-insensitively, so only a
@@ -568,8 +560,8 @@ namespace Belrodex.OutlookConnector.AddIn
                         object[] parameters = new object[1] { outlookSyncOption };
                         
                         var worker = new BackgroundWorker();
-                        worker.DoWork += WorkerThread2_DoWork;
-                        worker.RunWorkerCompleted += WorkerThread2_RunWorkerCompleted;
+                        worker.DoWork += AutoSyncWorkerThread_DoWork;
+                        worker.RunWorkerCompleted += AutoSyncWorkerThread_RunWorkerCompleted;
                         worker.WorkerSupportsCancellation = true;
                         worker.RunWorkerAsync(parameters);
                     }
@@ -588,7 +580,7 @@ namespace Belrodex.OutlookConnector.AddIn
             }
         }
 
-        private static async Task ProccessSyncAtStartup(OutlookSyncOptions outlookSyncOption)
+        private static async Task ProcessSyncAtStartup(OutlookSyncOptions outlookSyncOption)
         {
             // A stored session is tried first; the interactive login is called with false, so a
             // startup sync never forces a login prompt when it fails.

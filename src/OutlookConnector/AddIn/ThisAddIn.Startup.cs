@@ -48,13 +48,13 @@ namespace Belrodex.OutlookConnector.AddIn
         private static Hashtable notificationDisabledTasks;
         private OutlookSyncOptions outlookSyncOption;
 
-        private static MailItem item;
+        private static MailItem mailItemToSave;
         private static DataTable dtContactEmployee;
         internal stdole.IPictureDisp PictureDisplay;
         private readonly List<OutlookExplorer> explorerWindows = new List<OutlookExplorer>();
         private readonly List<OutlookInspector> inspectorWindows = new List<OutlookInspector>();
-        private CalendarMonitor calendar;
-        private TaskMonitor task;
+        private CalendarMonitor calendarMonitor;
+        private TaskMonitor taskMonitor;
 
         private async void ThisAddIn_Startup(object sender, EventArgs e)
         {
@@ -93,12 +93,12 @@ namespace Belrodex.OutlookConnector.AddIn
             }
 
             var outlookNs = applicationObj.GetNamespace("MAPI");
-            calendar = new CalendarMonitor(outlookNs.GetDefaultFolder(OlDefaultFolders.olFolderCalendar));
-            calendar.AppointmentAdded += calendar_AppointmentAdded;
-            calendar.AppointmentModified += calendar_AppointmentModified;
-            task = new TaskMonitor(outlookNs.GetDefaultFolder(OlDefaultFolders.olFolderTasks));
-            task.taskAdded += task_taskAdded;
-            task.taskModified += task_taskModified;
+            calendarMonitor = new CalendarMonitor(outlookNs.GetDefaultFolder(OlDefaultFolders.olFolderCalendar));
+            calendarMonitor.AppointmentAdded += calendarMonitor_AppointmentAdded;
+            calendarMonitor.AppointmentModified += calendarMonitor_AppointmentModified;
+            taskMonitor = new TaskMonitor(outlookNs.GetDefaultFolder(OlDefaultFolders.olFolderTasks));
+            taskMonitor.TaskAdded += taskMonitor_TaskAdded;
+            taskMonitor.TaskModified += taskMonitor_TaskModified;
 
             var currentUser = outlookNs.CurrentUser.AddressEntry;
             if (currentUser.Type == "EX")
@@ -112,10 +112,10 @@ namespace Belrodex.OutlookConnector.AddIn
         {
             Tasks.CollectionChanged -= Tasks_CollectionChanged;
             Appointments.CollectionChanged -= Appointments_CollectionChanged;
-            calendar.AppointmentAdded -= calendar_AppointmentAdded;
-            calendar.AppointmentModified -= calendar_AppointmentModified;
-            task.taskAdded -= task_taskAdded;
-            task.taskModified -= task_taskModified;
+            calendarMonitor.AppointmentAdded -= calendarMonitor_AppointmentAdded;
+            calendarMonitor.AppointmentModified -= calendarMonitor_AppointmentModified;
+            taskMonitor.TaskAdded -= taskMonitor_TaskAdded;
+            taskMonitor.TaskModified -= taskMonitor_TaskModified;
             ((ApplicationEvents_11_Event)applicationObj).ItemSend -= applicationObj_ItemSend;
             LogManager.Shutdown();
         }
@@ -176,22 +176,22 @@ namespace Belrodex.OutlookConnector.AddIn
             appointment.Subject = item.Subject;
             appointment.StartDate = item.Start;
             appointment.EndDate = item.End;
-            string temp = string.Empty;
+            string location = string.Empty;
             if (item.Location != null)
             {
                 // The location is cut to its first 50 characters; a null location is sent as an
                 // empty string.
                 if (item.Location.Length > 50)
                 {
-                    temp = item.Location.ToString().Substring(0, 50);
+                    location = item.Location.Substring(0, 50);
                 }
                 else
                 {
-                    temp = item.Location.ToString();
+                    location = item.Location;
                 }
             }
 
-            appointment.Location = temp;
+            appointment.Location = location;
             if (item.AllDayEvent)
             {
                 // All-day items end at midnight after the last day; one day is taken off so the
@@ -218,20 +218,19 @@ namespace Belrodex.OutlookConnector.AddIn
 
             if (actionTypes != null && actionTypes.Count > 0 && appointment.ActionTypeId == 0)
             {
-                var actionType = actionTypes.First();
-                appointment.ActionTypeId = actionType.Id;
+                appointment.ActionTypeId = actionTypes.First().Id;
             }
 
             url = $"EmployerUsers({CurrentEmployerUserId})/Appointments";
 
-            Guid outlookEntryid = appointment.Id;
+            Guid appointmentId = appointment.Id;
             // A contract with an empty id is new and is posted; a linked one is updated in place.
             if (appointment.Id == Guid.Empty)
             {
                 var result = await WebApiAgent.PostToApi(url, appointment);
                 if (result != null)
                 {
-                    outlookEntryid = result.Id;
+                    appointmentId = result.Id;
                     // The link pairs the Outlook EntryID with the new record id, so later lookups
                     // can find the record from the Outlook item.
                     var extensionContract = new ExternalApplicationItemContract
@@ -241,7 +240,7 @@ namespace Belrodex.OutlookConnector.AddIn
                         UserId = CurrentEmployerUserId
                     };
 
-                    var response = await WebApiAgent.PostToApi("ExternalApplicationItems", extensionContract);
+                    await WebApiAgent.PostToApi("ExternalApplicationItems", extensionContract);
                 }
                 else
                 {
@@ -253,26 +252,26 @@ namespace Belrodex.OutlookConnector.AddIn
             else
             {
                 url = $"EmployerUsers({CurrentEmployerUserId})/Appointments({appointment.Id})";
-                var result = await WebApiAgent.PutToApi(url, appointment);
+                await WebApiAgent.PutToApi(url, appointment);
             }
 
             // Only a non-empty id is stamped; an update never replaces it, so a failed create
             // leaves the item unstamped and the property untouched.
-            if (outlookEntryid != Guid.Empty)
+            if (appointmentId != Guid.Empty)
             {
-                var staffingaGUID = item.UserProperties.Find("StaffingActionGUID", System.Type.Missing);
-                if (staffingaGUID == null)
+                var staffingActionGuidProperty = item.UserProperties.Find("StaffingActionGUID", System.Type.Missing);
+                if (staffingActionGuidProperty == null)
                 {
-                    staffingaGUID = item.UserProperties.Add("StaffingActionGUID", Outlook.OlUserPropertyType.olText,
+                    staffingActionGuidProperty = item.UserProperties.Add("StaffingActionGUID", Outlook.OlUserPropertyType.olText,
                         Outlook.OlDefaultFolders.olFolderCalendar, Outlook.OlUserPropertyType.olText);
                 }
 
-                var prop = staffingaGUID.Value;
+                var prop = staffingActionGuidProperty.Value;
                 // The id is compared in upper case, the same form it is written in, so an item
                 // already stamped with this id is not saved again.
-                if (prop == null || prop != outlookEntryid.ToString().ToUpper())
+                if (prop == null || prop != appointmentId.ToString().ToUpper())
                 {
-                    staffingaGUID.Value = outlookEntryid.ToString().ToUpper();
+                    staffingActionGuidProperty.Value = appointmentId.ToString().ToUpper();
                     item.Save();
                 }
             }
@@ -336,12 +335,12 @@ namespace Belrodex.OutlookConnector.AddIn
 
             if (taskId != Guid.Empty)
             {
-                var staffingaGUID = item.UserProperties.Find("StaffingActionGUID", System.Type.Missing) ??
+                var staffingActionGuidProperty = item.UserProperties.Find("StaffingActionGUID", System.Type.Missing) ??
                     item.UserProperties.Add("StaffingActionGUID", Outlook.OlUserPropertyType.olText, Outlook.OlDefaultFolders.olFolderTasks, Outlook.OlUserPropertyType.olText);
-                var prop = staffingaGUID.Value;
+                var prop = staffingActionGuidProperty.Value;
                 if (prop == null || prop != taskId.ToString().ToUpper())
                 {
-                    staffingaGUID.Value = taskId.ToString().ToUpper();
+                    staffingActionGuidProperty.Value = taskId.ToString().ToUpper();
                     item.Save();
                 }
             }
